@@ -1,0 +1,20 @@
+using Agilent.Physics;
+using Agilent.SAPhysics.Interfaces7;
+using Agilent.SAPhysics.Interfaces5;
+using Agilent.SAPhysics.Interfaces3;
+using Agilent.SAPhysics.Interfaces13;
+
+namespace Agilent.SAPhysics.PowerRanging
+{
+    public class PowerRangingShim : PhysicsResultShim
+    {
+        /// <summary>
+        /// Wraps a Complete handler through EventShim1. Which wrapper is used is decided entirely
+        /// by EventShim1.Create.
+        /// </summary>
+        public static CompleteEventHandler Create(CompleteEventHandler target)
+        {
+            return EventShim1.Create(target);
+        }
+    }
+}
