@@ -44,8 +44,10 @@ namespace Agilent.SAPhysics.LatchAccess
         //  Configure Channel to deserialize Full objects
         tcpHash["typeFilterLevel"] = "Full";
         tcpHash["includeVersions"] = "False";
-        BinaryClientFormatterSinkProvider clientBinary = new BinaryClientFormatterSinkProvider(tcpHash, null);
-        BinaryServerFormatterSinkProvider serverBinary = new BinaryServerFormatterSinkProvider(tcpHash, null);
+        // The formatter providers get no channel properties: Mono's refuse the ones they don't know.
+        BinaryClientFormatterSinkProvider clientBinary = new BinaryClientFormatterSinkProvider();
+        BinaryServerFormatterSinkProvider serverBinary = new BinaryServerFormatterSinkProvider();
+        serverBinary.TypeFilterLevel = System.Runtime.Serialization.Formatters.TypeFilterLevel.Full;
         TcpChannel tcpChannel = new TcpChannel(tcpHash, clientBinary, serverBinary);
         ChannelServices.RegisterChannel(tcpChannel, false);
       }

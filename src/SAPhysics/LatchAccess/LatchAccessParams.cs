@@ -1,6 +1,5 @@
 using System.Collections;
 using Agilent.SAPhysics;
-using Agilent.SAPhysics.Interfaces;
 using Agilent.Physics;
 
 

@@ -150,6 +150,7 @@ namespace Agilent.SAPhysics.LatchAccess
 
 		public override void ParsePropertyFromString(string name, string val)
 		{
+			PhysicsParameters.ParsePropertyFromString(name, val);
 		}
 	}
 
