@@ -29,14 +29,18 @@ namespace PhysicsExample
 			}
 
 			// The request's Complete event takes its namespace's CompleteEventHandler; the folder's
-			// EventShim wraps the handler so the server can call it back.
+			// EventShim (or <Name>Shim) wraps the handler so the server can call it back.
 			EventInfo complete = request.GetType().GetEvent("Complete");
-			Type shim = request.GetType().Assembly.GetType(request.GetType().Namespace + ".EventShim");
+			Type shim = request.GetType().Assembly.GetType(request.GetType().Namespace + ".EventShim")
+				?? request.GetType().Assembly.GetType(request.GetType().Namespace + "." + args[1] + "Shim");
 			Delegate handler = Delegate.CreateDelegate(complete.EventHandlerType, typeof(Program).GetMethod("Completed"));
-			complete.AddEventHandler(request, (Delegate)shim.GetMethod("Create", new Type[] { complete.EventHandlerType }).Invoke(null, new object[] { handler }));
+			Delegate shimmed = (Delegate)shim.GetMethod("Create", new Type[] { complete.EventHandlerType }).Invoke(null, new object[] { handler });
+			complete.AddEventHandler(request, shimmed);
 
 			Console.WriteLine("request " + request.Process() + " sent");
-			if (!s_Done.WaitOne(30000))
+			bool done = s_Done.WaitOne(30000);
+			complete.RemoveEventHandler(request, shimmed);
+			if (!done)
 			{
 				Console.Error.WriteLine("no Complete event within 30 s");
 				return 1;

@@ -57,6 +57,13 @@ namespace Agilent.Physics
 	{
 		int Process(IPhysicsParameters parameters);
 		object PreviewSettings(IPhysicsParameters parameters);
+
+		/// <summary>
+		/// The server's version, and whether the server's build of a type (assembly-qualified
+		/// name) implements an interface: parameters ask before writing a newer interface's values.
+		/// </summary>
+		IVersion ServerVersion { get; }
+		bool TypeInterfaceSupported(string typeName, string interfaceName);
 	}
 
 	/// <summary>

@@ -40,6 +40,23 @@ namespace PhysicsServer
 			throw new NotSupportedException(RequestName + " offers no preview");
 		}
 
+		/// <summary>
+		/// The version of the library the stand-in serves its requests from.
+		/// </summary>
+		public IVersion ServerVersion
+		{
+			get { return new Agilent.Physics.Version(typeof(PhysicsParameters).AssemblyQualifiedName); }
+		}
+
+		/// <summary>
+		/// Whether this server's build of the named type implements the interface.
+		/// </summary>
+		public bool TypeInterfaceSupported(string typeName, string interfaceName)
+		{
+			Type type = Type.GetType(typeName);
+			return type != null && type.GetInterface(interfaceName) != null;
+		}
+
 		public int Process(IPhysicsParameters parameters)
 		{
 			int number = Interlocked.Increment(ref m_RequestNumber);

@@ -32,7 +32,10 @@ namespace Agilent.SAPhysics.AlignmentData
 				props["port"] = 0;
 				props["typeFilterLevel"] = "Full";
 				props["includeVersions"] = "False";
-				TcpChannel channel1 = new TcpChannel(props, new BinaryClientFormatterSinkProvider(props, null), new BinaryServerFormatterSinkProvider(props, null));
+				// The formatter providers get no channel properties: Mono's refuse the ones they don't know.
+				BinaryServerFormatterSinkProvider serverBinary = new BinaryServerFormatterSinkProvider();
+				serverBinary.TypeFilterLevel = System.Runtime.Serialization.Formatters.TypeFilterLevel.Full;
+				TcpChannel channel1 = new TcpChannel(props, new BinaryClientFormatterSinkProvider(), serverBinary);
 				ChannelServices.RegisterChannel(channel1, false);
 			}
 			//Create a request factory
@@ -45,6 +48,10 @@ namespace Agilent.SAPhysics.AlignmentData
 
 		private void CheckForResultInformation()
 		{
+			if (m_ExceptionString != string.Empty)
+			{
+				throw new Exception(m_ExceptionString);
+			}
 		}
 
 		public void completed(object sender, Object alignDataOutputs)

@@ -3,7 +3,6 @@ using Agilent.Physics;
 using Agilent.SAPhysics.ExternalMixing;
 using Agilent.SAPhysics.FrequencyMaskTrigger;
 using Agilent.SAPhysics.IQPairs;
-using Agilent.SAPhysics.ADCCorrections;
 
 namespace Agilent.SAPhysics.Apd
 {

@@ -3,6 +3,7 @@ using System.Runtime.Serialization;
 
 using Agilent.Physics;
 using Agilent.Physics.DataSource;
+using DataSource = Agilent.Physics.DataSource;
 
 
 namespace Agilent.SAPhysics.Apd

@@ -11,6 +11,7 @@ using Agilent.SAPhysics.PowerRanging;
 
 using Keysight.Physics;
 using Agilent.SAPhysics.DataMarshalling;
+using DataSource = Agilent.Physics.DataSource;
 
 namespace Agilent.SAPhysics.Apd
 {
@@ -822,8 +823,6 @@ namespace Agilent.SAPhysics.Apd
 
 
         protected IIQPairsParams5 m_IQPairsParams5;
-        public IIQPairsParams5 IQPairsParams5
-        { get { return m_IQPairsParams5; } }
 
         protected ExternalReferenceLockBWType m_ExternalReferenceLockBWType;
        
@@ -848,16 +847,13 @@ namespace Agilent.SAPhysics.Apd
         protected CaptureBitPackingEnum m_CaptureBitPacking;
 
         protected IIQPairsParams6 m_IQPairsParams6;
-        public IIQPairsParams6 IQPairsParams6 { get { return m_IQPairsParams6; } }
         /// <summary>
         /// Read-only handle to the marshalling object. Callers share the instance, so changes made
         /// through it affect this object.
         /// </summary>
         protected DataMarshallingObject m_DataMarshallingObject;
-        public DataMarshallingObject DataMarshallingObject { get { return m_DataMarshallingObject; } }
 
         protected IIQPairsParams7 m_IQPairsParams7;
-        public IIQPairsParams7 IQPairsParams7 { get { return m_IQPairsParams7; } }
 
         protected FeldsparHardbopControl m_HardbopControl;        
 
@@ -865,7 +861,6 @@ namespace Agilent.SAPhysics.Apd
         protected Double m_GateGlitchMaskLow;
 
         protected IIQPairsParams8 m_IQPairsParams8;
-        public IIQPairsParams8 IQPairsParams8 { get { return m_IQPairsParams8; } }        
 
         // Switch to allow RF PreSelector to be enabled on Garnet.
         protected Boolean m_UseRFPreselector;
@@ -888,42 +883,16 @@ namespace Agilent.SAPhysics.Apd
         protected Double m_RFPresel_DDSFrequency;
 
         protected IIQPairsParams9 m_IQPairsParams9;
-        public IIQPairsParams9 IQPairsParams9 { get { return m_IQPairsParams9; } }
 
         protected MixerSetup m_MixerSetup;
 
-        /// <summary>
-        /// Read-only reference to the mixer setup. The reference cannot be replaced from outside,
-        /// but the shared object's own members can still be changed through it.
-        /// </summary>
-        public MixerSetup MixerSetup { get { return m_MixerSetup; } }
-
         protected bool m_UseExternalSwitchBox;
-        public bool UseExternalSwitchBox
-        {
-            get { return m_UseExternalSwitchBox; }
-            set { m_UseExternalSwitchBox = value; }
-        }
 
         protected ExternalSignalInput m_ExternalRxInSwitch;
-        public ExternalSignalInput ExternalRxInSwitch
-        {
-            get { return m_ExternalRxInSwitch; }
-            set { m_ExternalRxInSwitch = value; }
-        }
 
         protected bool m_ExternalRxPreampOn;
-        public bool ExternalRxPreampOn
-        {
-            get { return m_ExternalRxPreampOn; }
-            set { m_ExternalRxPreampOn = value; }
-        }
 
         protected IIQPairsParams10 m_IQPairsParams10;
-        public IIQPairsParams10 IQPairsParams10
-        {
-            get { return m_IQPairsParams10; }
-        }
 
         /// <summary>
         /// This field is private, unlike the protected fields around it. Derived classes have to go
@@ -937,86 +906,36 @@ namespace Agilent.SAPhysics.Apd
         }
 
         protected IIQPairsParams11 m_IQPairsParams11;
-        public IIQPairsParams11 IQPairsParams11 { get { return m_IQPairsParams11; } }
 
         /// <summary>
         /// The getter and setter pass the string array by reference, so edits by a caller show up
         /// here. The array may be null.
         /// </summary>
         protected string[] m_ExtAmpCorIDs;      
-        public string[] ExtAmpCorIDs
-        {
-            get { return m_ExtAmpCorIDs; }
-            set { m_ExtAmpCorIDs = value; }
-        }
         
         protected bool m_ExtendIfFlatness;
 
         protected IIQPairsParams12 m_IQPairsParams12;
-        public IIQPairsParams12 IQPairsParams12
-        {
-            get { return m_IQPairsParams12; }
-        }
 
         protected SyncConfig m_SyncRoute;
-        /// <summary>
-        /// SyncRoute is stored by reference. If SyncConfig is a class, a caller holding it can
-        /// change these settings after assignment.
-        /// </summary>
-        public SyncConfig SyncRoute { get { return m_SyncRoute; } set { m_SyncRoute = value; } }
 
         protected IIQPairsParams13 m_IQPairsParams13;
-        public IIQPairsParams13 IQPairsParams13 { get { return m_IQPairsParams13; } }
 
         protected FrequencyMaskTriggerSetup m_FrequencyMaskTriggerSetup;
-        /// <summary>
-        /// Read-only reference to the frequency-mask trigger setup. Its contents stay mutable
-        /// through the shared instance.
-        /// </summary>
-        public FrequencyMaskTriggerSetup FrequencyMaskTriggerSetup
-        {
-            get { return m_FrequencyMaskTriggerSetup; }
-        }
 
         protected IIQPairsParams14 m_IQPairsParams14;
         
         protected Double m_VarPreampGain;
-        public virtual Double VarPreampGain
-        {
-            get { return (Double) m_VarPreampGain; }
-            set { m_VarPreampGain = value; }
-        }
         
         protected Double m_FeElectAttenuation;
-        public virtual Double FeElectAttenuation
-        {
-            get { return (Double) m_FeElectAttenuation; }
-            set { m_FeElectAttenuation = value; }
-        }
 
         protected Boolean m_AutoFeGainMode;
-        public virtual Boolean AutoFeGainMode
-        {
-            get { return m_AutoFeGainMode; }
-            set { m_AutoFeGainMode = value; }
-        }
 
         protected Double m_AutoFeGain;
-        public virtual Double AutoFeGain
-        {
-            get { return (Double)m_AutoFeGain; }
-            set { m_AutoFeGain = value; }
-        }
 
         protected IIQPairsParams15 m_IQPairsParams15;
-        public IIQPairsParams15 IQPairsParams15 { get { return m_IQPairsParams15; } }
 
         protected ExternalSwitchBoxPreampLevel m_ExternalRxPreampLevel;
-        public ExternalSwitchBoxPreampLevel ExternalRxPreampLevel
-        {
-            get { return m_ExternalRxPreampLevel; }
-            set { m_ExternalRxPreampLevel = value; }
-        }        
 
         // EmiScan related:
         protected bool m_CustomUserPortEnabled;
@@ -1038,77 +957,9 @@ namespace Agilent.SAPhysics.Apd
         /// </summary>
         protected Agilent.Physics.LISNPEarth m_ProtectiveEarthMode;
 
-        public bool CustomUserPortEnabled
-        {
-            get { return m_CustomUserPortEnabled; }
-            set { m_CustomUserPortEnabled = value; }
-        }
-
-        public int IOBCustomOutput
-        {
-            get { return m_IOBCustomOutput; }
-            set { m_IOBCustomOutput = value; }
-        }
-
-        public bool DiagnosticMode
-        {
-            get { return m_DiagnosticMode; }
-            set { m_DiagnosticMode = value; }
-        }
-
-        public LISNTransceiverMode Transceiver1Mode
-        {
-            get { return m_Transceiver1Mode; }
-            set { m_Transceiver1Mode = value; }
-        }
-
-        public LISNTransceiverMode Transceiver2Mode
-        {
-            get { return m_Transceiver2Mode; }
-            set { m_Transceiver2Mode = value; }
-        }
-
-        public LISNUserPortDirection UserPort1Direction
-        {
-            get { return m_UserPort1Direction; }
-            set { m_UserPort1Direction = value; }
-        }
-
-        public LISNUserPortDirection UserPort2Direction
-        {
-            get { return m_UserPort2Direction; }
-            set { m_UserPort2Direction = value; }
-        }
-
-        public LISNType LISNType
-        {
-            get { return m_LISNType; }
-            set { m_LISNType = value; }
-        }
-
-        public UserPortLine UserPortLine
-        {
-            get { return m_UserPortLine; }
-            set { m_UserPortLine = value; }
-        }
-
-        public LISNPEarth ProtectiveEarthMode
-        {
-            get { return m_ProtectiveEarthMode; }
-            set { m_ProtectiveEarthMode = value; }
-        }
-
         protected bool m_HighPassFilterMode;    // For PRA.
 
         protected IFrontEndSetup m_FrontEndSetup; 
-        /// <summary>
-        /// Read-only interface reference to the front-end setup. The object behind it is shared
-        /// with callers.
-        /// </summary>
-        public IFrontEndSetup FrontEndSetup
-        {
-            get { return m_FrontEndSetup; }
-        }
 
         protected SignalPathOptimizationMode m_SignalPathOptimization;
         protected IIQPairsParams16 m_IQPairsParams16;
@@ -1159,55 +1010,12 @@ namespace Agilent.SAPhysics.Apd
         protected IIQPairsParams19 m_IQPairsParams19;
         protected SyncRouteGroup m_SyncRouteGroup;
 
-        /// <summary>
-        /// Getter only, so outside code can read this mode but not set it through this property.
-        /// </summary>
-        public SignalPathOptimizationMode SignalPathOptimization { get { return m_SignalPathOptimization; } }
-
-        public IIQPairsParams16 IQPairsParams16 { get { return m_IQPairsParams16; } }
-        public TriggerOutType Trigger3Output { get { return m_Trigger3Output; } set { m_Trigger3Output = value; } }
-        public TriggerOutPolarity Trigger3OutputPolarity { get { return m_Trigger3OutputPolarity; } set { m_Trigger3OutputPolarity = value; } }
-        public TriggerOutType Trigger4Output { get { return m_Trigger4Output; } set { m_Trigger4Output = value; } }
-        public TriggerOutPolarity Trigger4OutputPolarity { get { return m_Trigger4OutputPolarity; } set { m_Trigger4OutputPolarity = value; } }
-        /// <summary>
-        /// Returns and stores the caller's array instance, not a copy.
-        /// </summary>
-        public int[] SyncRouteConnectedModules { get { return m_SyncRouteConnectedModules; } set { m_SyncRouteConnectedModules = value; } }        
-        public TriggerTimeQualificationCriteria TriggerTimeQualificationCriterion { get { return m_TriggerTimeQualificationCriterion; } set { m_TriggerTimeQualificationCriterion = value; } }
-        public double TriggerTimeQualifyDuration1 { get { return m_TriggerTimeQualifyDuration1; } set { m_TriggerTimeQualifyDuration1 = value; } }        
-        public double TriggerTimeQualifyDuration2 { get { return m_TriggerTimeQualifyDuration2; } set { m_TriggerTimeQualifyDuration2 = value; } }   
-        public ChannelFilterTapMode ChannelFilterMode { get { return m_ChannelFilterMode; } set { m_ChannelFilterMode = value; } }
-        public IIQPairsParams17 IQPairsParams17 { get { return m_IQPairsParams17; } }
-        public int IFGainOffset { get { return m_IFGainOffset; } set { m_IFGainOffset = value; } }
-        public int PxiTriggerOutputIndex { get { return m_PxiTriggerOutputIndex; } set { m_PxiTriggerOutputIndex = value; } }
-        public TriggerOutType PxiTriggerOutput { get { return m_PxiTriggerOutput; } set { m_PxiTriggerOutput = value; } }
-        public TriggerOutPolarity PxiTriggerOutputPolarity { get { return m_PxiTriggerOutputPolarity; } set { m_PxiTriggerOutputPolarity = value; } }
-        public IIQPairsParams18 IQPairsParams18 { get { return m_IQPairsParams18; } }
-        public bool SegmentedCapture { get { return m_SegmentedCapture; } set { m_SegmentedCapture = value; } }
-        public int SegmentCount { get { return m_SegmentCount; } set { m_SegmentCount = value; } }
-        public double SegmentPreTrigger { get { return m_SegmentPreTrigger; } set { m_SegmentPreTrigger = value; } }
-        public int SegmentPreTriggerPoints { get { return m_SegmentPreTriggerPoints; } set { m_SegmentPreTriggerPoints = value; } }
-        public double SegmentPostTrigger { get { return m_SegmentPostTrigger; } set { m_SegmentPostTrigger = value; } }
-        public int SegmentPostTriggerPoints { get { return m_SegmentPostTriggerPoints; } set { m_SegmentPostTriggerPoints = value; } }
-        public bool FixedSegmentLength { get { return m_FixedSegmentLength; } set { m_FixedSegmentLength = value; } }
-        public bool FastSegmentRearm { get { return m_FastSegmentRearm; } set { m_FastSegmentRearm = value; } }
-        public TriggerSource SegmentTrigger { get { return m_SegmentTrigger; } set { m_SegmentTrigger = value; } }
-        public double SegmentTriggerLevel { get { return m_SegmentTriggerLevel; } set { m_SegmentTriggerLevel = value; } }
-        public TriggerSlope SegmentTriggerSlope { get { return m_SegmentTriggerSlope; } set { m_SegmentTriggerSlope = value; } }
-        public double SegmentLength { get { return m_SegmentLength; } set { m_SegmentLength = value; } }
-        public int SegmentLengthPoints { get { return m_SegmentLengthPoints; } set { m_SegmentLengthPoints = value; } }
-        public ImageProtectMode ImageProtect { get { return m_ImageProtect; } set { m_ImageProtect = value; } }
-        public double SecondInputAttenuation { get { return m_SecondInputAttenuation; } set { m_SecondInputAttenuation = value; } }
-        public IIQPairsParams19 IQPairsParams19 { get { return m_IQPairsParams19; } }
-        public SyncRouteGroup SyncRouteGroup { get { return m_SyncRouteGroup; } set { m_SyncRouteGroup = value; } }
         protected IApdParams2 m_ApdParams2;
 
         protected IIQPairsParams20 m_IQPairsParams20;
-        public IIQPairsParams20 IQPairsParams20 { get { return m_IQPairsParams20; } }
 
         protected bool m_LoDithering;
         protected IIQPairsParams21 m_IQPairsParams21;
-        public IIQPairsParams21 IQPairsParams21 { get { return m_IQPairsParams21; } }
 
         protected ImageShiftFrequency m_ImageShiftType;
         protected IIQPairsParams22 m_IQPairsParams22;

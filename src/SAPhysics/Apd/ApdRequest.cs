@@ -3,6 +3,7 @@ using Agilent.Physics;
 using Agilent.SAPhysics.IQPairs;
 using System.ComponentModel;
 using System.Text;
+using DataSource = Agilent.Physics.DataSource;
 
 namespace Agilent.SAPhysics.Apd
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Runtime.Serialization;
 using Agilent.Physics;
-using Agilent.Physics.Client;
 namespace Agilent.SAPhysics.AssemblyUpdate
 {
 	/// <summary>
@@ -417,6 +416,7 @@ public TargetAssembly TargetLocation
 		public TargetAssembly(SerializationInfo info, StreamingContext context)
 		{
 			m_TargetAssembly1 = this; 
+			m_TargetAssembly2 = this;
 			m_TargetSpecifier = (String)info.GetString("TargetAssembly+m_TargetSpecifier");
 			m_TargetDescription = (String)info.GetString("TargetAssembly+m_TargetDescription");
 			m_TargetRevision = (String)info.GetString("TargetAssembly+m_TargetRevision");

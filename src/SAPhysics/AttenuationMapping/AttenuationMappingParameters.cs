@@ -232,7 +232,7 @@ namespace Agilent.SAPhysics.AttenuationMapping
 		/// <summary>
 		/// For serialization.
 		/// </summary>
-        public void GetObjectData(SerializationInfo info, StreamingContext context)
+        public override void GetObjectData(SerializationInfo info, StreamingContext context)
         {
             base.GetObjectData(info, context);
             info.AddValue("AttenuationMappingParameters+m_Attenuation", m_Attenuation);

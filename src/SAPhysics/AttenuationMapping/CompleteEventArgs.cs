@@ -96,7 +96,7 @@ namespace Agilent.SAPhysics.AttenuationMapping
         /// Both the base data and the two fields are written under class-qualified keys so they
         /// cannot collide with base class keys.
         /// </summary>
-        public void GetObjectData(SerializationInfo info, StreamingContext context)
+        public override void GetObjectData(SerializationInfo info, StreamingContext context)
         {
             base.GetObjectData(info, context);
             info.AddValue("CompleteEventArgs+m_Success", m_Success);

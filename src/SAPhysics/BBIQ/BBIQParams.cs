@@ -4,7 +4,6 @@ using System;
 using Agilent.Physics;
 using Agilent.Physics.DataSource;
 using Agilent.SAPhysics.DataMarshalling;
-using Agilent.SAPhysics.Exceptions;
 
 /// <summary>
 /// Each RequestInitString holds a C# expression that becomes the property's default when a request

@@ -1,6 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 using Agilent.Physics;
+using DataSource = Agilent.Physics.DataSource;
 using System.Threading;
 using Agilent.SAPhysics;
 using System.Runtime.Remoting;

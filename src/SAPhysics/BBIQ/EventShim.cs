@@ -1,7 +1,4 @@
 using Agilent.SAPhysics.BBIQ;
-using Agilent.Physics.Serialization;
-using Agilent.Physics.Serialization.Remoting;
-using Agilent.Physics.Client;
 using Agilent.Physics;
 namespace Agilent.SAPhysics.BBIQ
 {

@@ -3,7 +3,6 @@ namespace Agilent.SAPhysics.CapturePlayback
     using System;
     using Agilent.Physics;
     using Agilent.SAPhysics.DataMarshalling;
-    using Agilent.SAPhysics.CapturePlayback.PhysicsRequest;
 
 
     /// <summary>

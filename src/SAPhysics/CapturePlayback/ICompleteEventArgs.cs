@@ -2,7 +2,6 @@ namespace Agilent.SAPhysics.CapturePlayback
 {
     using System;
     using System.Collections.Generic;
-    using Agilent.SAPhysics.CompleteEventMarshalling;
 
     /// <summary>
     /// Data and DataFloat follow DataFormat: Data for Double and DataFloat for Float. Read

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using Agilent.Physics;
-using Agilent.SAPhysics.Interfaces;
 
 namespace Agilent.SAPhysics.DRATARAPlay
 {

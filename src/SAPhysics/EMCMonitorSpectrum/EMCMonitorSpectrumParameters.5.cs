@@ -2,7 +2,6 @@ using System;
 using Agilent.Physics;
 using Agilent.SAPhysics.IQPairs;
 using Agilent.SAPhysics.EMCTimeDomain;
-using Keysight.SAPhysics.Interfaces26;
 using System.Runtime.Serialization;
 
 namespace Agilent.SAPhysics.EMCMonitorSpectrum

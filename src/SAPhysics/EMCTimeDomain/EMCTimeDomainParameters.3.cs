@@ -2,7 +2,6 @@ namespace Agilent.SAPhysics.EMCTimeDomain
 {
     using Agilent.SAPhysics;
     using Agilent.SAPhysics.IQPairs;
-    using Agilent.SAPhysics.CommonUtils;
     using System;
     using System.Xml.Serialization;
     using System.Runtime.Serialization.Formatters;

@@ -15,8 +15,6 @@ namespace Agilent.SAPhysics.EMCTimeDomain
     /// <summary>
     /// This class holds the user accessible parameters for EMCTimeDomain.
     /// </summary>
-    [Serializable]
-    [System.ComponentModel.TypeConverterAttribute(typeof(EMCTimeDomainConverter))]
     public partial class EMCTimeDomainParameters : PhysicsParameters,
                                     IEMCTimeDomainParams7,
                                     IIQPairsParams25,

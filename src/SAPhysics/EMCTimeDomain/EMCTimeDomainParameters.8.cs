@@ -4,7 +4,6 @@ using Agilent.Physics;
 using Agilent.SAPhysics;
 using Agilent.SAPhysics.IQPairs;
 using Keysight.SAPhysics;
-using Keysight.SAPhysics.EMCTimeDomain;
 
 namespace Agilent.SAPhysics.EMCTimeDomain
 	{

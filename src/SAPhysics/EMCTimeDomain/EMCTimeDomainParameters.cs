@@ -139,7 +139,7 @@ namespace Agilent.SAPhysics.EMCTimeDomain
 		/// <summary>
 		/// DataFormat  
 		/// </summary>
-		protected Agilent.SAPhysics.IQPairs.DataFormat m_DataFormat=IQPairs.DataFormat.InterleaveFloat;
+		protected Agilent.SAPhysics.IQPairs.DataFormat m_DataFormat=IQPairs.DataFormat.Double;
 		/// <summary>
 		/// DataFormat  
 		/// </summary>
@@ -178,7 +178,7 @@ namespace Agilent.SAPhysics.EMCTimeDomain
 		/// <summary>
 		/// DataSourceLocationType  
 		/// </summary>
-		protected  Physics.DataSource.LocationType m_DataSourceLocationType=Physics.DataSource.LocationType.Hardware;
+		protected  Physics.DataSource.LocationType m_DataSourceLocationType=Physics.DataSource.LocationType.Simulation;
 		/// <summary>
 		/// DataSourceLocationType  
 		/// </summary>
@@ -197,7 +197,7 @@ namespace Agilent.SAPhysics.EMCTimeDomain
 		/// <summary>
 		/// DataSourceSimulationType  
 		/// </summary>
-		protected  Physics.DataSource.SimulationType m_DataSourceSimulationType=Physics.DataSource.SimulationType.File;
+		protected  Physics.DataSource.SimulationType m_DataSourceSimulationType=Physics.DataSource.SimulationType.Noise;
 		/// <summary>
 		/// DataSourceSimulationType  
 		/// </summary>
@@ -346,7 +346,7 @@ namespace Agilent.SAPhysics.EMCTimeDomain
 		/// <summary>
 		/// FrameTriggerSync  
 		/// </summary>
-		protected Physics.PeriodTrigSyncSource m_FrameTriggerSync=Physics.PeriodTrigSyncSource.Time;
+		protected Physics.PeriodTrigSyncSource m_FrameTriggerSync=Physics.PeriodTrigSyncSource.None;
 		/// <summary>
 		/// FrameTriggerSync  
 		/// </summary>
@@ -437,7 +437,7 @@ namespace Agilent.SAPhysics.EMCTimeDomain
 		/// <summary>
 		/// IFType  
 		/// </summary>
-		protected Agilent.Physics.IFTypes m_IFType=Physics.IFTypes.HalfIF;
+		protected Agilent.Physics.IFTypes m_IFType=Physics.IFTypes.AutoIF;
 		/// <summary>
 		/// IFType  
 		/// </summary>
@@ -455,7 +455,7 @@ namespace Agilent.SAPhysics.EMCTimeDomain
 		/// <summary>
 		/// LOMode  
 		/// </summary>
-		protected Agilent.Physics.LOMode m_LOMode=Physics.LOMode.Precise;
+		protected Agilent.Physics.LOMode m_LOMode=Physics.LOMode.SLN;
 		/// <summary>
 		/// LOMode  
 		/// </summary>
@@ -509,7 +509,7 @@ namespace Agilent.SAPhysics.EMCTimeDomain
 		/// <summary>
 		/// PreFilterEnable  
 		/// </summary>
-		protected IQPairs.PreFilterEnable m_PreFilterEnable=IQPairs.PreFilterEnable.Nonindexed;
+		protected IQPairs.PreFilterEnable m_PreFilterEnable=IQPairs.PreFilterEnable.Off;
 		/// <summary>
 		/// PreFilterEnable  
 		/// </summary>
@@ -621,7 +621,7 @@ namespace Agilent.SAPhysics.EMCTimeDomain
 		/// <summary>
 		/// SignalInput  
 		/// </summary>
-		protected  Physics.SignalInput m_SignalInput=Physics.SignalInput.RFInputMedium;
+		protected  Physics.SignalInput m_SignalInput=Physics.SignalInput.FpMainRf;
 		/// <summary>
 		/// SignalInput  
 		/// </summary>
@@ -791,7 +791,7 @@ namespace Agilent.SAPhysics.EMCTimeDomain
 		/// <summary>
 		/// TriggerSource  
 		/// </summary>
-		protected  Physics.TriggerSource m_TriggerSource=Physics.TriggerSource.Immediate;
+		protected  Physics.TriggerSource m_TriggerSource=Physics.TriggerSource.Free;
 		/// <summary>
 		/// TriggerSource  
 		/// </summary>
@@ -829,7 +829,7 @@ namespace Agilent.SAPhysics.EMCTimeDomain
 		/// <summary>
 		/// Trigger1Output  
 		/// </summary>
-		protected  Physics.TriggerOutType m_Trigger1Output=Physics.TriggerOutType.TTLLevel;
+		protected  Physics.TriggerOutType m_Trigger1Output=Physics.TriggerOutType.Off;
 		/// <summary>
 		/// Trigger1Output  
 		/// </summary>
@@ -865,7 +865,7 @@ namespace Agilent.SAPhysics.EMCTimeDomain
 		/// <summary>
 		/// Trigger2Output  
 		/// </summary>
-		protected  Physics.TriggerOutType m_Trigger2Output=Physics.TriggerOutType.None;
+		protected  Physics.TriggerOutType m_Trigger2Output=Physics.TriggerOutType.Off;
 		/// <summary>
 		/// Trigger2Output  
 		/// </summary>
@@ -957,7 +957,7 @@ namespace Agilent.SAPhysics.EMCTimeDomain
 		/// <summary>
 		/// FrequencyReferenceSource  
 		/// </summary>
-		protected Physics.FrequencyReferenceType m_FrequencyReferenceSource=Physics.FrequencyReferenceType.Internal;
+		protected Physics.FrequencyReferenceType m_FrequencyReferenceSource=Physics.FrequencyReferenceType.InternalFrequencyReference;
 		/// <summary>
 		/// FrequencyReferenceSource  
 		/// </summary>
@@ -1464,7 +1464,7 @@ namespace Agilent.SAPhysics.EMCTimeDomain
 		/// <summary>
 		/// GateMethod  
 		/// </summary>
-		protected Physics.GateMethod m_GateMethod=Physics.GateMethod.Edge;
+		protected Physics.GateMethod m_GateMethod=Physics.GateMethod.None;
 		/// <summary>
 		/// GateMethod  
 		/// </summary>
@@ -1520,7 +1520,7 @@ namespace Agilent.SAPhysics.EMCTimeDomain
 		/// <summary>
 		/// GateType  
 		/// </summary>
-		protected Physics.GateType m_GateType=Physics.GateType.LevelExclude;
+		protected Physics.GateType m_GateType=Physics.GateType.Edge;
 		/// <summary>
 		/// GateType  
 		/// </summary>
@@ -1625,7 +1625,7 @@ namespace Agilent.SAPhysics.EMCTimeDomain
 		/// <summary>
 		/// ChannelFilterShape  
 		/// </summary>
-		protected  Physics.ChannelFilterShapeEnum m_ChannelFilterShape=Physics.ChannelFilterShapeEnum.Perfect;
+		protected  Physics.ChannelFilterShapeEnum m_ChannelFilterShape=Physics.ChannelFilterShapeEnum.None;
 		/// <summary>
 		/// ChannelFilterShape  
 		/// </summary>
@@ -1710,7 +1710,7 @@ namespace Agilent.SAPhysics.EMCTimeDomain
 		/// <summary>
 		/// AuxIFOutType  
 		/// </summary>
-		protected Physics.AuxIFOutType m_AuxIFOutType=Physics.AuxIFOutType.IFOutIFMix;
+		protected Physics.AuxIFOutType m_AuxIFOutType=Physics.AuxIFOutType.Off;
 		/// <summary>
 		/// AuxIFOutType  
 		/// </summary>
@@ -1731,1854 +1731,451 @@ namespace Agilent.SAPhysics.EMCTimeDomain
 		/// </summary>
 		protected double m_ArbIFOutFreq=2147483647D;
 		/// <summary>
-		/// ArbIFOutFreq  
-		/// </summary>
-		public virtual double ArbIFOutFreq
-		{
-		get
-		{
-		return (double)m_ArbIFOutFreq;
-		} //End get
-		set
-		{
-		// The default here is the double form of int.MaxValue (2147483647). The setter replaces it
-		// with any double.
-		m_ArbIFOutFreq = value;
-		} // End set
-		} //End ArbIFOutFreq  
-		/// <summary>
 		/// SetupOnly  
 		/// </summary>
 		protected bool m_SetupOnly=false;
-		/// <summary>
-		/// SetupOnly  
-		/// </summary>
-		public virtual bool SetupOnly
-		{
-		get
-		{
-		return m_SetupOnly;
-		} //End get
-		set
-		{
-		m_SetupOnly = value;
-		} // End set
-		} //End SetupOnly  
 		/// <summary>
 		/// EnableAuxTriggerDelay  
 		/// </summary>
 		protected bool m_EnableAuxTriggerDelay=false;
 		/// <summary>
-		/// EnableAuxTriggerDelay  
-		/// </summary>
-		public virtual bool EnableAuxTriggerDelay
-		{
-		get
-		{
-		return m_EnableAuxTriggerDelay;
-		} //End get
-		set
-		{
-		m_EnableAuxTriggerDelay = value;
-		} // End set
-		} //End EnableAuxTriggerDelay  
-		/// <summary>
 		/// IQPairsParams5  
 		/// </summary>
 		protected SAPhysics.IQPairs.IIQPairsParams5 m_IQPairsParams5=null;
-		/// <summary>
-		/// IQPairsParams5  
-		/// </summary>
-		public SAPhysics.IQPairs.IIQPairsParams5 IQPairsParams5{get{ return m_IQPairsParams5;}}// End IQPairsParams5  
 		/// <summary>
 		/// ExternalReferenceLockBWType  
 		/// </summary>
 		protected Physics.ExternalReferenceLockBWType m_ExternalReferenceLockBWType=Physics.ExternalReferenceLockBWType.Narrow;
 		/// <summary>
-		/// ExternalReferenceLockBWType  
-		/// </summary>
-		public virtual Physics.ExternalReferenceLockBWType ExternalReferenceLockBWType
-		{
-		get
-		{
-		return m_ExternalReferenceLockBWType;
-		} //End get
-		set
-		{
-		m_ExternalReferenceLockBWType = value;
-		} // End set
-		} //End ExternalReferenceLockBWType  
-		/// <summary>
 		/// LowBandSwitchBypass  
 		/// </summary>
 		protected bool m_LowBandSwitchBypass=false;
-		/// <summary>
-		/// LowBandSwitchBypass  
-		/// </summary>
-		public virtual bool LowBandSwitchBypass
-		{
-		get
-		{
-		return m_LowBandSwitchBypass;
-		} //End get
-		set
-		{
-		m_LowBandSwitchBypass = value;
-		} // End set
-		} //End LowBandSwitchBypass  
 		/// <summary>
 		/// MechanicalAttenuatorBypass  
 		/// </summary>
 		protected bool m_MechanicalAttenuatorBypass=false;
 		/// <summary>
-		/// MechanicalAttenuatorBypass  
-		/// </summary>
-		public virtual bool MechanicalAttenuatorBypass
-		{
-		get
-		{
-		return m_MechanicalAttenuatorBypass;
-		} //End get
-		set
-		{
-		m_MechanicalAttenuatorBypass = value;
-		} // End set
-		} //End MechanicalAttenuatorBypass  
-		/// <summary>
 		/// CaptureID  
 		/// </summary>
 		protected System.Guid m_CaptureID=System.Guid.Empty;
-		/// <summary>
-		/// CaptureID  
-		/// </summary>
-		public virtual System.Guid CaptureID
-		{
-		get
-		{
-		return m_CaptureID;
-		} //End get
-		set
-		{
-		// CaptureID defaults to Guid.Empty until a capture ID is assigned.
-		m_CaptureID = value;
-		} // End set
-		} //End CaptureID  
 		/// <summary>
 		/// CaptureName  
 		/// </summary>
 		protected string m_CaptureName="";
 		/// <summary>
-		/// CaptureName  
-		/// </summary>
-		public virtual string CaptureName
-		{
-		get
-		{
-		return m_CaptureName;
-		} //End get
-		set
-		{
-		// CaptureName defaults to an empty string, not null, but the setter will also store null
-		// if given.
-		m_CaptureName = value;
-		} // End set
-		} //End CaptureName  
-		/// <summary>
 		/// DeepCapture  
 		/// </summary>
 		protected bool m_DeepCapture=false;
-		/// <summary>
-		/// DeepCapture  
-		/// </summary>
-		public virtual bool DeepCapture
-		{
-		get
-		{
-		return m_DeepCapture;
-		} //End get
-		set
-		{
-		m_DeepCapture = value;
-		} // End set
-		} //End DeepCapture  
 		/// <summary>
 		/// ArbitrarySampleRate  
 		/// </summary>
 		protected bool m_ArbitrarySampleRate=false;
 		/// <summary>
-		/// ArbitrarySampleRate  
-		/// </summary>
-		public virtual bool ArbitrarySampleRate
-		{
-		get
-		{
-		return m_ArbitrarySampleRate;
-		} //End get
-		set
-		{
-		m_ArbitrarySampleRate = value;
-		} // End set
-		} //End ArbitrarySampleRate  
-		/// <summary>
 		/// RelativeWBBurstTrigger  
 		/// </summary>
 		protected bool m_RelativeWBBurstTrigger=false;
-		/// <summary>
-		/// RelativeWBBurstTrigger  
-		/// </summary>
-		public virtual bool RelativeWBBurstTrigger
-		{
-		get
-		{
-		return m_RelativeWBBurstTrigger;
-		} //End get
-		set
-		{
-		m_RelativeWBBurstTrigger = value;
-		} // End set
-		} //End RelativeWBBurstTrigger  
 		/// <summary>
 		/// RelativeWBBurstTriggerPeakHoldTime  
 		/// </summary>
 		protected double m_RelativeWBBurstTriggerPeakHoldTime=0.01D;
 		/// <summary>
-		/// RelativeWBBurstTriggerPeakHoldTime  
-		/// </summary>
-		public virtual double RelativeWBBurstTriggerPeakHoldTime
-		{
-		get
-		{
-		return (double)m_RelativeWBBurstTriggerPeakHoldTime;
-		} //End get
-		set
-		{
-		// RelativeWBBurstTriggerPeakHoldTime defaults to 0.01 and is kept even when
-		// RelativeWBBurstTrigger is false.
-		m_RelativeWBBurstTriggerPeakHoldTime = value;
-		} // End set
-		} //End RelativeWBBurstTriggerPeakHoldTime  
-		/// <summary>
 		/// YtfLowNoise  
 		/// </summary>
 		protected bool m_YtfLowNoise=false;
-		/// <summary>
-		/// YtfLowNoise  
-		/// </summary>
-		public virtual bool YtfLowNoise
-		{
-		get
-		{
-		return m_YtfLowNoise;
-		} //End get
-		set
-		{
-		m_YtfLowNoise = value;
-		} // End set
-		} //End YtfLowNoise  
 		/// <summary>
 		/// AccumulationMode  
 		/// </summary>
 		protected Physics.AccumulationModeEnum m_AccumulationMode=Physics.AccumulationModeEnum.Off;
 		/// <summary>
-		/// AccumulationMode  
-		/// </summary>
-		public virtual Physics.AccumulationModeEnum AccumulationMode
-		{
-		get
-		{
-		return m_AccumulationMode;
-		} //End get
-		set
-		{
-		// AccumulationMode defaults to Off.
-		m_AccumulationMode = value;
-		} // End set
-		} //End AccumulationMode  
-		/// <summary>
 		/// AccumulationCount  
 		/// </summary>
 		protected int m_AccumulationCount=2;
-		/// <summary>
-		/// AccumulationCount  
-		/// </summary>
-		public virtual int AccumulationCount
-		{
-		get
-		{
-		return m_AccumulationCount;
-		} //End get
-		set
-		{
-		// AccumulationCount and AccumulationPeriod both default to 2. They are stored even while
-		// AccumulationMode is Off.
-		m_AccumulationCount = value;
-		} // End set
-		} //End AccumulationCount  
 		/// <summary>
 		/// AccumulationPeriod  
 		/// </summary>
 		protected int m_AccumulationPeriod=2;
 		/// <summary>
-		/// AccumulationPeriod  
-		/// </summary>
-		public virtual int AccumulationPeriod
-		{
-		get
-		{
-		return m_AccumulationPeriod;
-		} //End get
-		set
-		{
-		m_AccumulationPeriod = value;
-		} // End set
-		} //End AccumulationPeriod  
-		/// <summary>
 		/// CaptureBitPacking  
 		/// </summary>
-		protected Physics.CaptureBitPackingEnum m_CaptureBitPacking=Physics.CaptureBitPackingEnum.SinglePair;
-		/// <summary>
-		/// CaptureBitPacking  
-		/// </summary>
-		public virtual Physics.CaptureBitPackingEnum CaptureBitPacking
-		{
-		get
-		{
-		return m_CaptureBitPacking;
-		} //End get
-		set
-		{
-		m_CaptureBitPacking = value;
-		} // End set
-		} //End CaptureBitPacking  
+		protected Physics.CaptureBitPackingEnum m_CaptureBitPacking=Physics.CaptureBitPackingEnum.None;
 		/// <summary>
 		/// IQPairsParams6  
 		/// </summary>
 		protected SAPhysics.IQPairs.IIQPairsParams6 m_IQPairsParams6=null;
 		/// <summary>
-		/// IQPairsParams6  
-		/// </summary>
-		public SAPhysics.IQPairs.IIQPairsParams6 IQPairsParams6{get{ return m_IQPairsParams6;}}// End IQPairsParams6  
-		/// <summary>
 		/// DataMarshallingObject Physics Parameters  
 		/// </summary>
 		protected SAPhysics.DataMarshalling.DataMarshallingObject m_DataMarshallingObject=null;
-		/// <summary>
-		/// DataMarshallingObject Physics Parameters  
-		/// </summary>
-		public SAPhysics.DataMarshalling.DataMarshallingObject DataMarshallingObject{get{ return m_DataMarshallingObject;}}// End DataMarshallingObject Physics Parameters  
 		/// <summary>
 		/// IQPairsParams7  
 		/// </summary>
 		protected SAPhysics.IQPairs.IIQPairsParams7 m_IQPairsParams7=null;
 		/// <summary>
-		/// IQPairsParams7  
-		/// </summary>
-		public SAPhysics.IQPairs.IIQPairsParams7 IQPairsParams7{get{ return m_IQPairsParams7;}}// End IQPairsParams7  
-		/// <summary>
 		/// HardbopControl  
 		/// </summary>
 		protected SAPhysics.IQPairs.FeldsparHardbopControl m_HardbopControl=SAPhysics.IQPairs.FeldsparHardbopControl.Auto;
-		/// <summary>
-		/// HardbopControl  
-		/// </summary>
-		public virtual SAPhysics.IQPairs.FeldsparHardbopControl HardbopControl
-		{
-		get
-		{
-		return m_HardbopControl;
-		} //End get
-		set
-		{
-		m_HardbopControl = value;
-		} // End set
-		} //End HardbopControl  
 		/// <summary>
 		/// GateGlitchMaskHigh  
 		/// </summary>
 		protected double m_GateGlitchMaskHigh=0.25D;
 		/// <summary>
-		/// GateGlitchMaskHigh  
-		/// </summary>
-		public virtual double GateGlitchMaskHigh
-		{
-		get
-		{
-		return (double)m_GateGlitchMaskHigh;
-		} //End get
-		set
-		{
-		m_GateGlitchMaskHigh = value;
-		} // End set
-		} //End GateGlitchMaskHigh  
-		/// <summary>
 		/// GateGlitchMaskLow  
 		/// </summary>
 		protected double m_GateGlitchMaskLow=0.25D;
-		/// <summary>
-		/// GateGlitchMaskLow  
-		/// </summary>
-		public virtual double GateGlitchMaskLow
-		{
-		get
-		{
-		return (double)m_GateGlitchMaskLow;
-		} //End get
-		set
-		{
-		m_GateGlitchMaskLow = value;
-		} // End set
-		} //End GateGlitchMaskLow  
 		/// <summary>
 		/// IQPairsParams8  
 		/// </summary>
 		protected SAPhysics.IQPairs.IIQPairsParams8 m_IQPairsParams8=null;
 		/// <summary>
-		/// IQPairsParams8  
-		/// </summary>
-		public SAPhysics.IQPairs.IIQPairsParams8 IQPairsParams8{get{ return m_IQPairsParams8;}}// End IQPairsParams8  
-		/// <summary>
 		/// UseRFPreselector  
 		/// </summary>
 		protected bool m_UseRFPreselector=false;
 		/// <summary>
-		/// UseRFPreselector  
-		/// </summary>
-		public virtual bool UseRFPreselector
-		{
-		get
-		{
-		return m_UseRFPreselector;
-		} //End get
-		set
-		{
-		m_UseRFPreselector = value;
-		} // End set
-		} //End UseRFPreselector  
-		/// <summary>
 		/// RFPresel_BandLock  
 		/// </summary>
-		protected  Physics.RFPresel_BandLockEnum m_RFPresel_BandLock=Physics.RFPresel_BandLockEnum.Undefined;
-		/// <summary>
-		/// RFPresel_BandLock  
-		/// </summary>
-		public virtual  Physics.RFPresel_BandLockEnum RFPresel_BandLock
-		{
-		get
-		{
-		return m_RFPresel_BandLock;
-		} //End get
-		set
-		{
-		m_RFPresel_BandLock = value;
-		} // End set
-		} //End RFPresel_BandLock  
+		protected  Physics.RFPresel_BandLockEnum m_RFPresel_BandLock=Physics.RFPresel_BandLockEnum.None;
 		/// <summary>
 		/// RFPresel_CalPath  
 		/// </summary>
-		protected  Physics.RFPresel_CalPathEnum m_RFPresel_CalPath=Physics.RFPresel_CalPathEnum.Filter;
-		/// <summary>
-		/// RFPresel_CalPath  
-		/// </summary>
-		public virtual  Physics.RFPresel_CalPathEnum RFPresel_CalPath
-		{
-		get
-		{
-		return m_RFPresel_CalPath;
-		} //End get
-		set
-		{
-		m_RFPresel_CalPath = value;
-		} // End set
-		} //End RFPresel_CalPath  
+		protected  Physics.RFPresel_CalPathEnum m_RFPresel_CalPath=Physics.RFPresel_CalPathEnum.Off;
 		/// <summary>
 		/// RFPresel_FilterTuningFrequency  
 		/// </summary>
 		protected double m_RFPresel_FilterTuningFrequency=1000000000D;
 		/// <summary>
-		/// RFPresel_FilterTuningFrequency  
-		/// </summary>
-		public virtual double RFPresel_FilterTuningFrequency
-		{
-		get
-		{
-		return (double)m_RFPresel_FilterTuningFrequency;
-		} //End get
-		set
-		{
-		// RFPresel_FilterTuningFrequency defaults to 1000000000.
-		m_RFPresel_FilterTuningFrequency = value;
-		} // End set
-		} //End RFPresel_FilterTuningFrequency  
-		/// <summary>
 		/// RFPresel_DDSFrequency  
 		/// </summary>
 		protected double m_RFPresel_DDSFrequency=2147483647D;
-		/// <summary>
-		/// RFPresel_DDSFrequency  
-		/// </summary>
-		public virtual double RFPresel_DDSFrequency
-		{
-		get
-		{
-		return (double)m_RFPresel_DDSFrequency;
-		} //End get
-		set
-		{
-		// RFPresel_DDSFrequency also defaults to the double form of int.MaxValue (2147483647).
-		m_RFPresel_DDSFrequency = value;
-		} // End set
-		} //End RFPresel_DDSFrequency  
 		/// <summary>
 		/// IQPairsParams9  
 		/// </summary>
 		protected SAPhysics.IQPairs.IIQPairsParams9 m_IQPairsParams9=null;
 		/// <summary>
-		/// IQPairsParams9  
-		/// </summary>
-		public SAPhysics.IQPairs.IIQPairsParams9 IQPairsParams9{get{ return m_IQPairsParams9;}}// End IQPairsParams9  
-		/// <summary>
 		/// MixerSetup  
 		/// </summary>
 		protected SAPhysics.ExternalMixing.MixerSetup m_MixerSetup=new SAPhysics.ExternalMixing.MixerSetup();
-		/// <summary>
-		/// MixerSetup  
-		/// </summary>
-		public virtual SAPhysics.ExternalMixing.MixerSetup MixerSetup
-		{
-		get
-		{
-		// This returns the live MixerSetup instance, so changing its members changes these
-		// settings without going through this setter.
-		return m_MixerSetup;
-		} //End get
-		set
-		{
-		// MixerSetup starts as an instance created for each object at field initialisation, but
-		// this setter replaces that instance with any reference passed in, including null.
-		m_MixerSetup = value;
-		} // End set
-		} //End MixerSetup  
 		/// <summary>
 		/// IQPairsParams10  
 		/// </summary>
 		protected SAPhysics.IQPairs.IIQPairsParams10 m_IQPairsParams10=null;
 		/// <summary>
-		/// IQPairsParams10  
-		/// </summary>
-		public SAPhysics.IQPairs.IIQPairsParams10 IQPairsParams10{get{ return m_IQPairsParams10;}}// End IQPairsParams10  
-		/// <summary>
 		/// UseExternalSwitchBox  
 		/// </summary>
 		protected bool m_UseExternalSwitchBox=false;
 		/// <summary>
-		/// UseExternalSwitchBox  
-		/// </summary>
-		public virtual bool UseExternalSwitchBox
-		{
-		get
-		{
-		return m_UseExternalSwitchBox;
-		} //End get
-		set
-		{
-		m_UseExternalSwitchBox = value;
-		} // End set
-		} //End UseExternalSwitchBox  
-		/// <summary>
 		/// ExternalRxInSwitch  
 		/// </summary>
-		protected  Physics.ExternalSignalInput m_ExternalRxInSwitch=Physics.ExternalSignalInput.Neither;
-		/// <summary>
-		/// ExternalRxInSwitch  
-		/// </summary>
-		public virtual  Physics.ExternalSignalInput ExternalRxInSwitch
-		{
-		get
-		{
-		return m_ExternalRxInSwitch;
-		} //End get
-		set
-		{
-		m_ExternalRxInSwitch = value;
-		} // End set
-		} //End ExternalRxInSwitch  
+		protected  Physics.ExternalSignalInput m_ExternalRxInSwitch=Physics.ExternalSignalInput.RFInputOutput0;
 		/// <summary>
 		/// ExternalRxPreampOn  
 		/// </summary>
 		protected bool m_ExternalRxPreampOn=false;
 		/// <summary>
-		/// ExternalRxPreampOn  
-		/// </summary>
-		public virtual bool ExternalRxPreampOn
-		{
-		get
-		{
-		return m_ExternalRxPreampOn;
-		} //End get
-		set
-		{
-		m_ExternalRxPreampOn = value;
-		} // End set
-		} //End ExternalRxPreampOn  
-		/// <summary>
 		/// IQPairsParams11  
 		/// </summary>
 		protected SAPhysics.IQPairs.IIQPairsParams11 m_IQPairsParams11=null;
-		/// <summary>
-		/// IQPairsParams11  
-		/// </summary>
-		public SAPhysics.IQPairs.IIQPairsParams11 IQPairsParams11{get{ return m_IQPairsParams11;}}// End IQPairsParams11  
 		/// <summary>
 		/// ExtAmpCorIDs  
 		/// </summary>
 		protected string[] m_ExtAmpCorIDs=null;
 		/// <summary>
-		/// ExtAmpCorIDs  
-		/// </summary>
-		public virtual string[] ExtAmpCorIDs
-		{
-		get
-		{
-		return m_ExtAmpCorIDs;
-		} //End get
-		set
-		{
-		// The array is stored by reference with no copy. Null, the default, and an empty array are
-		// both kept as given.
-		m_ExtAmpCorIDs = value;
-		} // End set
-		} //End ExtAmpCorIDs  
-		/// <summary>
 		/// ExtendIfFlatness  
 		/// </summary>
 		protected bool m_ExtendIfFlatness=false;
-		/// <summary>
-		/// ExtendIfFlatness  
-		/// </summary>
-		public virtual bool ExtendIfFlatness
-		{
-		get
-		{
-		return m_ExtendIfFlatness;
-		} //End get
-		set
-		{
-		m_ExtendIfFlatness = value;
-		} // End set
-		} //End ExtendIfFlatness  
 		/// <summary>
 		/// IQPairsParams12  
 		/// </summary>
 		protected SAPhysics.IQPairs.IIQPairsParams12 m_IQPairsParams12=null;
 		/// <summary>
-		/// IQPairsParams12  
-		/// </summary>
-		public SAPhysics.IQPairs.IIQPairsParams12 IQPairsParams12{get{ return m_IQPairsParams12;}}// End IQPairsParams12  
-		/// <summary>
 		/// SyncRoute  
 		/// </summary>
-		protected Physics.SyncConfig m_SyncRoute=Physics.SyncConfig.NoSyncRoute;
-		/// <summary>
-		/// SyncRoute  
-		/// </summary>
-		public virtual Physics.SyncConfig SyncRoute
-		{
-		get
-		{
-		return m_SyncRoute;
-		} //End get
-		set
-		{
-		m_SyncRoute = value;
-		} // End set
-		} //End SyncRoute  
+		protected Physics.SyncConfig m_SyncRoute=Physics.SyncConfig.None;
 		/// <summary>
 		/// IQPairsParams13  
 		/// </summary>
 		protected SAPhysics.IQPairs.IIQPairsParams13 m_IQPairsParams13=null;
 		/// <summary>
-		/// IQPairsParams13  
-		/// </summary>
-		public SAPhysics.IQPairs.IIQPairsParams13 IQPairsParams13{get{ return m_IQPairsParams13;}}// End IQPairsParams13  
-		/// <summary>
 		/// FrequencyMaskTriggerSetup  
 		/// </summary>
 		protected SAPhysics.FrequencyMaskTrigger.FrequencyMaskTriggerSetup m_FrequencyMaskTriggerSetup=null;
-		/// <summary>
-		/// FrequencyMaskTriggerSetup  
-		/// </summary>
-		public virtual SAPhysics.FrequencyMaskTrigger.FrequencyMaskTriggerSetup FrequencyMaskTriggerSetup
-		{
-		get
-		{
-		return m_FrequencyMaskTriggerSetup;
-		} //End get
-		set
-		{
-		// The setup reference is stored as passed and defaults to null, so a frequency mask
-		// trigger setup exists only after one is assigned.
-		m_FrequencyMaskTriggerSetup = value;
-		} // End set
-		} //End FrequencyMaskTriggerSetup  
 		/// <summary>
 		/// IQPairsParams14  
 		/// </summary>
 		protected SAPhysics.IQPairs.IIQPairsParams14 m_IQPairsParams14=null;
 		/// <summary>
-		/// IQPairsParams14  
-		/// </summary>
-		public SAPhysics.IQPairs.IIQPairsParams14 IQPairsParams14{get{ return m_IQPairsParams14;}}// End IQPairsParams14  
-		/// <summary>
 		/// VarPreampGain  
 		/// </summary>
 		protected double m_VarPreampGain=1E+38D;
-		/// <summary>
-		/// VarPreampGain  
-		/// </summary>
-		public virtual double VarPreampGain
-		{
-		get
-		{
-		return (double)m_VarPreampGain;
-		} //End get
-		set
-		{
-		// VarPreampGain defaults to 1E+38. The setter stores any double in its place.
-		m_VarPreampGain = value;
-		} // End set
-		} //End VarPreampGain  
 		/// <summary>
 		/// FeElectAttenuation  
 		/// </summary>
 		protected double m_FeElectAttenuation=0D;
 		/// <summary>
-		/// FeElectAttenuation  
-		/// </summary>
-		public virtual double FeElectAttenuation
-		{
-		get
-		{
-		return (double)m_FeElectAttenuation;
-		} //End get
-		set
-		{
-		m_FeElectAttenuation = value;
-		} // End set
-		} //End FeElectAttenuation  
-		/// <summary>
 		/// AutoFeGainMode  
 		/// </summary>
 		protected bool m_AutoFeGainMode=true;
-		/// <summary>
-		/// AutoFeGainMode  
-		/// </summary>
-		public virtual bool AutoFeGainMode
-		{
-		get
-		{
-		return m_AutoFeGainMode;
-		} //End get
-		set
-		{
-		// AutoFeGainMode defaults to true.
-		m_AutoFeGainMode = value;
-		} // End set
-		} //End AutoFeGainMode  
 		/// <summary>
 		/// AutoFeGain  
 		/// </summary>
 		protected double m_AutoFeGain=0D;
 		/// <summary>
-		/// AutoFeGain  
-		/// </summary>
-		public virtual double AutoFeGain
-		{
-		get
-		{
-		return (double)m_AutoFeGain;
-		} //End get
-		set
-		{
-		// AutoFeGain defaults to 0 and is stored separately from AutoFeGainMode, which defaults to
-		// true.
-		m_AutoFeGain = value;
-		} // End set
-		} //End AutoFeGain  
-		/// <summary>
 		/// IQPairsParams15  
 		/// </summary>
 		protected SAPhysics.IQPairs.IIQPairsParams15 m_IQPairsParams15=null;
 		/// <summary>
-		/// IQPairsParams15  
-		/// </summary>
-		public SAPhysics.IQPairs.IIQPairsParams15 IQPairsParams15{get{ return m_IQPairsParams15;}}// End IQPairsParams15  
-		/// <summary>
 		/// ExternalRxPreampLevel  
 		/// </summary>
-		protected  Physics.ExternalSwitchBoxPreampLevel m_ExternalRxPreampLevel=Physics.ExternalSwitchBoxPreampLevel.LowAmplifierState_LessGain;
-		/// <summary>
-		/// ExternalRxPreampLevel  
-		/// </summary>
-		public virtual  Physics.ExternalSwitchBoxPreampLevel ExternalRxPreampLevel
-		{
-		get
-		{
-		return m_ExternalRxPreampLevel;
-		} //End get
-		set
-		{
-		m_ExternalRxPreampLevel = value;
-		} // End set
-		} //End ExternalRxPreampLevel  
+		protected  Physics.ExternalSwitchBoxPreampLevel m_ExternalRxPreampLevel=Physics.ExternalSwitchBoxPreampLevel.Off;
 		/// <summary>
 		/// CustomUserPortEnabled  
 		/// </summary>
 		protected bool m_CustomUserPortEnabled=false;
 		/// <summary>
-		/// CustomUserPortEnabled  
-		/// </summary>
-		public virtual bool CustomUserPortEnabled
-		{
-		get
-		{
-		return m_CustomUserPortEnabled;
-		} //End get
-		set
-		{
-		m_CustomUserPortEnabled = value;
-		} // End set
-		} //End CustomUserPortEnabled  
-		/// <summary>
 		/// IOBCustomOutput  
 		/// </summary>
 		protected int m_IOBCustomOutput=0;
-		/// <summary>
-		/// IOBCustomOutput  
-		/// </summary>
-		public virtual int IOBCustomOutput
-		{
-		get
-		{
-		return m_IOBCustomOutput;
-		} //End get
-		set
-		{
-		// IOBCustomOutput is an int stored as given. Its default is 0, with CustomUserPortEnabled
-		// false.
-		m_IOBCustomOutput = value;
-		} // End set
-		} //End IOBCustomOutput  
 		/// <summary>
 		/// DiagnosticMode  
 		/// </summary>
 		protected bool m_DiagnosticMode=false;
 		/// <summary>
-		/// DiagnosticMode  
-		/// </summary>
-		public virtual bool DiagnosticMode
-		{
-		get
-		{
-		return m_DiagnosticMode;
-		} //End get
-		set
-		{
-		m_DiagnosticMode = value;
-		} // End set
-		} //End DiagnosticMode  
-		/// <summary>
 		/// Transceiver1Mode  
 		/// </summary>
-		protected  Physics.LISNTransceiverMode m_Transceiver1Mode=Physics.LISNTransceiverMode.NotInstalled;
-		/// <summary>
-		/// Transceiver1Mode  
-		/// </summary>
-		public virtual  Physics.LISNTransceiverMode Transceiver1Mode
-		{
-		get
-		{
-		return m_Transceiver1Mode;
-		} //End get
-		set
-		{
-		m_Transceiver1Mode = value;
-		} // End set
-		} //End Transceiver1Mode  
+		protected  Physics.LISNTransceiverMode m_Transceiver1Mode=Physics.LISNTransceiverMode.Normal;
 		/// <summary>
 		/// Transceiver2Mode  
 		/// </summary>
-		protected  Physics.LISNTransceiverMode m_Transceiver2Mode=Physics.LISNTransceiverMode.NotInstalled;
-		/// <summary>
-		/// Transceiver2Mode  
-		/// </summary>
-		public virtual  Physics.LISNTransceiverMode Transceiver2Mode
-		{
-		get
-		{
-		return m_Transceiver2Mode;
-		} //End get
-		set
-		{
-		m_Transceiver2Mode = value;
-		} // End set
-		} //End Transceiver2Mode  
+		protected  Physics.LISNTransceiverMode m_Transceiver2Mode=Physics.LISNTransceiverMode.Normal;
 		/// <summary>
 		/// UserPort1Direction  
 		/// </summary>
-		protected  Physics.LISNUserPortDirection m_UserPort1Direction=Physics.LISNUserPortDirection.External;
-		/// <summary>
-		/// UserPort1Direction  
-		/// </summary>
-		public virtual  Physics.LISNUserPortDirection UserPort1Direction
-		{
-		get
-		{
-		return m_UserPort1Direction;
-		} //End get
-		set
-		{
-		m_UserPort1Direction = value;
-		} // End set
-		} //End UserPort1Direction  
+		protected  Physics.LISNUserPortDirection m_UserPort1Direction=Physics.LISNUserPortDirection.Output;
 		/// <summary>
 		/// UserPort2Direction  
 		/// </summary>
-		protected  Physics.LISNUserPortDirection m_UserPort2Direction=Physics.LISNUserPortDirection.External;
-		/// <summary>
-		/// UserPort2Direction  
-		/// </summary>
-		public virtual  Physics.LISNUserPortDirection UserPort2Direction
-		{
-		get
-		{
-		return m_UserPort2Direction;
-		} //End get
-		set
-		{
-		m_UserPort2Direction = value;
-		} // End set
-		} //End UserPort2Direction  
+		protected  Physics.LISNUserPortDirection m_UserPort2Direction=Physics.LISNUserPortDirection.Output;
 		/// <summary>
 		/// LISNType  
 		/// </summary>
-		protected Physics.LISNType m_LISNType=Physics.LISNType.NotInstalled;
-		/// <summary>
-		/// LISNType  
-		/// </summary>
-		public virtual Physics.LISNType LISNType
-		{
-		get
-		{
-		return m_LISNType;
-		} //End get
-		set
-		{
-		m_LISNType = value;
-		} // End set
-		} //End LISNType  
+		protected Physics.LISNType m_LISNType=Physics.LISNType.OFF;
 		/// <summary>
 		/// UserPortLine  
 		/// </summary>
-		protected  Physics.UserPortLine m_UserPortLine=Physics.UserPortLine.Undefined;
-		/// <summary>
-		/// UserPortLine  
-		/// </summary>
-		public virtual  Physics.UserPortLine UserPortLine
-		{
-		get
-		{
-		return m_UserPortLine;
-		} //End get
-		set
-		{
-		m_UserPortLine = value;
-		} // End set
-		} //End UserPortLine  
+		protected  Physics.UserPortLine m_UserPortLine=Physics.UserPortLine.Off;
 		/// <summary>
 		/// ProtectiveEarthMode  
 		/// </summary>
-		protected Physics.LISNPEarth m_ProtectiveEarthMode=Physics.LISNPEarth.Off;
-		/// <summary>
-		/// ProtectiveEarthMode  
-		/// </summary>
-		public virtual Physics.LISNPEarth ProtectiveEarthMode
-		{
-		get
-		{
-		return m_ProtectiveEarthMode;
-		} //End get
-		set
-		{
-		m_ProtectiveEarthMode = value;
-		} // End set
-		} //End ProtectiveEarthMode  
+		protected Physics.LISNPEarth m_ProtectiveEarthMode=Physics.LISNPEarth.GRO;
 		/// <summary>
 		/// HighPassFilterMode  
 		/// </summary>
 		protected bool m_HighPassFilterMode=false;
 		/// <summary>
-		/// HighPassFilterMode  
-		/// </summary>
-		public virtual bool HighPassFilterMode
-		{
-		get
-		{
-		return m_HighPassFilterMode;
-		} //End get
-		set
-		{
-		m_HighPassFilterMode = value;
-		} // End set
-		} //End HighPassFilterMode  
-		/// <summary>
 		/// FrontEndSetup  
 		/// </summary>
 		protected SAPhysics.PowerRanging.IFrontEndSetup m_FrontEndSetup=null;
 		/// <summary>
-		/// FrontEndSetup  
-		/// </summary>
-		public virtual SAPhysics.PowerRanging.IFrontEndSetup FrontEndSetup
-		{
-		get
-		{
-		return m_FrontEndSetup;
-		} //End get
-		set
-		{
-		// The interface reference is stored as passed. It defaults to null, so readers must handle
-		// a missing front-end setup.
-		m_FrontEndSetup = value;
-		} // End set
-		} //End FrontEndSetup  
-		/// <summary>
 		/// SignalPathOptimization  
 		/// </summary>
-		protected  Physics.SignalPathOptimizationMode m_SignalPathOptimization=Physics.SignalPathOptimizationMode.Speed;
-		/// <summary>
-		/// SignalPathOptimization  
-		/// </summary>
-		public virtual  Physics.SignalPathOptimizationMode SignalPathOptimization
-		{
-		get
-		{
-		return m_SignalPathOptimization;
-		} //End get
-		set
-		{
-		m_SignalPathOptimization = value;
-		} // End set
-		} //End SignalPathOptimization  
+		protected  Physics.SignalPathOptimizationMode m_SignalPathOptimization=Physics.SignalPathOptimizationMode.Auto;
 		/// <summary>
 		/// IQPairsParams16  
 		/// </summary>
 		protected SAPhysics.IQPairs.IIQPairsParams16 m_IQPairsParams16=null;
 		/// <summary>
-		/// IQPairsParams16  
-		/// </summary>
-		public SAPhysics.IQPairs.IIQPairsParams16 IQPairsParams16{get{ return m_IQPairsParams16;}}// End IQPairsParams16  
-		/// <summary>
 		/// Trigger3Output  
 		/// </summary>
-		protected  Physics.TriggerOutType m_Trigger3Output=Physics.TriggerOutType.None;
-		/// <summary>
-		/// Trigger3Output  
-		/// </summary>
-		public virtual  Physics.TriggerOutType Trigger3Output
-		{
-		get
-		{
-		return m_Trigger3Output;
-		} //End get
-		set
-		{
-		m_Trigger3Output = value;
-		} // End set
-		} //End Trigger3Output  
+		protected  Physics.TriggerOutType m_Trigger3Output=Physics.TriggerOutType.Off;
 		/// <summary>
 		/// Trigger3OutputPolarity  
 		/// </summary>
 		protected  Physics.TriggerOutPolarity m_Trigger3OutputPolarity=Physics.TriggerOutPolarity.Negative;
 		/// <summary>
-		/// Trigger3OutputPolarity  
-		/// </summary>
-		public virtual  Physics.TriggerOutPolarity Trigger3OutputPolarity
-		{
-		get
-		{
-		return m_Trigger3OutputPolarity;
-		} //End get
-		set
-		{
-		m_Trigger3OutputPolarity = value;
-		} // End set
-		} //End Trigger3OutputPolarity  
-		/// <summary>
 		/// Trigger4Output  
 		/// </summary>
-		protected  Physics.TriggerOutType m_Trigger4Output=Physics.TriggerOutType.None;
-		/// <summary>
-		/// Trigger4Output  
-		/// </summary>
-		public virtual  Physics.TriggerOutType Trigger4Output
-		{
-		get
-		{
-		return m_Trigger4Output;
-		} //End get
-		set
-		{
-		m_Trigger4Output = value;
-		} // End set
-		} //End Trigger4Output  
+		protected  Physics.TriggerOutType m_Trigger4Output=Physics.TriggerOutType.Off;
 		/// <summary>
 		/// Trigger4OutputPolarity  
 		/// </summary>
 		protected  Physics.TriggerOutPolarity m_Trigger4OutputPolarity=Physics.TriggerOutPolarity.Negative;
 		/// <summary>
-		/// Trigger4OutputPolarity  
-		/// </summary>
-		public virtual  Physics.TriggerOutPolarity Trigger4OutputPolarity
-		{
-		get
-		{
-		return m_Trigger4OutputPolarity;
-		} //End get
-		set
-		{
-		m_Trigger4OutputPolarity = value;
-		} // End set
-		} //End Trigger4OutputPolarity  
-		/// <summary>
 		/// SyncRouteConnectedModules  
 		/// </summary>
 		protected int[] m_SyncRouteConnectedModules=null;
-		/// <summary>
-		/// SyncRouteConnectedModules  
-		/// </summary>
-		public virtual int[] SyncRouteConnectedModules
-		{
-		get
-		{
-		return m_SyncRouteConnectedModules;
-		} //End get
-		set
-		{
-		// The int array is stored by reference, so edits the caller makes after setting still
-		// change the modules held here. The default is null.
-		m_SyncRouteConnectedModules = value;
-		} // End set
-		} //End SyncRouteConnectedModules  
 		/// <summary>
 		/// TriggerTimeQualificationCriterion  
 		/// </summary>
 		protected  Physics.TriggerTimeQualificationCriteria m_TriggerTimeQualificationCriterion=Physics.TriggerTimeQualificationCriteria.None;
 		/// <summary>
-		/// TriggerTimeQualificationCriterion  
-		/// </summary>
-		public virtual  Physics.TriggerTimeQualificationCriteria TriggerTimeQualificationCriterion
-		{
-		get
-		{
-		return m_TriggerTimeQualificationCriterion;
-		} //End get
-		set
-		{
-		m_TriggerTimeQualificationCriterion = value;
-		} // End set
-		} //End TriggerTimeQualificationCriterion  
-		/// <summary>
 		/// TriggerTimeQualifyDuration1  
 		/// </summary>
 		protected double m_TriggerTimeQualifyDuration1=1E-06D;
-		/// <summary>
-		/// TriggerTimeQualifyDuration1  
-		/// </summary>
-		public virtual double TriggerTimeQualifyDuration1
-		{
-		get
-		{
-		return (double)m_TriggerTimeQualifyDuration1;
-		} //End get
-		set
-		{
-		// TriggerTimeQualifyDuration1 and TriggerTimeQualifyDuration2 both default to 1E-06 and
-		// are stored independently.
-		m_TriggerTimeQualifyDuration1 = value;
-		} // End set
-		} //End TriggerTimeQualifyDuration1  
 		/// <summary>
 		/// TriggerTimeQualifyDuration2  
 		/// </summary>
 		protected double m_TriggerTimeQualifyDuration2=1E-06D;
 		/// <summary>
-		/// TriggerTimeQualifyDuration2  
-		/// </summary>
-		public virtual double TriggerTimeQualifyDuration2
-		{
-		get
-		{
-		return (double)m_TriggerTimeQualifyDuration2;
-		} //End get
-		set
-		{
-		m_TriggerTimeQualifyDuration2 = value;
-		} // End set
-		} //End TriggerTimeQualifyDuration2  
-		/// <summary>
 		/// ChannelFilterMode  
 		/// </summary>
-		protected  Physics.ChannelFilterTapMode m_ChannelFilterMode=Physics.ChannelFilterTapMode.Internal;
-		/// <summary>
-		/// ChannelFilterMode  
-		/// </summary>
-		public virtual  Physics.ChannelFilterTapMode ChannelFilterMode
-		{
-		get
-		{
-		return m_ChannelFilterMode;
-		} //End get
-		set
-		{
-		m_ChannelFilterMode = value;
-		} // End set
-		} //End ChannelFilterMode  
+		protected  Physics.ChannelFilterTapMode m_ChannelFilterMode=Physics.ChannelFilterTapMode.Real;
 		/// <summary>
 		/// IQPairsParams17  
 		/// </summary>
 		protected SAPhysics.IQPairs.IIQPairsParams17 m_IQPairsParams17=null;
 		/// <summary>
-		/// IQPairsParams17  
-		/// </summary>
-		public SAPhysics.IQPairs.IIQPairsParams17 IQPairsParams17{get{ return m_IQPairsParams17;}}// End IQPairsParams17  
-		/// <summary>
 		/// IFGainOffset  
 		/// </summary>
 		protected int m_IFGainOffset=0;
-		/// <summary>
-		/// IFGainOffset  
-		/// </summary>
-		public virtual int IFGainOffset
-		{
-		get
-		{
-		return m_IFGainOffset;
-		} //End get
-		set
-		{
-		// IFGainOffset is an int with default 0, while IFGain is a double.
-		m_IFGainOffset = value;
-		} // End set
-		} //End IFGainOffset  
 		/// <summary>
 		/// PxiTriggerOutputIndex  
 		/// </summary>
 		protected int m_PxiTriggerOutputIndex=0;
 		/// <summary>
-		/// PxiTriggerOutputIndex  
-		/// </summary>
-		public virtual int PxiTriggerOutputIndex
-		{
-		get
-		{
-		return m_PxiTriggerOutputIndex;
-		} //End get
-		set
-		{
-		// PxiTriggerOutputIndex defaults to 0 and is not checked against any range here.
-		m_PxiTriggerOutputIndex = value;
-		} // End set
-		} //End PxiTriggerOutputIndex  
-		/// <summary>
 		/// PxiTriggerOutput  
 		/// </summary>
-		protected  Physics.TriggerOutType m_PxiTriggerOutput=Physics.TriggerOutType.None;
-		/// <summary>
-		/// PxiTriggerOutput  
-		/// </summary>
-		public virtual  Physics.TriggerOutType PxiTriggerOutput
-		{
-		get
-		{
-		return m_PxiTriggerOutput;
-		} //End get
-		set
-		{
-		m_PxiTriggerOutput = value;
-		} // End set
-		} //End PxiTriggerOutput  
+		protected  Physics.TriggerOutType m_PxiTriggerOutput=Physics.TriggerOutType.Off;
 		/// <summary>
 		/// PxiTriggerOutputPolarity  
 		/// </summary>
 		protected  Physics.TriggerOutPolarity m_PxiTriggerOutputPolarity=Physics.TriggerOutPolarity.Negative;
 		/// <summary>
-		/// PxiTriggerOutputPolarity  
-		/// </summary>
-		public virtual  Physics.TriggerOutPolarity PxiTriggerOutputPolarity
-		{
-		get
-		{
-		return m_PxiTriggerOutputPolarity;
-		} //End get
-		set
-		{
-		m_PxiTriggerOutputPolarity = value;
-		} // End set
-		} //End PxiTriggerOutputPolarity  
-		/// <summary>
 		/// IQPairsParams18  
 		/// </summary>
 		protected SAPhysics.IQPairs.IIQPairsParams18 m_IQPairsParams18=null;
-		/// <summary>
-		/// IQPairsParams18  
-		/// </summary>
-		public SAPhysics.IQPairs.IIQPairsParams18 IQPairsParams18{get{ return m_IQPairsParams18;}}// End IQPairsParams18  
 		/// <summary>
 		/// SegmentedCapture  
 		/// </summary>
 		protected bool m_SegmentedCapture=false;
 		/// <summary>
-		/// SegmentedCapture  
-		/// </summary>
-		public virtual bool SegmentedCapture
-		{
-		get
-		{
-		return m_SegmentedCapture;
-		} //End get
-		set
-		{
-		// Turning segmented capture on or off does not reset any Segment* value. Those keep their
-		// own stored values either way.
-		m_SegmentedCapture = value;
-		} // End set
-		} //End SegmentedCapture  
-		/// <summary>
 		/// SegmentCount  
 		/// </summary>
 		protected int m_SegmentCount=1;
-		/// <summary>
-		/// SegmentCount  
-		/// </summary>
-		public virtual int SegmentCount
-		{
-		get
-		{
-		return m_SegmentCount;
-		} //End get
-		set
-		{
-		// SegmentCount defaults to 1 and is stored regardless of SegmentedCapture, which defaults
-		// to false.
-		m_SegmentCount = value;
-		} // End set
-		} //End SegmentCount  
 		/// <summary>
 		/// SegmentPreTrigger  
 		/// </summary>
 		protected double m_SegmentPreTrigger=0D;
 		/// <summary>
-		/// SegmentPreTrigger  
-		/// </summary>
-		public virtual double SegmentPreTrigger
-		{
-		get
-		{
-		return (double)m_SegmentPreTrigger;
-		} //End get
-		set
-		{
-		// SegmentPreTrigger and SegmentPreTriggerPoints are stored independently, and neither is
-		// derived from the other here.
-		m_SegmentPreTrigger = value;
-		} // End set
-		} //End SegmentPreTrigger  
-		/// <summary>
 		/// SegmentPreTriggerPoints  
 		/// </summary>
 		protected int m_SegmentPreTriggerPoints=0;
-		/// <summary>
-		/// SegmentPreTriggerPoints  
-		/// </summary>
-		public virtual int SegmentPreTriggerPoints
-		{
-		get
-		{
-		return m_SegmentPreTriggerPoints;
-		} //End get
-		set
-		{
-		m_SegmentPreTriggerPoints = value;
-		} // End set
-		} //End SegmentPreTriggerPoints  
 		/// <summary>
 		/// SegmentPostTrigger  
 		/// </summary>
 		protected double m_SegmentPostTrigger=0D;
 		/// <summary>
-		/// SegmentPostTrigger  
-		/// </summary>
-		public virtual double SegmentPostTrigger
-		{
-		get
-		{
-		return (double)m_SegmentPostTrigger;
-		} //End get
-		set
-		{
-		// SegmentPostTrigger and SegmentPostTriggerPoints are stored independently.
-		m_SegmentPostTrigger = value;
-		} // End set
-		} //End SegmentPostTrigger  
-		/// <summary>
 		/// SegmentPostTriggerPoints  
 		/// </summary>
 		protected int m_SegmentPostTriggerPoints=0;
-		/// <summary>
-		/// SegmentPostTriggerPoints  
-		/// </summary>
-		public virtual int SegmentPostTriggerPoints
-		{
-		get
-		{
-		return m_SegmentPostTriggerPoints;
-		} //End get
-		set
-		{
-		m_SegmentPostTriggerPoints = value;
-		} // End set
-		} //End SegmentPostTriggerPoints  
 		/// <summary>
 		/// FixedSegmentLength  
 		/// </summary>
 		protected bool m_FixedSegmentLength=false;
 		/// <summary>
-		/// FixedSegmentLength  
-		/// </summary>
-		public virtual bool FixedSegmentLength
-		{
-		get
-		{
-		return m_FixedSegmentLength;
-		} //End get
-		set
-		{
-		m_FixedSegmentLength = value;
-		} // End set
-		} //End FixedSegmentLength  
-		/// <summary>
 		/// FastSegmentRearm  
 		/// </summary>
 		protected bool m_FastSegmentRearm=false;
 		/// <summary>
-		/// FastSegmentRearm  
-		/// </summary>
-		public virtual bool FastSegmentRearm
-		{
-		get
-		{
-		return m_FastSegmentRearm;
-		} //End get
-		set
-		{
-		m_FastSegmentRearm = value;
-		} // End set
-		} //End FastSegmentRearm  
-		/// <summary>
 		/// SegmentTrigger  
 		/// </summary>
-		protected  Physics.TriggerSource m_SegmentTrigger=Physics.TriggerSource.None;
-		/// <summary>
-		/// SegmentTrigger  
-		/// </summary>
-		public virtual  Physics.TriggerSource SegmentTrigger
-		{
-		get
-		{
-		return m_SegmentTrigger;
-		} //End get
-		set
-		{
-		m_SegmentTrigger = value;
-		} // End set
-		} //End SegmentTrigger  
+		protected  Physics.TriggerSource m_SegmentTrigger=Physics.TriggerSource.Video;
 		/// <summary>
 		/// SegmentTriggerLevel  
 		/// </summary>
 		protected double m_SegmentTriggerLevel=-20.0D;
 		/// <summary>
-		/// SegmentTriggerLevel  
-		/// </summary>
-		public virtual double SegmentTriggerLevel
-		{
-		get
-		{
-		return (double)m_SegmentTriggerLevel;
-		} //End get
-		set
-		{
-		// SegmentTriggerLevel is independent of TriggerLevel, even though both start at -20.0.
-		m_SegmentTriggerLevel = value;
-		} // End set
-		} //End SegmentTriggerLevel  
-		/// <summary>
 		/// SegmentTriggerSlope  
 		/// </summary>
 		protected  Physics.TriggerSlope m_SegmentTriggerSlope=Physics.TriggerSlope.Positive;
-		/// <summary>
-		/// SegmentTriggerSlope  
-		/// </summary>
-		public virtual  Physics.TriggerSlope SegmentTriggerSlope
-		{
-		get
-		{
-		return m_SegmentTriggerSlope;
-		} //End get
-		set
-		{
-		m_SegmentTriggerSlope = value;
-		} // End set
-		} //End SegmentTriggerSlope  
 		/// <summary>
 		/// SegmentLength  
 		/// </summary>
 		protected double m_SegmentLength=0.000001D;
 		/// <summary>
-		/// SegmentLength  
-		/// </summary>
-		public virtual double SegmentLength
-		{
-		get
-		{
-		return (double)m_SegmentLength;
-		} //End get
-		set
-		{
-		// The time value SegmentLength (default 0.000001) and SegmentLengthPoints (default 0) are
-		// separate fields. Setting one does not update the other.
-		m_SegmentLength = value;
-		} // End set
-		} //End SegmentLength  
-		/// <summary>
 		/// SegmentLengthPoints  
 		/// </summary>
 		protected int m_SegmentLengthPoints=0;
 		/// <summary>
-		/// SegmentLengthPoints  
-		/// </summary>
-		public virtual int SegmentLengthPoints
-		{
-		get
-		{
-		return m_SegmentLengthPoints;
-		} //End get
-		set
-		{
-		m_SegmentLengthPoints = value;
-		} // End set
-		} //End SegmentLengthPoints  
-		/// <summary>
 		/// ImageProtect  
 		/// </summary>
-		protected  Keysight.Physics.ImageProtectMode m_ImageProtect=Keysight.Physics.ImageProtectMode.None;
-		/// <summary>
-		/// ImageProtect  
-		/// </summary>
-		public virtual  Keysight.Physics.ImageProtectMode ImageProtect
-		{
-		get
-		{
-		return m_ImageProtect;
-		} //End get
-		set
-		{
-		// ImageProtect uses the Keysight.Physics enum type, unlike most settings here, which use
-		// Agilent.Physics.
-		m_ImageProtect = value;
-		} // End set
-		} //End ImageProtect  
+		protected  Keysight.Physics.ImageProtectMode m_ImageProtect=Keysight.Physics.ImageProtectMode.Off;
 		/// <summary>
 		/// SecondInputAttenuation  
 		/// </summary>
 		protected double m_SecondInputAttenuation=0D;
 		/// <summary>
-		/// SecondInputAttenuation  
-		/// </summary>
-		public virtual double SecondInputAttenuation
-		{
-		get
-		{
-		return (double)m_SecondInputAttenuation;
-		} //End get
-		set
-		{
-		m_SecondInputAttenuation = value;
-		} // End set
-		} //End SecondInputAttenuation  
-		/// <summary>
 		/// IQPairsParams19  
 		/// </summary>
 		protected SAPhysics.IQPairs.IIQPairsParams19 m_IQPairsParams19=null;
 		/// <summary>
-		/// IQPairsParams19  
-		/// </summary>
-		public SAPhysics.IQPairs.IIQPairsParams19 IQPairsParams19{get{ return m_IQPairsParams19;}}// End IQPairsParams19  
-		/// <summary>
 		/// SyncRouteGroup  
 		/// </summary>
-		protected Physics.SyncRouteGroup m_SyncRouteGroup=Physics.SyncRouteGroup.Default;
-		/// <summary>
-		/// SyncRouteGroup  
-		/// </summary>
-		public virtual Physics.SyncRouteGroup SyncRouteGroup
-		{
-		get
-		{
-		return m_SyncRouteGroup;
-		} //End get
-		set
-		{
-		m_SyncRouteGroup = value;
-		} // End set
-		} //End SyncRouteGroup  
+		protected Physics.SyncRouteGroup m_SyncRouteGroup=Physics.SyncRouteGroup.None;
 		/// <summary>
 		/// IQPairsParams20  
 		/// </summary>
 		protected SAPhysics.IQPairs.IIQPairsParams20 m_IQPairsParams20=null;
 		/// <summary>
-		/// IQPairsParams20  
-		/// </summary>
-		public SAPhysics.IQPairs.IIQPairsParams20 IQPairsParams20{get{ return m_IQPairsParams20;}}// End IQPairsParams20  
-		/// <summary>
 		/// LoDithering  
 		/// </summary>
 		protected bool m_LoDithering=false;
-		/// <summary>
-		/// LoDithering  
-		/// </summary>
-		public virtual bool LoDithering
-		{
-		get
-		{
-		return m_LoDithering;
-		} //End get
-		set
-		{
-		m_LoDithering = value;
-		} // End set
-		} //End LoDithering  
 		/// <summary>
 		/// IQPairsParams21  
 		/// </summary>
 		protected SAPhysics.IQPairs.IIQPairsParams21 m_IQPairsParams21=null;
 		/// <summary>
-		/// IQPairsParams21  
-		/// </summary>
-		public SAPhysics.IQPairs.IIQPairsParams21 IQPairsParams21{get{ return m_IQPairsParams21;}}// End IQPairsParams21  
-		/// <summary>
 		/// ImageShiftType  
 		/// </summary>
-		protected  Keysight.Physics.ImageShiftFrequency m_ImageShiftType=Keysight.Physics.ImageShiftFrequency.Ch2_24p6GHz;
-		/// <summary>
-		/// ImageShiftType  
-		/// </summary>
-		public virtual  Keysight.Physics.ImageShiftFrequency ImageShiftType
-		{
-		get
-		{
-		return m_ImageShiftType;
-		} //End get
-		set
-		{
-		// ImageShiftType defaults to Ch2_24p6GHz. ImageShiftCustom holds a separate double.
-		m_ImageShiftType = value;
-		} // End set
-		} //End ImageShiftType  
+		protected  Keysight.Physics.ImageShiftFrequency m_ImageShiftType=Keysight.Physics.ImageShiftFrequency.None;
 		/// <summary>
 		/// IQPairsParams22  
 		/// </summary>
 		protected SAPhysics.IQPairs.IIQPairsParams22 m_IQPairsParams22=null;
 		/// <summary>
-		/// IQPairsParams22  
-		/// </summary>
-		public SAPhysics.IQPairs.IIQPairsParams22 IQPairsParams22{get{ return m_IQPairsParams22;}}// End IQPairsParams22  
-		/// <summary>
 		/// ImageShiftCustom  
 		/// </summary>
 		protected double m_ImageShiftCustom=2147483647;
-		/// <summary>
-		/// ImageShiftCustom  
-		/// </summary>
-		public virtual double ImageShiftCustom
-		{
-		get
-		{
-		return (double)m_ImageShiftCustom;
-		} //End get
-		set
-		{
-		// ImageShiftCustom defaults to int.MaxValue (2147483647) converted to double, because its
-		// initializer is an int literal.
-		m_ImageShiftCustom = value;
-		} // End set
-		} //End ImageShiftCustom  
 		/// <summary>
 		/// SegmentTimeout  
 		/// </summary>
 		protected double m_SegmentTimeout=1.0D;
 		/// <summary>
-		/// SegmentTimeout  
-		/// </summary>
-		public virtual double SegmentTimeout
-		{
-		get
-		{
-		return (double)m_SegmentTimeout;
-		} //End get
-		set
-		{
-		// SegmentTimeout defaults to 1.0 and is separate from TriggerTimeout, which defaults to
-		// 0.33.
-		m_SegmentTimeout = value;
-		} // End set
-		} //End SegmentTimeout  
-		/// <summary>
 		/// IQPairsParams23  
 		/// </summary>
 		protected SAPhysics.IQPairs.IIQPairsParams23 m_IQPairsParams23=null;
 		/// <summary>
-		/// IQPairsParams23  
-		/// </summary>
-		public SAPhysics.IQPairs.IIQPairsParams23 IQPairsParams23{get{ return m_IQPairsParams23;}}// End IQPairsParams23  
-		/// <summary>
 		/// SoftwareFilterSelect  
 		/// </summary>
-		protected  Keysight.Physics.SoftwareFirFilterType m_SoftwareFilterSelect=Keysight.Physics.SoftwareFirFilterType.NoFilter;
-		/// <summary>
-		/// SoftwareFilterSelect  
-		/// </summary>
-		public virtual  Keysight.Physics.SoftwareFirFilterType SoftwareFilterSelect
-		{
-		get
-		{
-		return m_SoftwareFilterSelect;
-		} //End get
-		set
-		{
-		m_SoftwareFilterSelect = value;
-		} // End set
-		} //End SoftwareFilterSelect  
+		protected  Keysight.Physics.SoftwareFirFilterType m_SoftwareFilterSelect=Keysight.Physics.SoftwareFirFilterType.None;
 		/// <summary>
 		/// TRPortPathSelect  
 		/// </summary>
-		protected  Keysight.Physics.TRPortPathSelection m_TRPortPathSelect=Keysight.Physics.TRPortPathSelection.RF;
-		/// <summary>
-		/// TRPortPathSelect  
-		/// </summary>
-		public virtual  Keysight.Physics.TRPortPathSelection TRPortPathSelect
-		{
-		get
-		{
-		return m_TRPortPathSelect;
-		} //End get
-		set
-		{
-		m_TRPortPathSelect = value;
-		} // End set
-		} //End TRPortPathSelect  
+		protected  Keysight.Physics.TRPortPathSelection m_TRPortPathSelect=Keysight.Physics.TRPortPathSelection.HighPowerAttenuationEnable;
 		/// <summary>
 		/// DodgeSpurs  
 		/// </summary>
 		protected bool m_DodgeSpurs=false;
 		/// <summary>
-		/// DodgeSpurs  
-		/// </summary>
-		public virtual bool DodgeSpurs
-		{
-		get
-		{
-		return m_DodgeSpurs;
-		} //End get
-		set
-		{
-		m_DodgeSpurs = value;
-		} // End set
-		} //End DodgeSpurs  
-		/// <summary>
 		/// SegmentTriggerHysteresis  
 		/// </summary>
 		protected double m_SegmentTriggerHysteresis=3.0D;
-		/// <summary>
-		/// SegmentTriggerHysteresis  
-		/// </summary>
-		public virtual double SegmentTriggerHysteresis
-		{
-		get
-		{
-		return (double)m_SegmentTriggerHysteresis;
-		} //End get
-		set
-		{
-		// SegmentTriggerHysteresis defaults to 3.0.
-		m_SegmentTriggerHysteresis = value;
-		} // End set
-		} //End SegmentTriggerHysteresis  
 		/// <summary>
 		/// IQPairsParams24  
 		/// </summary>
 		protected SAPhysics.IQPairs.IIQPairsParams24 m_IQPairsParams24=null;
 		/// <summary>
-		/// IQPairsParams24  
-		/// </summary>
-		public SAPhysics.IQPairs.IIQPairsParams24 IQPairsParams24{get{ return m_IQPairsParams24;}}// End IQPairsParams24  
-		/// <summary>
 		/// RFPresel_Filter_Selection  
 		/// </summary>
-		protected  Physics.RFPresel_Filter_Selection m_RFPresel_Filter_Selection=Physics.RFPresel_Filter_Selection.Undefined;
-		/// <summary>
-		/// RFPresel_Filter_Selection  
-		/// </summary>
-		public virtual  Physics.RFPresel_Filter_Selection RFPresel_Filter_Selection
-		{
-		get
-		{
-		return m_RFPresel_Filter_Selection;
-		} //End get
-		set
-		{
-		m_RFPresel_Filter_Selection = value;
-		} // End set
-		} //End RFPresel_Filter_Selection  
+		protected  Physics.RFPresel_Filter_Selection m_RFPresel_Filter_Selection=Physics.RFPresel_Filter_Selection.Normal;
 		/// <summary>
 		/// IQPairsParams25  
 		/// </summary>
 		protected SAPhysics.IQPairs.IIQPairsParams25 m_IQPairsParams25=null;
-		/// <summary>
-		/// IQPairsParams25  
-		/// </summary>
-		public SAPhysics.IQPairs.IIQPairsParams25 IQPairsParams25{get{ return m_IQPairsParams25;}}// End IQPairsParams25  
 		#endregion // IQPairs
 		#region EMCTimeDomain
 		/// <summary>
 		/// AcquisitionPoints64  
 		/// </summary>
 		protected long m_AcquisitionPoints64=101L;
-		/// <summary>
-		/// AcquisitionPoints64  
-		/// </summary>
-		public virtual long AcquisitionPoints64
-		{
-		get
-		{
-		return m_AcquisitionPoints64;
-		} //End get
-		set
-		{
-		// This long is a separate field from the int AcquisitionPoints and is not kept in step
-		// with it here. Both start at 101, but setting one leaves the other unchanged, so readers
-		// of each see only their own field.
-		m_AcquisitionPoints64 = value;
-		} // End set
-		} //End AcquisitionPoints64  
 		/// <summary>
 		/// EMCTimeDomainParams4  
 		/// </summary>
@@ -3587,22 +2184,6 @@ namespace Agilent.SAPhysics.EMCTimeDomain
 		/// NumIterations  
 		/// </summary>
 		protected int m_NumIterations=1;
-		/// <summary>
-		/// NumIterations  
-		/// </summary>
-		public virtual int NumIterations
-		{
-		get
-		{
-		return m_NumIterations;
-		} //End get
-		set
-		{
-		// NumIterations defaults to 1. Any int, including 0 or a negative number, is stored
-		// unchanged.
-		m_NumIterations = value;
-		} // End set
-		} //End NumIterations  
 		/// <summary>
 		/// EMCTimeDomainParams7  
 		/// </summary>

@@ -5,7 +5,6 @@ using System.Text.RegularExpressions;
 using Agilent.Physics;
 using Agilent.SAPhysics.IQPairs;
 using Agilent.SAPhysics.DataMarshalling;
-using Agilent.SAPhysics.RFPresel;
 using Agilent.SAPhysics.ExternalMixing;
 using Agilent.SAPhysics.FrequencyMaskTrigger;
 using Agilent.SAPhysics.PowerRanging;

@@ -12,7 +12,6 @@ using Agilent.SAPhysics;
 using Agilent.SAPhysics.ExternalMixing;
 using Agilent.SAPhysics.Power;
 using Agilent.SAPhysics.Apd;
-using Agilent.SAPhysics.Interfaces;
 using Agilent.Ccl.ErrorReporting;
 
 #pragma warning disable 0109

@@ -2,7 +2,6 @@ using System;
 using Agilent.Physics;
 using Agilent.Physics.DataSource;
 using Agilent.SAPhysics.ExternalMixing;
-using Agilent.SAPhysics.RFInputOverload;
 using Keysight.Physics;
 
 namespace Agilent.SAPhysics.FrequencyCount

@@ -3,6 +3,7 @@ using System.Text;
 using System.Threading;
 using Agilent.SAPhysics.ExternalMixing;
 using Agilent.Physics;
+using DataSource = Agilent.Physics.DataSource;
 
 namespace Agilent.SAPhysics.FrequencyCount
 {

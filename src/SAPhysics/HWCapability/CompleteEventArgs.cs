@@ -4,17 +4,7 @@ using System.Runtime.Serialization;
 
 using Agilent.Physics;
 using Agilent.SAPhysics.HWCapability;
-using Agilent.SAPhysics.TriggerInput;
-using Agilent.SAPhysics.IOConnector;
 using Agilent.SAPhysics.PowerRanging;
-using Agilent.SAPhysics.TemperatureComp;
-using Agilent.SAPhysics.ChannelEdge;
-using Agilent.SAPhysics.ChannelInterface;
-using Agilent.SAPhysics.AmplitudeEdge;
-using Agilent.SAPhysics.CycleEdge;
-using Agilent.SAPhysics.Demodulator;
-using Agilent.SAPhysics.ChannelExternalSignal;
-using Agilent.SAPhysics.SAGeneralTrigger;
 
 
 namespace Agilent.SAPhysics.HWCapability

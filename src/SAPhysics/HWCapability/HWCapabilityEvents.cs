@@ -1,9 +1,7 @@
 using System;
 using System.Collections;
 using Agilent.Physics;
-using Agilent.SAPhysics.FrequencyCount;
 using Agilent.SAPhysics.PowerRanging;
-using Agilent.SAPhysics.NoisePowerRatio;
 
 namespace Agilent.SAPhysics.HWCapability
 {

@@ -2,12 +2,7 @@ using System;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using Agilent.Physics;
-using Agilent.AMD.UTP.Core.DataTypes;
-using Agilent.SAPhysics.Core.DataTypes;
 using Agilent.SAPhysics.IQPairs;
-using Agilent.AMD.UTP.Core.EnumConverter;
-using Agilent.AMD.UTP.Core.Settings;
-using Agilent.AMD.UTP.Core.Collections.LinkableCollections;
 
 namespace Agilent.SAPhysics.HardwareFFT
 {

@@ -1,21 +1,10 @@
 using System;
 using Agilent.Physics;
-using Agilent.Physics.Attributes;
 using Agilent.Physics.DataSource;
-using Agilent.Physics.TypeConverters;
-using Agilent.SAPhysics.ADC;
 using Agilent.SAPhysics.DataMarshalling;
 using Agilent.SAPhysics.IQPairs;
-using Agilent.SAPhysics.INBW.AdvAttributes;
-using Agilent.SAPhysics.INBW.AdvModels;
-using Agilent.SAPhysics.INBW.Attributes;
-using Agilent.SAPhysics.INBW.Models;
-using Agilent.SAPhysics.INBW.TypeConverters;
 
 using Keysight.Physics;
-using Keysight.SAPhysics.ADC;
-using Keysight.SAPhysics.INBW.Attributes;
-using Keysight.SAPhysics.PowerRanging;
 
 namespace Agilent.SAPhysics.HardwareFFT
 {

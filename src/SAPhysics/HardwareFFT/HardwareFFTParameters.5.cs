@@ -2,16 +2,12 @@ using System;
 using System.Runtime.Serialization;
 using System.Text.RegularExpressions;
 using Agilent.Physics;
+using DataSource = Agilent.Physics.DataSource;
 using Agilent.SAPhysics.ExternalMixing;
 using Agilent.SAPhysics.FrequencyMaskTrigger;
 using Agilent.SAPhysics.IQPairs;
 using Agilent.SAPhysics.PowerRanging;
 using Keysight.Physics;
-using Keysight.SAPhysics.Interfaces26;
-using Keysight.SAPhysics.Interfaces20_5;
-using Keysight.SAPhysics.Interfaces24_5;
-using Keysight.SAPhysics.Interfaces25;
-using Keysight.SAPhysics.Interfaces34;
 
 #pragma warning disable 618
 namespace Agilent.SAPhysics.HardwareFFT

@@ -5,9 +5,7 @@ using System.Text;
 
 using Agilent.SAPhysics.DataMarshalling;
 using Agilent.SAPhysics.IQPairs;
-using Agilent.SAPhysics.CalFData;
 using Agilent.SAPhysics.ExternalMixing;
-using Agilent.SAPhysics.FrontEndSetup;
 using Agilent.SAPhysics.FrequencyMaskTrigger;
 using Agilent.Physics;
 #endregion using

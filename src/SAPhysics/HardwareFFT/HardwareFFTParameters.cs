@@ -4,7 +4,6 @@ using System.Runtime.Serialization;
 using System.ComponentModel;
 
 using Agilent.Physics;
-using Agilent.Common;
 using Agilent.SAPhysics.IQPairs;
 using Agilent.SAPhysics.DataMarshalling;
 using Agilent.SAPhysics.FrequencyMaskTrigger;
@@ -30,7 +29,7 @@ namespace Agilent.SAPhysics.HardwareFFT
 		IIQPairsParams, ISerializable
 	{
         /// <summary>The IQPairsParams instance.</summary>
-        protected IIQPairsParams m_IQPairsParams = new IQPairsParams();
+        protected IIQPairsParams m_IQPairsParams = new IQPairsParameters();
 
         /// <summary>
         /// Exposes the same object that m_IQPairsParams holds, so callers can work with this
@@ -123,7 +122,7 @@ namespace Agilent.SAPhysics.HardwareFFT
 
         /// <summary>Backing store for <see cref = "Agilent.Physics.DataFormat" />. </summary>
     	
-		protected Agilent.SAPhysics.IQPairs.DataFormat m_DataFormat = Agilent.SAPhysics.IQPairs.DataFormat.Integer;
+		protected Agilent.SAPhysics.IQPairs.DataFormat m_DataFormat = Agilent.SAPhysics.IQPairs.DataFormat.Double;
         /// <summary>Data format.</summary>
 		public virtual Agilent.SAPhysics.IQPairs.DataFormat DataFormat 
 		{ 
@@ -147,7 +146,7 @@ namespace Agilent.SAPhysics.HardwareFFT
 
         /// <summary>Backing store for <see cref = "Agilent.Physics.DataSourceLocationType" />. </summary>
     	
-		protected Agilent.Physics.DataSource.LocationType m_DataSourceLocationType = Agilent.Physics.DataSource.LocationType.Signal;
+		protected Agilent.Physics.DataSource.LocationType m_DataSourceLocationType = Agilent.Physics.DataSource.LocationType.Simulation;
         /// <summary>Type of source signal (live or some form of simulation).</summary>
         [Category("DataSource")]
 		public virtual Agilent.Physics.DataSource.LocationType DataSourceLocationType 
@@ -214,7 +213,7 @@ namespace Agilent.SAPhysics.HardwareFFT
 
         /// <summary>Backing store for <see cref = "Agilent.Physics.FilterShape" />. </summary>
     	
-		protected Agilent.Physics.RBWType m_FilterShape = Agilent.Physics.RBWType.Flattop;
+		protected Agilent.Physics.RBWType m_FilterShape = Agilent.Physics.RBWType.FlatTop;
         /// <summary>The shape of the resolution bandwidth filters: Gaussian or Flattop.</summary>
 		public virtual Agilent.Physics.RBWType FilterShape 
 		{ 
@@ -247,7 +246,7 @@ namespace Agilent.SAPhysics.HardwareFFT
 
         /// <summary>Backing store for <see cref = "Agilent.Physics.FrameTriggerSync" />. </summary>
     	
-		protected Agilent.Physics.PeriodTrigSyncSource m_FrameTriggerSync = Agilent.Physics.PeriodTrigSyncSource.Once;
+		protected Agilent.Physics.PeriodTrigSyncSource m_FrameTriggerSync = Agilent.Physics.PeriodTrigSyncSource.None;
         /// <summary>allows setting the sync mode.</summary>
 		public virtual Agilent.Physics.PeriodTrigSyncSource FrameTriggerSync 
 		{ 
@@ -299,7 +298,7 @@ namespace Agilent.SAPhysics.HardwareFFT
 
         /// <summary>Backing store for <see cref = "Agilent.Physics.IFType" />. </summary>
     	
-		protected Agilent.Physics.IFTypes m_IFType = Agilent.Physics.IFTypes.IFPower;
+		protected Agilent.Physics.IFTypes m_IFType = Agilent.Physics.IFTypes.AutoIF;
         /// <summary>Defines the data type for each correction built into the hardware.</summary>
 		public virtual Agilent.Physics.IFTypes IFType 
 		{ 
@@ -310,7 +309,7 @@ namespace Agilent.SAPhysics.HardwareFFT
 
         /// <summary>Backing store for <see cref = "Agilent.Physics.LOMode" />. </summary>
     	
-		protected Agilent.Physics.LOMode m_LOMode = Agilent.Physics.LOMode.Normal;
+		protected Agilent.Physics.LOMode m_LOMode = Agilent.Physics.LOMode.SLN;
         /// <summary>LO mode normal or extended.</summary>
 		public virtual Agilent.Physics.LOMode LOMode 
 		{ 
@@ -340,7 +339,7 @@ namespace Agilent.SAPhysics.HardwareFFT
 
         /// <summary>Backing store for <see cref = "Agilent.Physics.PreFilterEnable" />. </summary>
     	
-		protected PreFilterEnable m_PreFilterEnable = PreFilterEnable.Automatic;
+		protected PreFilterEnable m_PreFilterEnable = PreFilterEnable.Off;
         /// <summary>Use pre filter.</summary>
 		public virtual PreFilterEnable PreFilterEnable 
 		{ 
@@ -351,7 +350,7 @@ namespace Agilent.SAPhysics.HardwareFFT
 
         /// <summary>Backing store for <see cref = "Agilent.Physics.PreAmpMode" />. </summary>
     	
-		protected Agilent.Physics.PreAmpMode m_PreAmpMode = Agilent.Physics.PreAmpMode.Off_Highband;
+		protected Agilent.Physics.PreAmpMode m_PreAmpMode = Agilent.Physics.PreAmpMode.Off;
         /// <summary>Preamplifier mode allows practical calibration range from 9 kHz to 26 GHz.</summary>
 		public virtual Agilent.Physics.PreAmpMode PreAmpMode 
 		{ 
@@ -405,7 +404,7 @@ namespace Agilent.SAPhysics.HardwareFFT
 
         /// <summary>Backing store for <see cref = "Agilent.Physics.SignalInput" />. </summary>
     	
-		protected Agilent.Physics.SignalInput m_SignalInput = Agilent.Physics.SignalInput.RF;
+		protected Agilent.Physics.SignalInput m_SignalInput = Agilent.Physics.SignalInput.FpMainRf;
         /// <summary>The signal input port to be selected.</summary>
 		public virtual Agilent.Physics.SignalInput SignalInput 
 		{ 
@@ -504,7 +503,7 @@ namespace Agilent.SAPhysics.HardwareFFT
 
         /// <summary>Backing store for <see cref = "Agilent.Physics.TriggerSource" />. </summary>
     	
-		protected Agilent.Physics.TriggerSource m_TriggerSource = Agilent.Physics.TriggerSource.None;
+		protected Agilent.Physics.TriggerSource m_TriggerSource = Agilent.Physics.TriggerSource.Free;
         /// <summary>The event that triggers the capture.</summary>
 		public virtual Agilent.Physics.TriggerSource TriggerSource 
 		{ 
@@ -528,7 +527,7 @@ namespace Agilent.SAPhysics.HardwareFFT
 
         /// <summary>Backing store for <see cref = "Agilent.Physics.Trigger1Output" />. </summary>
     	
-		protected Agilent.Physics.TriggerOutType m_Trigger1Output = Agilent.Physics.TriggerOutType.Default;
+		protected Agilent.Physics.TriggerOutType m_Trigger1Output = Agilent.Physics.TriggerOutType.Off;
         /// <summary>Sets the type of trigger signal to be output.</summary>
 		public virtual Agilent.Physics.TriggerOutType Trigger1Output 
 		{ 
@@ -550,7 +549,7 @@ namespace Agilent.SAPhysics.HardwareFFT
 
         /// <summary>Backing store for <see cref = "Agilent.Physics.Trigger2Output" />. </summary>
     	
-		protected Agilent.Physics.TriggerOutType m_Trigger2Output = Agilent.Physics.TriggerOutType.Default;
+		protected Agilent.Physics.TriggerOutType m_Trigger2Output = Agilent.Physics.TriggerOutType.Off;
         /// <summary>Sets the type of trigger signal to be output.</summary>
 		public virtual Agilent.Physics.TriggerOutType Trigger2Output 
 		{ 
@@ -600,7 +599,7 @@ namespace Agilent.SAPhysics.HardwareFFT
 
         /// <summary>Backing store for <see cref = "Agilent.Physics.FrequencyReferenceSource" />. </summary>
     	
-		protected Agilent.Physics.FrequencyReferenceType m_FrequencyReferenceSource = Agilent.Physics.FrequencyReferenceType.Internal;
+		protected Agilent.Physics.FrequencyReferenceType m_FrequencyReferenceSource = Agilent.Physics.FrequencyReferenceType.InternalFrequencyReference;
         /// <summary>The Frequency Reference Source instrument can use.</summary>
 		public virtual Agilent.Physics.FrequencyReferenceType FrequencyReferenceSource 
 		{ 
@@ -694,7 +693,7 @@ namespace Agilent.SAPhysics.HardwareFFT
 
         /// <summary>Backing store for <see cref = "Agilent.Physics.GateHoldOffMode" />. </summary>
     	
-		protected GateHoldOffMode m_GateHoldOffMode = GateHoldOffMode.Timer;
+		protected GateHoldOffMode m_GateHoldOffMode = GateHoldOffMode.Auto;
         /// <summary>Off:The holdoff hysteresis period is zero. Timer: The holdoff hysteresis period is a time value. Holdoff property sets the period in seconds. PeriodMark: The holdoff hysteresis period is a period mark input.</summary>
 		public virtual GateHoldOffMode GateHoldOffMode 
 		{ 
@@ -716,7 +715,7 @@ namespace Agilent.SAPhysics.HardwareFFT
 
         /// <summary>Backing store for <see cref = "Agilent.Physics.GateRecoveryMode" />. </summary>
     	
-		protected GateRecoveryMode m_GateRecoveryMode = GateRecoveryMode.None;
+		protected GateRecoveryMode m_GateRecoveryMode = GateRecoveryMode.Auto;
         /// <summary>Off: The recovery hysteresis period is zero. Timer: The recovery hysteresis period is a time value. Recovery property sets the period in seconds. PeriodMark: The recovery hysteresis period is a period mark input. Not supported on ESA/PXA.</summary>
 		public virtual GateRecoveryMode GateRecoveryMode 
 		{ 
@@ -771,7 +770,7 @@ namespace Agilent.SAPhysics.HardwareFFT
 
         /// <summary>Backing store for <see cref = "Agilent.Physics.GateMethod" />. </summary>
     	
-		protected Agilent.Physics.GateMethod m_GateMethod = Agilent.Physics.GateMethod.FFT;
+		protected Agilent.Physics.GateMethod m_GateMethod = Agilent.Physics.GateMethod.None;
         /// <summary>Whether a Swept sweep mode is triggered for each gate or is only triggered once and the other gates are simply portions of the frequency span that is swept.</summary>
 		public virtual Agilent.Physics.GateMethod GateMethod 
 		{ 
@@ -792,7 +791,7 @@ namespace Agilent.SAPhysics.HardwareFFT
 
         /// <summary>Backing store for <see cref = "Agilent.Physics.GateSource" />. </summary>
     	
-		protected Agilent.Physics.GateSource m_GateSource = Agilent.Physics.GateSource.Edge;
+		protected Agilent.Physics.GateSource m_GateSource = Agilent.Physics.GateSource.ExtRear;
         /// <summary>Source of gate signal.</summary>
 		public virtual Agilent.Physics.GateSource GateSource 
 		{ 
@@ -931,7 +930,7 @@ namespace Agilent.SAPhysics.HardwareFFT
 
         /// <summary>Backing store for <see cref = "Agilent.Physics.AuxIFOutType" />. </summary>
     	
-		protected Agilent.Physics.AuxIFOutType m_AuxIFOutType = Agilent.Physics.AuxIFOutType.SA;
+		protected Agilent.Physics.AuxIFOutType m_AuxIFOutType = Agilent.Physics.AuxIFOutType.Off;
         /// <summary>Selects which IF drives the rear panel IF out connector on the instrument.</summary>
         [Category("Aux IF Out")]
 		public virtual Agilent.Physics.AuxIFOutType AuxIFOutType 
@@ -1101,7 +1100,7 @@ namespace Agilent.SAPhysics.HardwareFFT
 
         /// <summary>Backing store for <see cref = "Agilent.Physics.AccumulationMode" />. </summary>
     	
-		protected Agilent.Physics.AccumulationModeEnum m_AccumulationMode = Agilent.Physics.AccumulationModeEnum.None;
+		protected Agilent.Physics.AccumulationModeEnum m_AccumulationMode = Agilent.Physics.AccumulationModeEnum.Off;
 		/// <summary>
 		/// Accumulation mode. The default is None, so AccumulationCount and AccumulationPeriod are
 		/// stored but not acted on in this class.
@@ -1193,11 +1192,11 @@ namespace Agilent.SAPhysics.HardwareFFT
 
         /// <summary>Backing store for <see cref = "Agilent.Physics.RFPresel_BandLock" />. </summary>
     	
-		protected Agilent.Physics.RFPresel_BandLockEnum m_RFPresel_BandLock = Agilent.Physics.RFPresel_BandLockEnum.Off;
+		protected Agilent.Physics.RFPresel_BandLockEnum m_RFPresel_BandLock = Agilent.Physics.RFPresel_BandLockEnum.None;
 
         /// <summary>Backing store for <see cref = "Agilent.Physics.RFPresel_CalPath" />. </summary>
     	
-		protected Agilent.Physics.RFPresel_CalPathEnum m_RFPresel_CalPath = Agilent.Physics.RFPresel_CalPathEnum.None;
+		protected Agilent.Physics.RFPresel_CalPathEnum m_RFPresel_CalPath = Agilent.Physics.RFPresel_CalPathEnum.Off;
 
         /// <summary>Backing store for <see cref = "Agilent.Physics.RFPresel_FilterTuningFrequency" />. </summary>
     	
@@ -1227,7 +1226,7 @@ namespace Agilent.SAPhysics.HardwareFFT
 
         /// <summary>Backing store for <see cref = "Agilent.Physics.ExternalRxInSwitch" />. </summary>
     	
-		protected ExternalSignalInput m_ExternalRxInSwitch = ExternalSignalInput.FET_Direct;
+		protected ExternalSignalInput m_ExternalRxInSwitch = ExternalSignalInput.RFInputOutput0;
 
         /// <summary>Backing store for <see cref = "Agilent.Physics.ExternalRxPreampOn" />. </summary>
     	
@@ -1293,7 +1292,7 @@ namespace Agilent.SAPhysics.HardwareFFT
 
         /// <summary>Backing store for <see cref = "ExternalRxPreampLevel" />. </summary>
     	
-		protected ExternalSwitchBoxPreampLevel m_ExternalRxPreampLevel = ExternalSwitchBoxPreampLevel.Invalid;
+		protected ExternalSwitchBoxPreampLevel m_ExternalRxPreampLevel = ExternalSwitchBoxPreampLevel.Off;
 
         /// <summary>Backing store for <see cref = "CustomUserPortEnabled" />. </summary>
     	
@@ -1309,31 +1308,31 @@ namespace Agilent.SAPhysics.HardwareFFT
 
         /// <summary>Backing store for <see cref = "Agilent.Physics.Transceiver1Mode" />. </summary>
     	
-		protected Agilent.Physics.LISNTransceiverMode m_Transceiver1Mode = Agilent.Physics.LISNTransceiverMode.Off;
+		protected Agilent.Physics.LISNTransceiverMode m_Transceiver1Mode = Agilent.Physics.LISNTransceiverMode.Normal;
 
         /// <summary>Backing store for <see cref = "Agilent.Physics.Transceiver2Mode" />. </summary>
     	
-		protected Agilent.Physics.LISNTransceiverMode m_Transceiver2Mode = Agilent.Physics.LISNTransceiverMode.Off;
+		protected Agilent.Physics.LISNTransceiverMode m_Transceiver2Mode = Agilent.Physics.LISNTransceiverMode.Normal;
 
         /// <summary>Backing store for <see cref = "Agilent.Physics.UserPort1Direction" />. </summary>
     	
-		protected Agilent.Physics.LISNUserPortDirection m_UserPort1Direction = Agilent.Physics.LISNUserPortDirection.Out;
+		protected Agilent.Physics.LISNUserPortDirection m_UserPort1Direction = Agilent.Physics.LISNUserPortDirection.Output;
 
         /// <summary>Backing store for <see cref = "Agilent.Physics.UserPort2Direction" />. </summary>
     	
-		protected Agilent.Physics.LISNUserPortDirection m_UserPort2Direction = Agilent.Physics.LISNUserPortDirection.Out;
+		protected Agilent.Physics.LISNUserPortDirection m_UserPort2Direction = Agilent.Physics.LISNUserPortDirection.Output;
 
         /// <summary>Backing store for <see cref = "Agilent.Physics.LISNType" />. </summary>
     	
-		protected Agilent.Physics.LISNType m_LISNType = Agilent.Physics.LISNType.None;
+		protected Agilent.Physics.LISNType m_LISNType = Agilent.Physics.LISNType.OFF;
 
         /// <summary>Backing store for <see cref = "Agilent.Physics.UserPortLine" />. </summary>
     	
-		protected Agilent.Physics.UserPortLine m_UserPortLine = Agilent.Physics.UserPortLine.OneWay;
+		protected Agilent.Physics.UserPortLine m_UserPortLine = Agilent.Physics.UserPortLine.Off;
 
         /// <summary>Backing store for <see cref = "Agilent.Physics.ProtectiveEarthMode" />. </summary>
     	
-		protected Agilent.Physics.LISNPEarth m_ProtectiveEarthMode = Agilent.Physics.LISNPEarth.On;
+		protected Agilent.Physics.LISNPEarth m_ProtectiveEarthMode = Agilent.Physics.LISNPEarth.GRO;
 
         /// <summary>Backing store for <see cref = "Agilent.Physics.HighPassFilterMode" />. </summary>
     	
@@ -1345,7 +1344,7 @@ namespace Agilent.SAPhysics.HardwareFFT
 
         /// <summary>Backing store for <see cref = "Agilent.Physics.SignalPathOptimization" />. </summary>
     	
-		protected Agilent.Physics.SignalPathOptimizationMode m_SignalPathOptimization = Agilent.Physics.SignalPathOptimizationMode.Performance;
+		protected Agilent.Physics.SignalPathOptimizationMode m_SignalPathOptimization = Agilent.Physics.SignalPathOptimizationMode.Auto;
 
 		/// <summary>
 		/// Version-16 set. m_SyncRouteConnectedModules starts as an empty array.
@@ -1354,7 +1353,7 @@ namespace Agilent.SAPhysics.HardwareFFT
 
         /// <summary>Backing store for <see cref = "Agilent.Physics.Trigger3Output" />. </summary>
     	
-		protected Agilent.Physics.TriggerOutType m_Trigger3Output = Agilent.Physics.TriggerOutType.Default;
+		protected Agilent.Physics.TriggerOutType m_Trigger3Output = Agilent.Physics.TriggerOutType.Off;
 
         /// <summary>Backing store for <see cref = "Agilent.Physics.Trigger3OutputPolarity" />. </summary>
     	
@@ -1362,7 +1361,7 @@ namespace Agilent.SAPhysics.HardwareFFT
 
         /// <summary>Backing store for <see cref = "Agilent.Physics.Trigger4Output" />. </summary>
     	
-		protected Agilent.Physics.TriggerOutType m_Trigger4Output = Agilent.Physics.TriggerOutType.Default;
+		protected Agilent.Physics.TriggerOutType m_Trigger4Output = Agilent.Physics.TriggerOutType.Off;
 
         /// <summary>Backing store for <see cref = "Agilent.Physics.Trigger4OutputPolarity" />. </summary>
     	
@@ -1374,7 +1373,7 @@ namespace Agilent.SAPhysics.HardwareFFT
 
         /// <summary>Backing store for <see cref = "TriggerTimeQualificationCriterion" />. </summary>
     	
-		protected TriggerTimeQualificationCriteria m_TriggerTimeQualificationCriterion = TriggerTimeQualificationCriteria.Off;
+		protected TriggerTimeQualificationCriteria m_TriggerTimeQualificationCriterion = TriggerTimeQualificationCriteria.None;
 
         /// <summary>Backing store for <see cref = "TriggerTimeQualifyDuration1" />. </summary>
     	
@@ -1386,7 +1385,7 @@ namespace Agilent.SAPhysics.HardwareFFT
 
         /// <summary>Backing store for <see cref = "ChannelFilterMode" />. </summary>
     	
-		protected ChannelFilterTapMode m_ChannelFilterMode = ChannelFilterTapMode.Rectangular;
+		protected ChannelFilterTapMode m_ChannelFilterMode = ChannelFilterTapMode.Real;
 
 		/// <summary>
 		/// Version-17 set. The PXI trigger output defaults to Unknown type and Default polarity.
@@ -1403,11 +1402,11 @@ namespace Agilent.SAPhysics.HardwareFFT
 
         /// <summary>Backing store for <see cref = "Agilent.Physics.PxiTriggerOutput" />. </summary>
     	
-		protected Agilent.Physics.TriggerOutType m_PxiTriggerOutput = Agilent.Physics.TriggerOutType.Unknown;
+		protected Agilent.Physics.TriggerOutType m_PxiTriggerOutput = Agilent.Physics.TriggerOutType.Off;
 
         /// <summary>Backing store for <see cref = "Agilent.Physics.PxiTriggerOutputPolarity" />. </summary>
     	
-		protected Agilent.Physics.TriggerOutPolarity m_PxiTriggerOutputPolarity = Agilent.Physics.TriggerOutPolarity.Default;
+		protected Agilent.Physics.TriggerOutPolarity m_PxiTriggerOutputPolarity = Agilent.Physics.TriggerOutPolarity.Positive;
 
 		/// <summary>
 		/// Version-18 set. The segment defaults are 1 segment, 10 ms post-trigger, -20 trigger
@@ -1449,7 +1448,7 @@ namespace Agilent.SAPhysics.HardwareFFT
 
         /// <summary>Backing store for <see cref = "Agilent.Physics.SegmentTrigger" />. </summary>
     	
-		protected Agilent.Physics.TriggerSource m_SegmentTrigger = Agilent.Physics.TriggerSource.None;
+		protected Agilent.Physics.TriggerSource m_SegmentTrigger = Agilent.Physics.TriggerSource.Video;
 
         /// <summary>Backing store for <see cref = "Agilent.Physics.SegmentTriggerLevel" />. </summary>
     	
@@ -1469,7 +1468,7 @@ namespace Agilent.SAPhysics.HardwareFFT
 
         /// <summary>Backing store for <see cref = "Agilent.Physics.ImageProtect" />. </summary>
     	
-		protected ImageProtectMode m_ImageProtect = ImageProtectMode.None;
+		protected ImageProtectMode m_ImageProtect = ImageProtectMode.Off;
 
         /// <summary>Backing store for <see cref = "Agilent.Physics.SecondInputAttenuation" />. </summary>
     	
@@ -1482,7 +1481,7 @@ namespace Agilent.SAPhysics.HardwareFFT
 
         /// <summary>Backing store for <see cref = "Agilent.Physics.SyncRouteGroup" />. </summary>
     	
-		protected Agilent.Physics.SyncRouteGroup m_SyncRouteGroup = Agilent.Physics.SyncRouteGroup.Unsynchronized;
+		protected Agilent.Physics.SyncRouteGroup m_SyncRouteGroup = Agilent.Physics.SyncRouteGroup.None;
 
 		/// <summary>
 		/// Version-20 set. LO dithering defaults to off.
@@ -1527,7 +1526,7 @@ namespace Agilent.SAPhysics.HardwareFFT
 
         /// <summary>Backing store for <see cref = "IQPairsParams23.TRPortPathSelect" />. </summary>
     	
-		protected Keysight.Physics.TRPortPathSelection m_TRPortPathSelect = Keysight.Physics.TRPortPathSelection.None;
+		protected Keysight.Physics.TRPortPathSelection m_TRPortPathSelect = Keysight.Physics.TRPortPathSelection.HighPowerAttenuationEnable;
 
         /// <summary>Backing store for <see cref = "IQPairsParams23.DodgeSpurs" />. </summary>
     	
@@ -1544,7 +1543,7 @@ namespace Agilent.SAPhysics.HardwareFFT
 
         /// <summary>Backing store for <see cref = "RFPresel_Filter_Selection" />. </summary>
     	
-		protected RFPresel_Filter_Selection m_RFPresel_Filter_Selection = RFPresel_Filter_Selection.Auto;
+		protected RFPresel_Filter_Selection m_RFPresel_Filter_Selection = RFPresel_Filter_Selection.Normal;
 
 		/// <summary>
 		/// Version-25 set. m_AcquisitionPoints64 defaults to 0, independent of AcquisitionPoints,

@@ -3,6 +3,7 @@ using System.Text;
 using System.ComponentModel;
 
 using Agilent.Physics;
+using DataSource = Agilent.Physics.DataSource;
 using Agilent.SAPhysics.IQPairs;
 using Agilent.SAPhysics.DataMarshalling;
 using Agilent.SAPhysics.ExternalMixing;

@@ -1,6 +1,5 @@
 using Agilent.Physics;
 using Agilent.SAPhysics;
-using Agilent.SAPhysics.FrequencyMaskTrigger;
 
 namespace Agilent.SAPhysics.IQPairs
 {

@@ -1,5 +1,4 @@
 using Agilent.Physics;
-using Agilent.Physics.Instrument;
 using Agilent.SAPhysics;
 using Agilent.SAPhysics.PowerRanging;
 namespace Agilent.SAPhysics.IQPairs

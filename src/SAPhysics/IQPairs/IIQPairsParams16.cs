@@ -1,6 +1,4 @@
 using Agilent.Physics;
-using Agilent.Physics.Instrument;
-using Agilent.SAPhysics.FrequencyMaskTrigger;
 
 namespace Agilent.SAPhysics.IQPairs
 {

@@ -1,5 +1,4 @@
 using Agilent.Physics;
-using Keysight.Physics;
 
 namespace Agilent.SAPhysics.IQPairs
 {

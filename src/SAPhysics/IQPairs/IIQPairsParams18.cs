@@ -1,7 +1,6 @@
 using Agilent.Physics;
 using Agilent.SAPhysics;
 using Keysight.Physics;
-using Keysight.SAPhysics;
 
 namespace Agilent.SAPhysics.IQPairs
 {

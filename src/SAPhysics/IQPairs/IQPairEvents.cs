@@ -1,6 +1,5 @@
 using System;
 using Agilent.Physics;
-using Agilent.Physics.Trace;
 
 namespace Agilent.SAPhysics.IQPairs
 {

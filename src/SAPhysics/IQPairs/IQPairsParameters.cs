@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Diagnostics;
 
+using Agilent.Physics;
 using Keysight.Physics;
 
 namespace Agilent.SAPhysics.IQPairs

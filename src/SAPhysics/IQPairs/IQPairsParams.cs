@@ -2,7 +2,6 @@
 using System;
 using System.ComponentModel.Design.Serialization;
 using Agilent.SAPhysics;
-using Agilent.SAPhysics.Interfaces;
 using Agilent.SAPhysics.DataMarshalling;
 using Agilent.Physics;
 #endregion

@@ -4,6 +4,7 @@ using System.Text;
 using System.Xml.Serialization;
 
 using Agilent.Physics;
+using DataSource = Agilent.Physics.DataSource;
 using Agilent.SAPhysics.IQPairs;
 
 

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Runtime.Serialization;
 using Agilent.Physics;
-using Agilent.SAPhysics.Animation;
 using Agilent.SAPhysics.IQPairs;
 using Agilent.SAPhysics.DataMarshalling;
 using Agilent.SAPhysics.PowerRanging;

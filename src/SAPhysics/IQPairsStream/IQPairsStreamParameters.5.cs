@@ -5,6 +5,7 @@ using System.Security.Permissions;
 using Agilent.Physics;
 using Agilent.SAPhysics;
 using Agilent.SAPhysics.IQPairs;
+using DataSource = Agilent.Physics.DataSource;
 
 namespace Agilent.SAPhysics.IQPairsStream
 {

@@ -10,12 +10,12 @@ using Agilent.SAPhysics.IQPairs;
 using Keysight.Physics;
 
 using Agilent.SAPhysics.IQPairsStream;
-using Agilent.SAPhysics.DataSink;
 
 using Agilent.SAPhysics.PowerRanging;
 using Agilent.SAPhysics.FrequencyMaskTrigger;
 using Agilent.SAPhysics.ExternalMixing;
 using Agilent.SAPhysics.DataMarshalling;
+using DataSource = Agilent.Physics.DataSource;
 
 namespace Agilent.SAPhysics.IQPairsStream
 {

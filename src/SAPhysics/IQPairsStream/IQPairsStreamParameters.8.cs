@@ -1,9 +1,6 @@
 using Agilent.Physics;
 using System.Runtime.Serialization;
-using Agilent.SA.Physics;
 using Agilent.SAPhysics.IQPairs;
-using Agilent.SAPhysics.IQPairStream;
-using Agilent.Physics.Utility.UI;
 using System;
 using Agilent.SAPhysics.FrequencyMaskTrigger;
 

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel.Design.Serialization;
 using Agilent.SAPhysics;
-using Agilent.SAPhysics.Interfaces;
 using Agilent.SAPhysics.IQPairs;
 using Agilent.SAPhysics.DataMarshalling;
 

@@ -9,7 +9,6 @@ namespace Agilent.SAPhysics.ListSequence
 
 
 	using Agilent.SAPhysics;
-	using Agilent.SAPhysics.Interfaces;
 	using Agilent.Physics;
 	using Agilent.SAPhysics.DataMarshalling;
 

@@ -1,6 +1,5 @@
 using System;
 using Agilent.SAPhysics;
-using Agilent.SAPhysics.Interfaces;
 using Agilent.Physics;
 
 namespace Agilent.SAPhysics.LogicalHardwareAccess

@@ -1,5 +1,4 @@
 using System;
-using Agilent.SAPhysics.Interfaces;
 using Agilent.Physics;
 
 namespace Agilent.SAPhysics.MMRXInputDigitizer

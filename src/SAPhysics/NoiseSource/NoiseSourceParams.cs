@@ -1,5 +1,4 @@
 using System.Collections;
-using Agilent.SAPhysics.Interfaces;
 using Agilent.Physics;
 
 namespace Agilent.SAPhysics.NoiseSource

@@ -36,11 +36,15 @@ namespace Agilent.SAPhysics.PhysicsHardwareStatistics
         channelProperties["typeFilterLevel"] = "Full";
         channelProperties["includeVersions"] = "False";
 
+        // The formatter providers get no channel properties: Mono's refuse the ones they don't know.
+        System.Runtime.Remoting.Channels.BinaryServerFormatterSinkProvider serverBinary =
+                    new System.Runtime.Remoting.Channels.BinaryServerFormatterSinkProvider();
+        serverBinary.TypeFilterLevel = System.Runtime.Serialization.Formatters.TypeFilterLevel.Full;
         System.Runtime.Remoting.Channels.Tcp.TcpChannel channel =
                     new System.Runtime.Remoting.Channels.Tcp.TcpChannel(
                         channelProperties, 
-                        new System.Runtime.Remoting.Channels.BinaryClientFormatterSinkProvider(channelProperties,null),
-                        new System.Runtime.Remoting.Channels.BinaryServerFormatterSinkProvider((System.Collections.IDictionary)channelProperties, null));
+                        new System.Runtime.Remoting.Channels.BinaryClientFormatterSinkProvider(),
+                        serverBinary);
 
         System.Runtime.Remoting.Channels.ChannelServices.RegisterChannel(channel, false);
       }
@@ -78,6 +82,23 @@ namespace Agilent.SAPhysics.PhysicsHardwareStatistics
         m_ExceptionString = messages.ToString();
         m_AutoReset.Set();
       }
+    }
+
+    /// <summary>
+    /// Runs the request with the given action and waits for its Complete event
+    /// </summary>
+    /// <returns>the statistics the server sent back</returns>
+    public System.Collections.ArrayList Execute(HardwareStatsAction mode, ResetHardwareStats defaults)
+    {
+      m_PhysicsHardwareStatisticsRequest.Mode = mode;
+      m_PhysicsHardwareStatisticsRequest.Defaults = defaults;
+      m_PhysicsHardwareStatisticsRequest.Process();
+      m_AutoReset.WaitOne();
+      if (m_ExceptionString != string.Empty)
+      {
+        throw new Exception(m_ExceptionString);
+      }
+      return m_Value;
     }
  	}
 }

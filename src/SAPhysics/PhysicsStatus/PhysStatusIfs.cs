@@ -180,21 +180,6 @@ namespace Agilent.SAPhysics.PhysicsStatus
         double[] MeasurementTemperature { get; }
         void SetMeasurementTemperature(double[] arg);
     }
-    /// <summary>
-    /// The complete event args aggregate the level and frequency args of both aux IFs, the WBIF and
-    /// signal tracking; later versions copy status fields from the connection, hardware and
-    /// measurement args so one event can carry all of them.
-    /// </summary>
-    public interface ICompleteEventArgs : IAux1IfLevelEventArgs,
-                                            IAux1IfFreqEventArgs,
-                                            IAux2IfLevelEventArgs,
-                                            IAux2IfFreqEventArgs,
-                                            IWbifLevelEventArgs,
-                                            ISignalTrackingLevelEventArgs,
-                                            ISignalTrackingFreqEventArgs
-    {
-        
-    }
     public interface IConnectionEventArgs
     {
         bool SNSConnected { get; }
@@ -325,22 +310,6 @@ namespace Agilent.SAPhysics.PhysicsStatus
 		void SetCurrentAdjustments(Array arg);
     }
 
-	public interface ICompleteEventArgs10 : ICompleteEventArgs9
-	{
-		/// <summary>
-		/// An enum default is written as qualified source text; it must name an existing member of
-		/// FrequencyReferenceLockStatus.
-		/// </summary>
-		[RequestInitString("FrequencyReferenceLockStatus.Unknown")]
-		FrequencyReferenceLockStatus SecondLO4800LockStatus { get; }
-		void SetSecondLO4800LockStatus(FrequencyReferenceLockStatus arg);
-	}
-    public interface ICompleteEventArgs11 : ICompleteEventArgs10
-    {
-        [RequestInitString("false")]
-        bool ExtMixLostLOPower { get; }
-        void SetExtMixLostLOPower(bool arg);
-    }
     public interface ICompleteEventArgs12 : ICompleteEventArgs11
     {
         [RequestInitString("false")]

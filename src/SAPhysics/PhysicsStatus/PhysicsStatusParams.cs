@@ -1,5 +1,4 @@
 using Agilent.SAPhysics;
-using Agilent.SAPhysics.Interfaces;
 using Agilent.Physics;
 
 namespace Agilent.SAPhysics.PhysicsStatus

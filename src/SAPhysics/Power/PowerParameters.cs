@@ -2,13 +2,9 @@ using System;
 using System.Text; 
 using System.ComponentModel;
 using Agilent.Physics;
-using Agilent.SAPhysics.Interfaces20_5;
 using System.Runtime.Serialization;
-using Agilent.SAPhysics.Interfaces;
 using Keysight.Physics;
 using Agilent.SAPhysics.PowerRanging;
-using Agilent.SAPhysics.Interfaces17;
-using Agilent.SAPhysics.Interfaces24_5;
 
 namespace Agilent.SAPhysics.Power
 {

@@ -2,8 +2,6 @@ using System;
 using System.Text;
 using System.Runtime.Serialization;
 using Agilent.Physics;
-using Agilent.Physics.Serialization;
-using Agilent.Physics.Client;
 using Version = Agilent.Physics.Version;
 using IVersion = Agilent.Physics.IVersion;
 namespace Agilent.SAPhysics.Power

@@ -3,6 +3,7 @@ using Agilent.Physics;
 using Agilent.SAPhysics.ExternalMixing;
 using Agilent.SAPhysics.PowerRanging;
 using Agilent.SAPhysics.DataMarshalling;
+using DataSource = Agilent.Physics.DataSource;
 
 namespace Agilent.SAPhysics.PowerAcquisition
 {

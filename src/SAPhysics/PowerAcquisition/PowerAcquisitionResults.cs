@@ -2,7 +2,6 @@ using System;
 using System.Runtime.Serialization;
 using System.Security.Permissions;
 using Agilent.Physics;
-using Agilent.SAPhysics.Interfaces7;
 
 namespace Agilent.SAPhysics.PowerAcquisition
 {

@@ -1,7 +1,4 @@
 using Agilent.Physics;
-using Agilent.SAPhysics.EventArguments;
-using Agilent.SAPhysics.SlaveWaveformPlayback;
-using Agilent.Physics.DataStructures;
 
 namespace Agilent.SAPhysics.PowerRanging
 {

@@ -1,16 +1,6 @@
 using System;
 using System.Text;
 using Agilent.Physics;
-using Agilent.SAPhysics.Interfaces;
-using Agilent.SAPhysics.Interfaces1;
-using Agilent.SAPhysics.Interfaces3;
-using Agilent.SAPhysics.Interfaces5;
-using Agilent.SAPhysics.Interfaces7;
-using Agilent.SAPhysics.Interfaces10;
-using Agilent.SAPhysics.Interfaces10_2;
-using Agilent.SAPhysics.Interfaces10_6;
-using Agilent.SAPhysics.Interfaces13;
-using Agilent.SAPhysics.Interfaces24_5;
 
 namespace Agilent.SAPhysics.PowerRanging
 {

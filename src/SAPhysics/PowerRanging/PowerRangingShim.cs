@@ -1,8 +1,4 @@
 using Agilent.Physics;
-using Agilent.SAPhysics.Interfaces7;
-using Agilent.SAPhysics.Interfaces5;
-using Agilent.SAPhysics.Interfaces3;
-using Agilent.SAPhysics.Interfaces13;
 
 namespace Agilent.SAPhysics.PowerRanging
 {

@@ -2,20 +2,6 @@ using System;
 using System.Runtime.Remoting;
 using System.Timers;
 
-using Agilent.SAPhysics.Interfaces;
-using Agilent.SAPhysics.Interfaces1;
-using Agilent.SAPhysics.Interfaces3;
-using Agilent.SAPhysics.Interfaces9;
-using Agilent.SAPhysics.Interfaces13;
-using Agilent.SAPhysics.Interfaces14;
-using Agilent.SAPhysics.Interfaces15;
-using Agilent.SAPhysics.Interfaces16;
-using Agilent.SAPhysics.Interfaces17;
-using Agilent.SAPhysics.Interfaces19;
-using Agilent.SAPhysics.Interfaces20;
-using Agilent.SAPhysics.Interfaces20_5;
-using Agilent.SAPhysics.Interfaces24_5;
-using Agilent.SAPhysics.Interfaces11;
 
 
 namespace Agilent.SAPhysics.PowerServo
@@ -27,7 +13,7 @@ namespace Agilent.SAPhysics.PowerServo
 	/// themselves.
 	/// </summary>
 	[Serializable]
-	public class CompleteEventArgs : Agilent.Physics.PhysicsResultEventArgs, Agilent.SAPhysics.Interfaces20_5.ICompleteEventArgs, System.Runtime.Serialization.ISerializable
+	public class CompleteEventArgs : Agilent.Physics.PhysicsResultEventArgs, ICompleteEventArgs, System.Runtime.Serialization.ISerializable
 	{
 		#region Local variable(s)
 
@@ -35,7 +21,7 @@ namespace Agilent.SAPhysics.PowerServo
 		/// Points at this same object once it is constructed, so callers can reach the
 		/// ICompleteEventArgs view. It is null only when deserialization failed part way through.
 		/// </summary>
-		private Agilent.SAPhysics.Interfaces20_5.ICompleteEventArgs m_CompleteEventArgs01 = null;
+		private ICompleteEventArgs m_CompleteEventArgs01 = null;
 
 		private double m_Time_SetupVsg;
 		private double m_ArbSampleRate;
@@ -48,7 +34,7 @@ namespace Agilent.SAPhysics.PowerServo
 		private bool m_VsgModulationEnable;
 		private bool m_VsgArbStateEnable;
 		private double m_Time_SetupVsa;
-		private Agilent.SAPhysics.Interfaces9.IFFilterType m_IFFilterType;
+		private IFFilterType m_IFFilterType;
 		private double m_Time_SetVsaTestFreq;
 		private double m_Time_SetVsgTestFreq;
 		private double m_Time_PowerServo;
@@ -78,18 +64,18 @@ namespace Agilent.SAPhysics.PowerServo
 		private bool m_FftPwrOverload;
 		private double[] m_RawFftData;
 		private int m_ActualFftSize;
-		private Agilent.SAPhysics.Interfaces11.PacketLicenseInfo m_PacketLicenseInfo;
+		private PacketLicenseInfo m_PacketLicenseInfo;
 		private string m_Summary;
 		private bool m_PacketLicenseOperationStatus;
-		private Agilent.SAPhysics.Interfaces15.PeerToPeerPort[] m_VsgAvailablePeerToPeerPorts;
-		private Agilent.SAPhysics.Interfaces15.PeerToPeerDataFormatEnum m_VsgPeerToPeerDataformat;
+		private PeerToPeerPort[] m_VsgAvailablePeerToPeerPorts;
+		private PeerToPeerDataFormatEnum m_VsgPeerToPeerDataformat;
 		private long m_VsgPeerToPeerNumBytes;
-		private Agilent.SAPhysics.Interfaces14.VsgModulationType m_VsgPeerToPeerModulationType;
+		private VsgModulationType m_VsgPeerToPeerModulationType;
 		private short m_VsgPeerToPeerSpace;
 		private long m_VsgPeerToPeerOffset;
 		private int m_VsgPeerToPeerJobId;
-		private Agilent.SAPhysics.Interfaces15.PeerToPeerPort[] m_VsaAvailablePeerToPeerPorts;
-		private Agilent.SAPhysics.Interfaces15.PeerToPeerDataFormatEnum m_VsaPeerToPeerDataFormat;
+		private PeerToPeerPort[] m_VsaAvailablePeerToPeerPorts;
+		private PeerToPeerDataFormatEnum m_VsaPeerToPeerDataFormat;
 		private double m_VsaPeerToPeerScalFactor;
 		private bool m_VsaPeerToPeerOverload;
 		private long m_VsaPeerToPeerNumBytes;
@@ -109,7 +95,7 @@ namespace Agilent.SAPhysics.PowerServo
 		/// Returns this instance seen through the interface. A null result after a cross-process
 		/// hop means the constructor's catch ran and some fields were not restored.
 		/// </summary>
-		public Agilent.SAPhysics.Interfaces20_5.ICompleteEventArgs CompleteEventArgs01
+		public ICompleteEventArgs CompleteEventArgs01
 		{
 			get		{		return m_CompleteEventArgs01;		}
 		}
@@ -207,11 +193,11 @@ namespace Agilent.SAPhysics.PowerServo
 		{		m_Time_SetupVsa = arg;		}
 
 
-		public Agilent.SAPhysics.Interfaces9.IFFilterType IFFilterType
+		public IFFilterType IFFilterType
 		{
 			get		{		return m_IFFilterType;		}
 		}
-		public void  SetIFFilterType(Agilent.SAPhysics.Interfaces9.IFFilterType arg)
+		public void  SetIFFilterType(IFFilterType arg)
 		{		m_IFFilterType = arg;		}
 
 
@@ -476,7 +462,7 @@ namespace Agilent.SAPhysics.PowerServo
 		{		m_ActualFftSize = arg;		}
 
 
-		public Agilent.SAPhysics.Interfaces11.PacketLicenseInfo PacketLicenseInfo
+		public PacketLicenseInfo PacketLicenseInfo
 		{
 			get		{		return m_PacketLicenseInfo;		}
 		}
@@ -484,7 +470,7 @@ namespace Agilent.SAPhysics.PowerServo
 		/// To cross the boundary, PacketLicenseInfo must be serializable by the formatter. If it is
 		/// not, GetObjectData throws when the event is sent.
 		/// </summary>
-		public void  SetPacketLicenseInfo(Agilent.SAPhysics.Interfaces11.PacketLicenseInfo arg)
+		public void  SetPacketLicenseInfo(PacketLicenseInfo arg)
 		{		m_PacketLicenseInfo = arg;		}
 
 
@@ -504,7 +490,7 @@ namespace Agilent.SAPhysics.PowerServo
 		{		m_PacketLicenseOperationStatus = arg;		}
 
 
-		public Agilent.SAPhysics.Interfaces15.PeerToPeerPort[] VsgAvailablePeerToPeerPorts
+		public PeerToPeerPort[] VsgAvailablePeerToPeerPorts
 		{
 			get		{		return m_VsgAvailablePeerToPeerPorts;		}
 		}
@@ -512,15 +498,15 @@ namespace Agilent.SAPhysics.PowerServo
 		/// Stores the reference without copying it. For the array to serialize, PeerToPeerPort must
 		/// itself be serializable.
 		/// </summary>
-		public void  SetVsgAvailablePeerToPeerPorts(Agilent.SAPhysics.Interfaces15.PeerToPeerPort[] arg)
+		public void  SetVsgAvailablePeerToPeerPorts(PeerToPeerPort[] arg)
 		{		m_VsgAvailablePeerToPeerPorts = arg;		}
 
 
-		public Agilent.SAPhysics.Interfaces15.PeerToPeerDataFormatEnum VsgPeerToPeerDataformat
+		public PeerToPeerDataFormatEnum VsgPeerToPeerDataformat
 		{
 			get		{		return m_VsgPeerToPeerDataformat;		}
 		}
-		public void  SetVsgPeerToPeerDataformat(Agilent.SAPhysics.Interfaces15.PeerToPeerDataFormatEnum arg)
+		public void  SetVsgPeerToPeerDataformat(PeerToPeerDataFormatEnum arg)
 		{		m_VsgPeerToPeerDataformat = arg;		}
 
 
@@ -532,11 +518,11 @@ namespace Agilent.SAPhysics.PowerServo
 		{		m_VsgPeerToPeerNumBytes = arg;		}
 
 
-		public Agilent.SAPhysics.Interfaces14.VsgModulationType VsgPeerToPeerModulationType
+		public VsgModulationType VsgPeerToPeerModulationType
 		{
 			get		{		return m_VsgPeerToPeerModulationType;		}
 		}
-		public void  SetVsgPeerToPeerModulationType(Agilent.SAPhysics.Interfaces14.VsgModulationType arg)
+		public void  SetVsgPeerToPeerModulationType(VsgModulationType arg)
 		{		m_VsgPeerToPeerModulationType = arg;		}
 
 
@@ -568,7 +554,7 @@ namespace Agilent.SAPhysics.PowerServo
 		{		m_VsgPeerToPeerJobId = arg;		}
 
 
-		public Agilent.SAPhysics.Interfaces15.PeerToPeerPort[] VsaAvailablePeerToPeerPorts
+		public PeerToPeerPort[] VsaAvailablePeerToPeerPorts
 		{
 			get		{		return m_VsaAvailablePeerToPeerPorts;		}
 		}
@@ -576,15 +562,15 @@ namespace Agilent.SAPhysics.PowerServo
 		/// Stores the reference without copying it. The same serialization needs apply as for the
 		/// VSG port array.
 		/// </summary>
-		public void  SetVsaAvailablePeerToPeerPorts(Agilent.SAPhysics.Interfaces15.PeerToPeerPort[] arg)
+		public void  SetVsaAvailablePeerToPeerPorts(PeerToPeerPort[] arg)
 		{		m_VsaAvailablePeerToPeerPorts = arg;		}
 
 
-		public Agilent.SAPhysics.Interfaces15.PeerToPeerDataFormatEnum VsaPeerToPeerDataFormat
+		public PeerToPeerDataFormatEnum VsaPeerToPeerDataFormat
 		{
 			get		{		return m_VsaPeerToPeerDataFormat;		}
 		}
-		public void  SetVsaPeerToPeerDataFormat(Agilent.SAPhysics.Interfaces15.PeerToPeerDataFormatEnum arg)
+		public void  SetVsaPeerToPeerDataFormat(PeerToPeerDataFormatEnum arg)
 		{		m_VsaPeerToPeerDataFormat = arg;		}
 
 
@@ -728,7 +714,7 @@ namespace Agilent.SAPhysics.PowerServo
 				// The enum value is read back through its own type. If the enum's declaration
 				// differs between the two processes, the cast or lookup can throw, and the catch
 				// then nulls CompleteEventArgs01.
-				m_IFFilterType						= (Agilent.SAPhysics.Interfaces9.IFFilterType)info.GetValue("CompleteEventArgs+m_IFFilterType", typeof (Agilent.SAPhysics.Interfaces9.IFFilterType));
+				m_IFFilterType						= (IFFilterType)info.GetValue("CompleteEventArgs+m_IFFilterType", typeof (IFFilterType));
 				m_Time_SetVsaTestFreq				= (double)info.GetValue("CompleteEventArgs+m_Time_SetVsaTestFreq", typeof (double));
 				m_Time_SetVsgTestFreq				= (double)info.GetValue("CompleteEventArgs+m_Time_SetVsgTestFreq", typeof (double));
 				m_Time_PowerServo					= (double)info.GetValue("CompleteEventArgs+m_Time_PowerServo", typeof (double));
@@ -776,24 +762,24 @@ namespace Agilent.SAPhysics.PowerServo
 				m_ActualFftSize						= (int)info.GetValue("CompleteEventArgs+m_ActualFftSize", typeof (int));
 
 				// Init's member variables
-				m_PacketLicenseInfo					= (Agilent.SAPhysics.Interfaces11.PacketLicenseInfo)info.GetValue("CompleteEventArgs+m_PacketLicenseInfo", typeof (Agilent.SAPhysics.Interfaces11.PacketLicenseInfo));
+				m_PacketLicenseInfo					= (PacketLicenseInfo)info.GetValue("CompleteEventArgs+m_PacketLicenseInfo", typeof (PacketLicenseInfo));
 				m_Summary							= (string)info.GetValue("CompleteEventArgs+m_Summary", typeof (string));
 				m_PacketLicenseOperationStatus		= (bool)info.GetValue("CompleteEventArgs+m_PacketLicenseOperationStatus", typeof (bool));
 
 				// Init's member variables
-				m_VsgAvailablePeerToPeerPorts		= (Agilent.SAPhysics.Interfaces15.PeerToPeerPort[])info.GetValue("CompleteEventArgs+m_VsgAvailablePeerToPeerPorts", typeof (Agilent.SAPhysics.Interfaces15.PeerToPeerPort[]));
+				m_VsgAvailablePeerToPeerPorts		= (PeerToPeerPort[])info.GetValue("CompleteEventArgs+m_VsgAvailablePeerToPeerPorts", typeof (PeerToPeerPort[]));
 				// The key keeps the lowercase "format" spelling of the field name. It must match
 				// the string used in GetObjectData exactly.
-				m_VsgPeerToPeerDataformat			= (Agilent.SAPhysics.Interfaces15.PeerToPeerDataFormatEnum)info.GetValue("CompleteEventArgs+m_VsgPeerToPeerDataformat", typeof (Agilent.SAPhysics.Interfaces15.PeerToPeerDataFormatEnum));
+				m_VsgPeerToPeerDataformat			= (PeerToPeerDataFormatEnum)info.GetValue("CompleteEventArgs+m_VsgPeerToPeerDataformat", typeof (PeerToPeerDataFormatEnum));
 				m_VsgPeerToPeerNumBytes				= (long)info.GetValue("CompleteEventArgs+m_VsgPeerToPeerNumBytes", typeof (long));
-				m_VsgPeerToPeerModulationType		= (Agilent.SAPhysics.Interfaces14.VsgModulationType)info.GetValue("CompleteEventArgs+m_VsgPeerToPeerModulationType", typeof (Agilent.SAPhysics.Interfaces14.VsgModulationType));
+				m_VsgPeerToPeerModulationType		= (VsgModulationType)info.GetValue("CompleteEventArgs+m_VsgPeerToPeerModulationType", typeof (VsgModulationType));
 				m_VsgPeerToPeerSpace				= (short)info.GetValue("CompleteEventArgs+m_VsgPeerToPeerSpace", typeof (short));
 				m_VsgPeerToPeerOffset				= (long)info.GetValue("CompleteEventArgs+m_VsgPeerToPeerOffset", typeof (long));
 				m_VsgPeerToPeerJobId				= (int)info.GetValue("CompleteEventArgs+m_VsgPeerToPeerJobId", typeof (int));
 
 				// Init's member variables
-				m_VsaAvailablePeerToPeerPorts		= (Agilent.SAPhysics.Interfaces15.PeerToPeerPort[])info.GetValue("CompleteEventArgs+m_VsaAvailablePeerToPeerPorts", typeof (Agilent.SAPhysics.Interfaces15.PeerToPeerPort[]));
-				m_VsaPeerToPeerDataFormat			= (Agilent.SAPhysics.Interfaces15.PeerToPeerDataFormatEnum)info.GetValue("CompleteEventArgs+m_VsaPeerToPeerDataFormat", typeof (Agilent.SAPhysics.Interfaces15.PeerToPeerDataFormatEnum));
+				m_VsaAvailablePeerToPeerPorts		= (PeerToPeerPort[])info.GetValue("CompleteEventArgs+m_VsaAvailablePeerToPeerPorts", typeof (PeerToPeerPort[]));
+				m_VsaPeerToPeerDataFormat			= (PeerToPeerDataFormatEnum)info.GetValue("CompleteEventArgs+m_VsaPeerToPeerDataFormat", typeof (PeerToPeerDataFormatEnum));
 				// The key uses the field's own spelling, "ScalFactor". Changing it on only one
 				// side breaks the round trip.
 				m_VsaPeerToPeerScalFactor			= (double)info.GetValue("CompleteEventArgs+m_VsaPeerToPeerScalFactor", typeof (double));

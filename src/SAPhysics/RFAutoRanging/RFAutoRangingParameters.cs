@@ -2,7 +2,6 @@ using System;
 using System.Runtime.Serialization;
 
 using Agilent.Physics;
-using Keysight.SAPhysics.Interfaces34;
 
 namespace Agilent.SAPhysics.RFAutoRanging
 {

@@ -1,7 +1,5 @@
 using Agilent.Physics;
-using Agilent.SAPhysics.Interfaces5;
 using Agilent.SAPhysics.RFAutoRanging;
-using Keysight.SAPhysics.Interfaces34;
 
 namespace Agilent.SAPhysics.RFAutoRanging
 {
@@ -11,7 +9,7 @@ namespace Agilent.SAPhysics.RFAutoRanging
     public class RFAutoRangingShim : PhysicsResultShim
     {
         //Delegates
-        public static new Keysight.SAPhysics.Interfaces34.CompleteEventHandler Create(Keysight.SAPhysics.Interfaces34.CompleteEventHandler target) {
+        public static new CompleteEventHandler Create(CompleteEventHandler target) {
             // Wraps the target handler through EventShim1; this hides the base class's Create
             // method.
             return EventShim1.Create(target);

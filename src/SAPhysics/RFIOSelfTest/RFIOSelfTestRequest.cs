@@ -1,10 +1,7 @@
 using System;
 using System.Text;
 using System.Threading;
-using Agilent.SAPhysics.Interfaces;
 using Agilent.Physics;
-using Agilent.SAPhysics.Interfaces5;
-using Keysight.SAPhysics.Interfaces34;
 
 namespace Agilent.SAPhysics.RFIOSelfTest
 {
@@ -66,7 +63,7 @@ namespace Agilent.SAPhysics.RFIOSelfTest
         /// <summary>
         /// Handlers subscribe to this event to be called back when the algorithm completes.
         /// </summary>
-        public event Keysight.SAPhysics.Interfaces34.CompleteEventHandler Complete
+        public event CompleteEventHandler Complete
         {
             add
             {

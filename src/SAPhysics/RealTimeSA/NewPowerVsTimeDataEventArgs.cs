@@ -2,7 +2,6 @@ using System;
 using Agilent.Physics;
 using Agilent.SAPhysics.RealTimeSA;
 using Agilent.SAPhysics;
-using Agilent.SAPhysics.M8000Base;
 using System.Runtime.Serialization;
 using System.Security.Permissions;
 

@@ -11,7 +11,6 @@ using Agilent.SAPhysics.FrequencyMaskTrigger;
 
 using Agilent.SAPhysics.DataMarshalling;
 using Agilent.SAPhysics.ExternalMixing;
-using Agilent.SAPhysics.ExternalAmpCorrections;
 using Agilent.SAPhysics.PowerRanging;
 using Keysight.Physics;
 using Keysight.SAPhysics.RealTimeSA;

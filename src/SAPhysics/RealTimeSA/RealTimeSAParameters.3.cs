@@ -2,11 +2,9 @@ using System;
 using System.Runtime.Serialization;
 using Agilent.Physics;
 using Agilent.SAPhysics;
-using Agilent.SAPhysics.CommonParams;
 using Agilent.SAPhysics.ExternalMixing;
 using Agilent.SAPhysics.FrequencyMaskTrigger;
 using Agilent.SAPhysics.IQPairs;
-using Keysight.SAPhysics.DPxParameters;
 using Keysight.SAPhysics.RealTimeSA;
 
 namespace Agilent.SAPhysics.RealTimeSA

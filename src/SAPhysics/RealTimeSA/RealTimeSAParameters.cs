@@ -1,6 +1,7 @@
 using System;
 using System.Runtime.Serialization;
 using Agilent.Physics;
+using DataSource = Agilent.Physics.DataSource;
 using Agilent.SAPhysics.IQPairs;
 using Agilent.SAPhysics.RealTimeSA;
 

@@ -1,5 +1,7 @@
 using System;
 using Agilent.Physics;
+using Agilent.SAPhysics.IQPairs;
+using DataSource = Agilent.Physics.DataSource;
 using System.Threading;
 using System.Text;
 using System.Text.RegularExpressions;

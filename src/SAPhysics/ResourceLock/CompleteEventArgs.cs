@@ -3,10 +3,6 @@ using System.Collections.Generic;
 using System.Runtime.Serialization;
 
 using Agilent.Physics;
-using Agilent.SAPhysics.Interfaces;
-using Agilent.SAPhysics.Interfaces5;
-using Agilent.SAPhysics.Interfaces19;
-using Keysight.SAPhysics.Interfaces34;
 
 namespace Agilent.SAPhysics.ResourceLock
 {

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Runtime.Serialization;
 
 using Agilent.Physics;
-using Agilent.SAPhysics.Interfaces19;
-using Keysight.SAPhysics.Interfaces34;
 
 namespace Agilent.SAPhysics.ResourceLock
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Text;
 using Agilent.Physics;
 using Agilent.SAPhysics.ResourceLock;
-using Agilent.SAPhysics.Interfaces13;
 
 namespace Agilent.SAPhysics.ResourceLock
 {

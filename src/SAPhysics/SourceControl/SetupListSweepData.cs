@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using Agilent.Physics;
-using Agilent.SAPhysics.SourceControl.Generic;
 
 namespace Agilent.SAPhysics.SourceControl
 {

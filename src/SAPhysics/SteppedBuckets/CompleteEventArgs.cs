@@ -2,7 +2,6 @@ using System;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using Agilent.Physics;
-using Agilent.SAPhysics.Interfaces19;
 
 namespace Agilent.SAPhysics.SteppedBuckets
 {

@@ -1,20 +1,6 @@
 namespace Agilent.SAPhysics.SweptBuckets
 {
     using Agilent.Physics;
-    using Agilent.SAPhysics.Interfaces;
-    using Agilent.SAPhysics.Interfaces3;
-    using Agilent.SAPhysics.Interfaces5;
-    using Agilent.SAPhysics.Interfaces8;
-    using Agilent.SAPhysics.Interfaces9;
-    using Agilent.SAPhysics.Interfaces11;
-    using Agilent.SAPhysics.Interfaces12;
-    using Agilent.SAPhysics.Interfaces13;
-    using Agilent.SAPhysics.Interfaces16;
-    using Agilent.SAPhysics.Interfaces17;
-    using Agilent.SAPhysics.Interfaces18;
-    using Agilent.SAPhysics.Interfaces19;
-    using Agilent.SAPhysics.Interfaces20;
-    using Keysight.SAPhysics.Interfaces25;
     using System;
     using System.Runtime.Serialization;
     using System.Text;

@@ -1,15 +1,6 @@
 namespace Agilent.SAPhysics.SweptBuckets
 {
     using Agilent.Physics;
-    using Agilent.SAPhysics.Interfaces;
-    using Agilent.SAPhysics.Interfaces10;
-    using Agilent.SAPhysics.Interfaces11;
-    using Agilent.SAPhysics.Interfaces12;
-    using Agilent.SAPhysics.Interfaces3;
-    using Agilent.SAPhysics.Interfaces4;
-    using Agilent.SAPhysics.Interfaces5;
-    using Agilent.SAPhysics.Interfaces6;
-    using Agilent.SAPhysics.Interfaces8;
     using System;
     using System.Runtime.Serialization;
     using System.Xml.Schema;

@@ -1,8 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using Agilent.Physics;
-using Agilent.SAPhysics.Interfaces19;
-using Keysight.SAPhysics.Interfaces26;
 	
 namespace Agilent.SAPhysics.SweptBuckets
 {

@@ -1,6 +1,7 @@
 using System;
 
 using Agilent.Physics;
+using DataSource = Agilent.Physics.DataSource;
 using Agilent.SAPhysics.ExternalMixing;
 
 

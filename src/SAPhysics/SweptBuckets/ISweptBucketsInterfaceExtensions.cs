@@ -2,9 +2,7 @@ using Agilent.Physics;
 using Agilent.SAPhysics.ExternalMixing;
 
 using Agilent.SAPhysics.Interfaces;
-using Agilent.SAPhysics.Interfaces19;
 
-using Agilent.SAPhysics.Interfaces20_5;
 
 
 namespace Agilent.SAPhysics.SweptBuckets

@@ -1,9 +1,6 @@
 using Agilent.Physics;
 using Agilent.SAPhysics.ExternalMixing;
 
-using Agilent.SAPhysics.Interfaces;
-using Agilent.SAPhysics.Interfaces20_5;
-using Agilent.SAPhysics.Interfaces24_5;
 
 
 namespace Agilent.SAPhysics.SweptBuckets

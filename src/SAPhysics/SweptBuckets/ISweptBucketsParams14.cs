@@ -1,8 +1,4 @@
 using Agilent.Physics;
-using Agilent.SAPhysics.Interfaces;
-using Agilent.SAPhysics.Interfaces15;
-using Agilent.SAPhysics.Interfaces17;
-using Agilent.SAPhysics.Interfaces20;
 
 
 namespace Agilent.SAPhysics.SweptBuckets

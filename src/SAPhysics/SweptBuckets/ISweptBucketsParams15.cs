@@ -1,11 +1,7 @@
 using Agilent.Physics;
 using Agilent.SAPhysics.ExternalMixing;
 
-using Agilent.SAPhysics.Interfaces;
-using Agilent.SAPhysics.Interfaces16;
 
-using Agilent.SAPhysics.Interfaces20;
-using Agilent.SAPhysics.Interfaces20_5;
 
 
 namespace Agilent.SAPhysics.SweptBuckets

@@ -3,26 +3,6 @@ using System.Runtime.CompilerServices;
 using System.Runtime.Remoting;
 using System.Runtime.Serialization;
 using Agilent.Physics;
-using Keysight.SAPhysics.Interfaces26;
-using Agilent.SAPhysics.Interfaces25;
-using Agilent.SAPhysics.Interfaces24;
-using Agilent.SAPhysics.Interfaces20;
-using Agilent.SAPhysics.Interfaces18;
-using Agilent.SAPhysics.Interfaces17;
-using Keysight.SAPhysics.Interfaces34;
-using Agilent.SAPhysics.Interfaces16;
-using Agilent.SAPhysics.Interfaces15;
-using Agilent.SAPhysics.Interfaces14;
-using Agilent.SAPhysics.Interfaces13;
-using Agilent.SAPhysics.Interfaces12;
-using Agilent.SAPhysics.Interfaces10;
-using Agilent.SAPhysics.Interfaces9;
-using Agilent.SAPhysics.Interfaces8;
-using Agilent.SAPhysics.Interfaces5;
-using Agilent.SAPhysics.Interfaces3;
-using Agilent.SAPhysics.Interfaces1;
-using Agilent.SAPhysics.Interfaces19;
-using Agilent.SAPhysics.Interfaces11;
 using Agilent.SAPhysics.Interfaces;
 
 namespace Agilent.SAPhysics.SweptBuckets
@@ -34,16 +14,16 @@ namespace Agilent.SAPhysics.SweptBuckets
 	/// </summary>
 	[Serializable()]
 	public class NewDataEventArgs : Agilent.Physics.PhysicsResultEventArgs, 
-		Agilent.SAPhysics.Interfaces.INewDataEventArgs, 
+		INewDataEventArgs, 
 		Agilent.SAPhysics.Interfaces.IRemotedEventArgs, 
-		Agilent.SAPhysics.Interfaces1.INewDataEventArgs1, 
+		INewDataEventArgs1, 
 		INewDataEventArgs2, 
-		Agilent.SAPhysics.Interfaces3.INewDataEventArgs3, 
+		INewDataEventArgs3, 
 		INewDataEventArgs4, 
-		Agilent.SAPhysics.Interfaces5.INewDataEventArgs5, 
+		INewDataEventArgs5, 
 		INewDataEventArgs6, 
 		INewDataEventArgs7, 
-		Agilent.SAPhysics.Interfaces8.INewDataEventArgs8,
+		INewDataEventArgs8,
 		System.Runtime.Serialization.ISerializable
 	{
 

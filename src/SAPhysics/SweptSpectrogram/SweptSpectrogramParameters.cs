@@ -1,4 +1,5 @@
 using Agilent.Physics;
+using DataSource = Agilent.Physics.DataSource;
 using Agilent.SAPhysics.ExternalMixing;
 using Agilent.SAPhysics.RealTimeSA;
 using System;

@@ -1,6 +1,7 @@
 namespace Agilent.SAPhysics.SweptSpectrogram
 {
     using Agilent.Physics;
+    using DataSource = Agilent.Physics.DataSource;
     using System.ComponentModel;
     using Agilent.SAPhysics.ExternalMixing;
     using Agilent.SAPhysics.RealTimeSA;

@@ -16,7 +16,7 @@ namespace Agilent.SAPhysics.VersionInformation
 		{
 		}
 
-		public void GetObjectData(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+		public virtual void GetObjectData(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
 		{
 		}
 	}

@@ -1,6 +1,5 @@
 using System;
 using System.Text;
-using Agilent.SAPhysics.WBDIFFpgaControl;
 using Agilent.SAPhysics.VersionInformation;
 
 namespace Agilent.SAPhysics.VersionInformation

@@ -1,7 +1,6 @@
 using System;
 using System.Text;
 using Agilent.Physics;
-using Keysight.SAPhysics.Interfaces26;
 
 namespace Keysight.SAPhysics.ExternalMixing
 {

@@ -1,12 +1,6 @@
 using System;
 using System.Text;
 using Agilent.Physics;
-using Keysight.SAPhysics.Interfaces25;
-using Keysight.SAPhysics.Interfaces26;
-using Keysight.SAPhysics.Interfaces34;
-using Agilent.SAPhysics.Interfaces;
-using Agilent.SAPhysics.Interfaces20_5;
-using Agilent.SAPhysics.Interfaces24_5;
 using Agilent.SAPhysics.PowerRanging;
 
 namespace Keysight.SAPhysics.FastBurstCount

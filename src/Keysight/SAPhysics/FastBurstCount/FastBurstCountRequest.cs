@@ -1,9 +1,6 @@
 using System;
 using System.Text;
 using Agilent.Physics;
-using Agilent.SAPhysics.Interfaces20;
-using Keysight.SAPhysics.Interfaces34;
-using Agilent.SAPhysics.Interfaces;
 using Agilent.SAPhysics.PowerRanging;
 
 namespace Keysight.SAPhysics.FastBurstCount

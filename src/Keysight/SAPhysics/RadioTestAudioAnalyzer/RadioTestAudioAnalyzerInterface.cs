@@ -5,9 +5,7 @@ using System.Runtime.Serialization;
 
 using Agilent.Physics;
 using Agilent.Physics.DataSource;
-using Agilent.Physics.Utilities;
 
-using Keysight.SAPhysics.Interfaces;
 
 namespace Keysight.SAPhysics.RadioTestAudioAnalyzer
 {

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
-using Keysight.SAPhysics.Common;
 using System.Runtime.Serialization;
-using Keysight.SAPhysics.Interfaces25;
 namespace Keysight.SAPhysics.TDSBuckets
 {
     /// <summary>

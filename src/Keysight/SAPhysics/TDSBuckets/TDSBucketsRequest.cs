@@ -3,6 +3,7 @@ using System.Linq;
 using System.Text;
 using System.ComponentModel;
 using Agilent.Physics;
+using DataSource = Agilent.Physics.DataSource;
 using Keysight.Physics;
 using Agilent.SAPhysics.PowerRanging;
 

@@ -1,0 +1,4 @@
+namespace Keysight.SAPhysics.AudioGenerator
+{
+	public delegate void CompleteEventHandler(object sender, object outputs);
+}

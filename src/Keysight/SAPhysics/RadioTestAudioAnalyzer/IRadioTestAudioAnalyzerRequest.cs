@@ -1,0 +1,8 @@
+using Agilent.Physics;
+
+namespace Keysight.SAPhysics.RadioTestAudioAnalyzer
+{
+	public interface IRadioTestAudioAnalyzerRequest : IPhysicsRequest, IRadioTestAudioAnalyzerParams, IRadioTestAudioAnalyzerEvents
+	{
+	}
+}

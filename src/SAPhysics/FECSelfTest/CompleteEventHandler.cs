@@ -1,0 +1,4 @@
+namespace Agilent.SAPhysics.FECSelfTest
+{
+	public delegate void CompleteEventHandler(object sender, object outputs);
+}

@@ -1,0 +1,4 @@
+namespace Agilent.SAPhysics.WBDIFFpgaControl
+{
+	public delegate void CompleteEventHandler(object sender, object outputs);
+}

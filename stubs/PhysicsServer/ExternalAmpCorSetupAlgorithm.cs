@@ -1,0 +1,57 @@
+// Stand-in for the Physics server's ExternalAmpCorSetup algorithm: not the real host, no hardware
+// behind it. The external amplitude corrections are a table in memory keyed by GUID: Add stores the
+// request's correction under a new GUID, Update replaces the one under the request's GUID, Delete
+// removes it (an unknown GUID is an error). Each result lists every correction held: GUID ->
+// { ID, Description, Frequency, Amplitude, Phase }.
+using System;
+using System.Collections;
+using Agilent.Physics;
+using Agilent.SAPhysics.ExternalAmpCorSetup;
+
+namespace PhysicsServer
+{
+	public class ExternalAmpCorSetupAlgorithm : StandInAlgorithm, IExternalAmpCorSetupEventsAlgorithm
+	{
+		private readonly Hashtable m_Corrections = new Hashtable();
+
+		public override string RequestName { get { return "ExternalAmpCorSetup"; } }
+
+		public void AddCompleteEventHandler(CompleteEventHandler d, Guid guid) { AddHandler("Complete", d, guid); }
+		public void RemoveCompleteEventHandler(CompleteEventHandler d, Guid guid) { RemoveHandler("Complete", d, guid); }
+
+		protected override void Run(IPhysicsParameters parameters)
+		{
+			ExternalAmpCorSetupParameters request = (ExternalAmpCorSetupParameters)parameters;
+			CompleteEventArgs result = new CompleteEventArgs();
+			if (request.RequestMode == ExtAmpCorRequestMode.Add)
+			{
+				m_Corrections[Guid.NewGuid()] = Describe(request);
+			}
+			else if (!m_Corrections.Contains(request.GUID))
+			{
+				AddError(result, "No external amplitude correction " + request.GUID);
+			}
+			else if (request.RequestMode == ExtAmpCorRequestMode.Update)
+			{
+				m_Corrections[request.GUID] = Describe(request);
+			}
+			else
+			{
+				m_Corrections.Remove(request.GUID);
+			}
+			result.AmpCorInfos = (Hashtable)m_Corrections.Clone();
+			Raise("Complete", request.Guid, result);
+		}
+
+		private static Hashtable Describe(ExternalAmpCorSetupParameters request)
+		{
+			Hashtable info = new Hashtable();
+			info["ID"] = request.ID;
+			info["Description"] = request.Description;
+			info["Frequency"] = request.Frequency;
+			info["Amplitude"] = request.Amplitude;
+			info["Phase"] = request.Phase;
+			return info;
+		}
+	}
+}

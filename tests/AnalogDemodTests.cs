@@ -1,0 +1,72 @@
+using System;
+using System.Threading;
+using Agilent.Physics;
+using Agilent.SAPhysics.AnalogDemod;
+using Xunit;
+
+namespace SAPhysics.Tests
+{
+	[Collection("StandInServer")]
+	public class AnalogDemodTests
+	{
+		private readonly StandInServer m_Server;
+
+		public AnalogDemodTests(StandInServer server)
+		{
+			m_Server = server;
+		}
+
+		private static PhysicsInformation[] Run(AnalogDemodRequest request)
+		{
+			PhysicsInformation[] information = null;
+			ManualResetEvent done = new ManualResetEvent(false);
+			request.Complete += AnalogDemodShim.Create(delegate(object sender, object outputs) { information = ((CompleteEventArgs)outputs).ResultInformation; done.Set(); });
+			request.Process();
+			Assert.True(done.WaitOne(10000));
+			return information;
+		}
+
+		[Fact]
+		public void CompleteReportsTheDemodulationOrItsError()
+		{
+			AnalogDemodRequest request = (AnalogDemodRequest)m_Server.Factory.ConstructRequest("AnalogDemod");
+			request.DemodType = DemodType.FM;
+			request.ParsePropertyFromString("CenterFrequency", "98100000");
+			PhysicsInformation[] information = Run(request);
+			Assert.False(information[0].IsError);
+			Assert.Equal("FM demodulated at 98100000 Hz for 0.5 s, RBW 30000 Hz, scale 1", information[0].Message);
+
+			AnalogDemodRequest off = (AnalogDemodRequest)m_Server.Factory.ConstructRequest("AnalogDemod");
+			off.ParsePropertyFromString("DemodState", "OFF");
+			Assert.True(Run(off)[0].IsError);
+			Assert.True(off.PreviewSettings().ResultInformation[0].IsError);
+		}
+
+		[Fact]
+		public void ParametersRoundTripThroughTextCloneAndSerialization()
+		{
+			AnalogDemodParameters parameters = new AnalogDemodParameters();
+			parameters.DemodType = DemodType.PM;
+			parameters.CenterFrequency = 433.92e6;
+			parameters.HPF = HPF.HPF300HZ;
+			parameters.MixerSetup = new Agilent.SAPhysics.ExternalMixing.MixerSetup();
+			AnalogDemodParameters parsed = new AnalogDemodParameters();
+			foreach (string line in parameters.ToString().Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries))
+			{
+				int split = line.IndexOf('=');
+				parsed.ParsePropertyFromString(line.Substring(0, split), line.Substring(split + 1));
+			}
+			Assert.True(parsed == parameters);
+			AnalogDemodParameters clone = (AnalogDemodParameters)parameters.Clone();
+			Assert.Equal(parameters, clone);
+			Assert.NotSame(parameters.MixerSetup, clone.MixerSetup);
+			clone.ScaleFactor = 2;
+			Assert.NotEqual(parameters, clone);
+
+			System.IO.MemoryStream stream = new System.IO.MemoryStream();
+			new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter().Serialize(stream, parameters);
+			stream.Position = 0;
+			Assert.Equal(parameters, new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter().Deserialize(stream));
+		}
+	}
+}

@@ -1,0 +1,98 @@
+using System;
+using System.IO;
+using System.Runtime.Serialization.Formatters.Binary;
+using System.Threading;
+using Agilent.Physics;
+using Agilent.SAPhysics.BBIQ;
+using Xunit;
+
+namespace SAPhysics.Tests
+{
+	/// <summary>
+	/// Counts the trigger events a request's server raises; passed by reference, so the server's
+	/// calls come back over the channel.
+	/// </summary>
+	public class IQTriggerCounter : MarshalByRefObject
+	{
+		public int WaitForTrigger;
+		public int Triggered;
+		public void OnWaitForTrigger(object sender, object args) { Interlocked.Increment(ref WaitForTrigger); }
+		public void OnTriggered(object sender, EventArgs args) { Interlocked.Increment(ref Triggered); }
+	}
+
+	[Collection("StandInServer")]
+	public class BBIQTests
+	{
+		private readonly StandInServer m_Server;
+
+		public BBIQTests(StandInServer server)
+		{
+			m_Server = server;
+		}
+
+		[Fact]
+		public void CompleteCarriesTheToneOfEachEnabledChannel()
+		{
+			BBIQRequest request = (BBIQRequest)m_Server.Factory.ConstructRequest("BBIQ");
+			request.ParsePropertyFromString("BlockSize", "8,8");
+			request.ParsePropertyFromString("BlocksPerCapture", "2,2");
+			request.CenterFrequency = new double[] { 5e6, 0 };
+			request.ParsePropertyFromString("GainRange", "1.0,1.0");
+			IQTriggerCounter triggers = new IQTriggerCounter();
+			request.WaitForTrigger += triggers.OnWaitForTrigger;
+			request.Triggered += triggers.OnTriggered;
+			CompleteEventArgs result = null;
+			ManualResetEvent done = new ManualResetEvent(false);
+			request.Complete += EventShim.Create(delegate(object sender, object outputs) { result = (CompleteEventArgs)outputs; done.Set(); });
+			request.Process();
+			Assert.True(done.WaitOne(10000));
+			Assert.Equal(1, triggers.WaitForTrigger);
+			Assert.Equal(1, triggers.Triggered);
+			// 2 blocks of 8 IQ pairs on channel A; channel B is disabled by default.
+			Assert.Equal(32, result.Data[0].Length);
+			Assert.Null(result.Data[1]);
+			// 0.5 V in a 1 V range, a tenth of a turn per sample at 5 MHz / 50 MS/s.
+			Assert.Equal(0.5 * Math.Cos(Math.PI / 5), result.Data[0][2], 9);
+			Assert.Equal(0.5 * Math.Sin(Math.PI / 5), result.Data[0][3], 9);
+			Assert.Equal(new[] { false, false }, result.ADCOverRange);
+			Assert.Equal(result.Data[0][2], request.DataRead(0, 2, 1, Guid.Empty)[0]);
+
+			request.ParsePropertyFromString("GainRange", "0.25,1.0");
+			CompleteEventArgs preview = request.PreviewSettings();
+			Assert.Equal(new[] { true, false }, preview.ADCOverRange);
+			Assert.Equal(50e6, preview.SampleRate[0]);
+			Assert.Null(preview.Data);
+		}
+
+		[Fact]
+		public void ParametersRoundTripThroughTextCloneAndSerialization()
+		{
+			BBIQParameters parameters = (BBIQParameters)((BBIQRequest)m_Server.Factory.ConstructRequest("BBIQ")).PhysicsParameters.Clone();
+			parameters.Algorithm = null;
+			parameters.SampleRate = new double[] { 25e6, 12.5e6 };
+			parameters.InputMode = new[] { InputModeEnum.Input1, InputModeEnum.Input2 };
+			parameters.DataFormat = DataFormat.Float;
+			// An empty CaptureName is written as "CaptureName=", which reads back as null.
+			parameters.CaptureName = "run1";
+			BBIQParameters parsed = (BBIQParameters)parameters.Clone();
+			parsed.SampleRate = new double[2];
+			parsed.InputMode = null;
+			foreach (string line in parameters.ToString().Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries))
+			{
+				int split = line.IndexOf('=');
+				parsed.ParsePropertyFromString(line.Substring(0, split), line.Substring(split + 1));
+			}
+			Assert.Equal(parameters, parsed);
+			BBIQParameters clone = (BBIQParameters)parameters.Clone();
+			Assert.Equal(parameters, clone);
+			clone.SampleRate[1] = 1;
+			Assert.NotEqual(parameters, clone);
+
+			MemoryStream stream = new MemoryStream();
+			new BinaryFormatter().Serialize(stream, parameters);
+			stream.Position = 0;
+			BBIQParameters copy = (BBIQParameters)new BinaryFormatter().Deserialize(stream);
+			Assert.Equal(parameters, copy);
+		}
+	}
+}

@@ -1,0 +1,97 @@
+using System;
+using System.IO;
+using System.Runtime.Serialization.Formatters.Binary;
+using System.Text.RegularExpressions;
+using Agilent.SAPhysics.FrequencyMaskTrigger;
+using Agilent.SAPhysics.RealTimeSA;
+using Agilent.SAPhysics.SourceControl;
+using Keysight.SAPhysics.SweptBuckets;
+using Xunit;
+
+namespace SAPhysics.Tests
+{
+	/// <summary>
+	/// Rules of the shared setup classes that the parameter classes holding them rest on: the
+	/// one-line text the parameters write and read back, Equals and Clone, and the trip by value.
+	/// </summary>
+	public class SharedTypesTests
+	{
+		private static FrequencyMaskTriggerSetup Mask()
+		{
+			FrequencyMaskTriggerSetup s = new FrequencyMaskTriggerSetup();
+			s.Size = 4;
+			s.TriggerMask = TriggerMaskEnum.Lower;
+			s.LowerFrequencyPoints = new double[] { 1e9, 1.5e9 };
+			s.LowerAmplitudePoints = new double[] { -20, -30.5 };
+			s.FFTWindow = FFTWindowType.Hann;
+			return s;
+		}
+
+		private static T ByValue<T>(T o)
+		{
+			BinaryFormatter f = new BinaryFormatter();
+			MemoryStream m = new MemoryStream();
+			f.Serialize(m, o);
+			m.Position = 0;
+			return (T)f.Deserialize(m);
+		}
+
+		[Fact]
+		public void MaskSetupReadsBackFromTheParametersOneLineText()
+		{
+			FrequencyMaskTriggerSetup s = Mask();
+			// As IQPairsParameters writes it and reads it back.
+			string line = s.ToString().Replace("=", "&").Replace(Environment.NewLine, "|").Replace(",", "%");
+			FrequencyMaskTriggerSetup back = new FrequencyMaskTriggerSetup();
+			foreach (string prop in line.Split('|'))
+			{
+				Match m = new Regex(@"(?<name>.+)&(?<value>.*)").Match(prop);
+				if (m.Success)
+					back.ParsePropertyFromString(m.Result("${name}"), m.Result("${value}").Replace("%", ","));
+			}
+			Assert.Equal(s, back);
+			Assert.Null(back.UpperFrequencyPoints);
+			Assert.Equal(s.GetHashCode(), back.GetHashCode());
+		}
+
+		[Fact]
+		public void MaskSetupCloneAndTripByValueKeepItEqualAndApart()
+		{
+			FrequencyMaskTriggerSetup s = Mask();
+			FrequencyMaskTriggerSetup copy = (FrequencyMaskTriggerSetup)s.Clone();
+			Assert.True(s == copy);
+			copy.LowerAmplitudePoints[1] = -10;
+			Assert.Equal(-30.5, s.LowerAmplitudePoints[1]);
+			Assert.False(s.Equals(copy));
+			Assert.True(s == ByValue(s));
+		}
+
+		[Fact]
+		public void ImageSuppressionEntriesCompareWithoutResetTraceCount()
+		{
+			SoftwareImageSuppressionInfo a = new SoftwareImageSuppressionInfo();
+			a.ImageProtectedTraceType = Keysight.Physics.ImageProtectedTraceMode.ClearWrite | Keysight.Physics.ImageProtectedTraceMode.MaxHold;
+			SoftwareImageSuppressionInfo b = (SoftwareImageSuppressionInfo)a.Clone();
+			b.ResetTraceCount = true;
+			Assert.True(a.Equals(b));
+			Assert.Equal(a.GetHashCode(), b.GetHashCode());
+			b = ByValue(b);
+			Assert.True(b.ResetTraceCount);
+			b.ImageProtectedTraceCount = 5;
+			Assert.False(a.Equals(b));
+		}
+
+		[Fact]
+		public void CwSetupsCompareByValue()
+		{
+			SetupCwData a = new SetupCwData();
+			a.Frequency = 1e9;
+			a.Amplitude = -10;
+			SetupCwData b = ByValue(a);
+			Assert.True(a == b);
+			Assert.Equal(a.GetHashCode(), b.GetHashCode());
+			b.RfOutputOn = true;
+			Assert.True(a != b);
+		}
+	}
+}

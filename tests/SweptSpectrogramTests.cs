@@ -1,0 +1,59 @@
+using System;
+using System.Threading;
+using Agilent.SAPhysics.SweptSpectrogram;
+using Xunit;
+
+namespace SAPhysics.Tests
+{
+	[Collection("StandInServer")]
+	public class SweptSpectrogramTests
+	{
+		private readonly StandInServer m_Server;
+
+		public SweptSpectrogramTests(StandInServer server)
+		{
+			m_Server = server;
+		}
+
+		// The spectrogram does not travel with the event args: the shim reads it from the server.
+		[Fact]
+		public void CompleteBringsTheSpectrogramAndSliceTimes()
+		{
+			SweptSpectrogramRequest request = (SweptSpectrogramRequest)m_Server.Factory.ConstructRequest("SweptSpectrogram");
+			request.FFTWindowLength = 256;
+			request.ParsePropertyFromString("SweepTime", "1e-3");
+			request.ParsePropertyFromString("DataSourceSimulationType", "CW");
+			CompleteEventArgs result = null;
+			ManualResetEvent done = new ManualResetEvent(false);
+			request.Complete += EventShim.Create(delegate(object sender, object outputs) { result = (CompleteEventArgs)outputs; done.Set(); });
+			request.Process();
+			Assert.True(done.WaitOne(10000));
+			// 1 ms of 256-sample FFTs at 200 ns a sample: 19 lines.
+			Assert.Equal(19, result.NumberOfScanLines);
+			Assert.Equal(19 * 256, result.SpectrogramData.Length);
+			Assert.Equal(-20, result.SpectrogramData[18 * 256 + 128]);
+			Assert.Equal(-174 + 10 * Math.Log10(1e6 / 256) + 10, result.SpectrogramData[5], 6);
+			Assert.Equal(18 * 256 * 200L, result.SliceTimes[18]);
+			Assert.Equal(19, request.PreviewSettings().NumberOfScanLines);
+		}
+
+		[Fact]
+		public void ParametersRoundTripThroughTextAndClone()
+		{
+			SweptSpectrogramRequest request = (SweptSpectrogramRequest)m_Server.Factory.ConstructRequest("SweptSpectrogram");
+			request.ChannelFilterTaps = new double[] { 0.25, 0.5, 0.25 };
+			request.CenterFrequency = 900e6;
+			SweptSpectrogramRequest parsed = (SweptSpectrogramRequest)m_Server.Factory.ConstructRequest("SweptSpectrogram");
+			foreach (string line in request.ToString().Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries))
+			{
+				int split = line.IndexOf('=');
+				parsed.ParsePropertyFromString(line.Substring(0, split), line.Substring(split + 1));
+			}
+			Assert.Equal(request.PhysicsParameters, parsed.PhysicsParameters);
+			SweptSpectrogramParameters clone = (SweptSpectrogramParameters)request.PhysicsParameters.Clone();
+			clone.ChannelFilterTaps[1] = 1;
+			Assert.Equal(0.5, request.ChannelFilterTaps[1]);
+			Assert.NotEqual(request.PhysicsParameters, clone);
+		}
+	}
+}
