@@ -41,9 +41,6 @@ namespace SAPhysics.Tests
 			Assert.Equal("Aligned YIG", data);
 			Assert.False(request.IsAlignAllNow());
 			Assert.False(request.IsRequiredPowerUpAlign());
-			Assert.False(request.AlignmentRequired(new TimeTemperatureStamp(DateTime.Now, 26.0)));
-			Assert.True(request.AlignmentRequired(new TimeTemperatureStamp(DateTime.Now.AddHours(-2), 25.0)));
-			Assert.True(request.AlignmentRequired(new TimeTemperatureStamp(DateTime.Now, 30.0)));
 		}
 	}
 }

@@ -1,4 +1,3 @@
-using System;
 using System.Threading;
 using Agilent.Physics;
 using Agilent.SAPhysics.AnalogDemod;
@@ -51,11 +50,7 @@ namespace SAPhysics.Tests
 			parameters.HPF = HPF.HPF300HZ;
 			parameters.MixerSetup = new Agilent.SAPhysics.ExternalMixing.MixerSetup();
 			AnalogDemodParameters parsed = new AnalogDemodParameters();
-			foreach (string line in parameters.ToString().Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries))
-			{
-				int split = line.IndexOf('=');
-				parsed.ParsePropertyFromString(line.Substring(0, split), line.Substring(split + 1));
-			}
+			ParameterTrips.ReadText(parameters.ToString(), parsed.ParsePropertyFromString);
 			Assert.True(parsed == parameters);
 			AnalogDemodParameters clone = (AnalogDemodParameters)parameters.Clone();
 			Assert.Equal(parameters, clone);
@@ -63,10 +58,7 @@ namespace SAPhysics.Tests
 			clone.ScaleFactor = 2;
 			Assert.NotEqual(parameters, clone);
 
-			System.IO.MemoryStream stream = new System.IO.MemoryStream();
-			new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter().Serialize(stream, parameters);
-			stream.Position = 0;
-			Assert.Equal(parameters, new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter().Deserialize(stream));
+			Assert.Equal(parameters, ParameterTrips.ByValue(parameters));
 		}
 	}
 }

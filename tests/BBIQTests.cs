@@ -1,6 +1,4 @@
 using System;
-using System.IO;
-using System.Runtime.Serialization.Formatters.Binary;
 using System.Threading;
 using Agilent.Physics;
 using Agilent.SAPhysics.BBIQ;
@@ -16,8 +14,12 @@ namespace SAPhysics.Tests
 	{
 		public int WaitForTrigger;
 		public int Triggered;
+		public int WaitingToArmTrigger;
+		public int SequencePrepared;
 		public void OnWaitForTrigger(object sender, object args) { Interlocked.Increment(ref WaitForTrigger); }
 		public void OnTriggered(object sender, EventArgs args) { Interlocked.Increment(ref Triggered); }
+		public void OnWaitingToArmTrigger(object sender, object args) { Interlocked.Increment(ref WaitingToArmTrigger); }
+		public void OnSequencePrepared(object sender, EventArgs args) { Interlocked.Increment(ref SequencePrepared); }
 	}
 
 	[Collection("StandInServer")]
@@ -77,21 +79,14 @@ namespace SAPhysics.Tests
 			BBIQParameters parsed = (BBIQParameters)parameters.Clone();
 			parsed.SampleRate = new double[2];
 			parsed.InputMode = null;
-			foreach (string line in parameters.ToString().Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries))
-			{
-				int split = line.IndexOf('=');
-				parsed.ParsePropertyFromString(line.Substring(0, split), line.Substring(split + 1));
-			}
+			ParameterTrips.ReadText(parameters.ToString(), parsed.ParsePropertyFromString);
 			Assert.Equal(parameters, parsed);
 			BBIQParameters clone = (BBIQParameters)parameters.Clone();
 			Assert.Equal(parameters, clone);
 			clone.SampleRate[1] = 1;
 			Assert.NotEqual(parameters, clone);
 
-			MemoryStream stream = new MemoryStream();
-			new BinaryFormatter().Serialize(stream, parameters);
-			stream.Position = 0;
-			BBIQParameters copy = (BBIQParameters)new BinaryFormatter().Deserialize(stream);
+			BBIQParameters copy = ParameterTrips.ByValue(parameters);
 			Assert.Equal(parameters, copy);
 		}
 	}

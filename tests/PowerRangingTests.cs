@@ -1,6 +1,3 @@
-using System;
-using System.IO;
-using System.Runtime.Serialization.Formatters.Binary;
 using System.Threading;
 using Agilent.SAPhysics.PowerRanging;
 using Xunit;
@@ -51,11 +48,7 @@ namespace SAPhysics.Tests
 			parameters.ExternalLossData = new LossData[] { null, loss };
 			parameters.SignalInput = new[] { Agilent.Physics.SignalInput.FpMainRf };
 			PowerRangingParameters parsed = new PowerRangingParameters();
-			foreach (string line in parameters.ToString().Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries))
-			{
-				int split = line.IndexOf('=');
-				parsed.ParsePropertyFromString(line.Substring(0, split), line.Substring(split + 1));
-			}
+			ParameterTrips.ReadText(parameters.ToString(), parsed.ParsePropertyFromString);
 			Assert.True(parsed == parameters);
 			Assert.Equal(new[] { "a", "b" }, parsed.ExternalLossData[1].ExtAmpCorIDs);
 
@@ -64,10 +57,7 @@ namespace SAPhysics.Tests
 			clone.ExternalLossData[1].ExternalAtten = 7;
 			Assert.NotEqual(parameters, clone);
 
-			MemoryStream stream = new MemoryStream();
-			new BinaryFormatter().Serialize(stream, parameters);
-			stream.Position = 0;
-			PowerRangingParameters copy = (PowerRangingParameters)new BinaryFormatter().Deserialize(stream);
+			PowerRangingParameters copy = ParameterTrips.ByValue(parameters);
 			Assert.Equal(parameters, copy);
 			Assert.Same(copy, copy.PowerRangingParams4);
 		}

@@ -42,6 +42,7 @@ namespace SAPhysics.Tests
 		[InlineData("PhysicsHardwareStatistics", "Mode=Store", "Defaults=AttB")]
 		[InlineData("Alignment", "EvalOnly=True")]
 		[InlineData("AnalogDebug", "Command=GetTestpointList")]
+		[InlineData("WBDIFFpgaControl", "Command=Delete", "FpgaNumber=2", "FileName=a.bit", "ImageName=img", "Fpga=T2DIF", "FpgaInstance=1")]
 		public void SettingsRoundTripThroughTheirText(string name, params string[] settings)
 		{
 			PhysicsRequest request = Build(name, settings);

@@ -1,8 +1,7 @@
 using System;
-using System.IO;
-using System.Runtime.Serialization.Formatters.Binary;
 using System.Text.RegularExpressions;
 using Agilent.SAPhysics.FrequencyMaskTrigger;
+using Agilent.SAPhysics.PowerRanging;
 using Agilent.SAPhysics.RealTimeSA;
 using Agilent.SAPhysics.SourceControl;
 using Keysight.SAPhysics.SweptBuckets;
@@ -25,15 +24,6 @@ namespace SAPhysics.Tests
 			s.LowerAmplitudePoints = new double[] { -20, -30.5 };
 			s.FFTWindow = FFTWindowType.Hann;
 			return s;
-		}
-
-		private static T ByValue<T>(T o)
-		{
-			BinaryFormatter f = new BinaryFormatter();
-			MemoryStream m = new MemoryStream();
-			f.Serialize(m, o);
-			m.Position = 0;
-			return (T)f.Deserialize(m);
 		}
 
 		[Fact]
@@ -63,7 +53,7 @@ namespace SAPhysics.Tests
 			copy.LowerAmplitudePoints[1] = -10;
 			Assert.Equal(-30.5, s.LowerAmplitudePoints[1]);
 			Assert.False(s.Equals(copy));
-			Assert.True(s == ByValue(s));
+			Assert.True(s == ParameterTrips.ByValue(s));
 		}
 
 		[Fact]
@@ -75,10 +65,18 @@ namespace SAPhysics.Tests
 			b.ResetTraceCount = true;
 			Assert.True(a.Equals(b));
 			Assert.Equal(a.GetHashCode(), b.GetHashCode());
-			b = ByValue(b);
+			b = ParameterTrips.ByValue(b);
 			Assert.True(b.ResetTraceCount);
 			b.ImageProtectedTraceCount = 5;
 			Assert.False(a.Equals(b));
+		}
+
+		[Fact]
+		public void FrontEndSetupWrittenAsEmptyReadsBackNull()
+		{
+			// The parameter classes write their default, a null setup, as "FrontEndSetup=".
+			Assert.Null(IFrontEndSetup.Parse(""));
+			Assert.IsType<AttenuationFrontEndSetup>(IFrontEndSetup.Parse("Name&1%2"));
 		}
 
 		[Fact]
@@ -87,7 +85,7 @@ namespace SAPhysics.Tests
 			SetupCwData a = new SetupCwData();
 			a.Frequency = 1e9;
 			a.Amplitude = -10;
-			SetupCwData b = ByValue(a);
+			SetupCwData b = ParameterTrips.ByValue(a);
 			Assert.True(a == b);
 			Assert.Equal(a.GetHashCode(), b.GetHashCode());
 			b.RfOutputOn = true;

@@ -17,11 +17,47 @@ namespace Agilent.Physics
 
 		public CheckForInterface(IPhysicsAlgorithm algorithm, object obj, IVersion clientVersion) : this(obj)
 		{
+			m_Algorithm = algorithm;
 		}
+
+		private IPhysicsAlgorithm m_Algorithm;
+
+		/// <summary>
+		/// The algorithm of the request the checked object belongs to (TimeStepData sets it).
+		/// </summary>
+		public IPhysicsAlgorithm Algorithm
+		{
+			get { return m_Algorithm; }
+			set { m_Algorithm = value; }
+		}
+
+		// The interface names of each type, read once: under Mono, reading the interfaces of a
+		// type that implements a long chain of versioned interfaces takes about a second.
+		private static readonly System.Collections.Hashtable s_InterfaceNames = new System.Collections.Hashtable();
 
 		public bool TypeInterfaceSupported(string interfaceName)
 		{
-			return m_Object != null && m_Object.GetType().GetInterface(interfaceName) != null;
+			if (m_Object == null)
+			{
+				return false;
+			}
+			Type type = m_Object.GetType();
+			System.Collections.Hashtable names;
+			lock (s_InterfaceNames)
+			{
+				names = (System.Collections.Hashtable)s_InterfaceNames[type];
+				if (names == null)
+				{
+					names = new System.Collections.Hashtable();
+					foreach (Type item in type.GetInterfaces())
+					{
+						names[item.Name] = true;
+						names[item.FullName] = true;
+					}
+					s_InterfaceNames[type] = names;
+				}
+			}
+			return names.ContainsKey(interfaceName);
 		}
 	}
 }

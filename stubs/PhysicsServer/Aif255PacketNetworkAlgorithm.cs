@@ -17,25 +17,35 @@ namespace PhysicsServer
 		public void AddCompleteEventHandler(CompleteEventHandler d, Guid guid) { AddHandler("Complete", d, guid); }
 		public void RemoveCompleteEventHandler(CompleteEventHandler d, Guid guid) { RemoveHandler("Complete", d, guid); }
 
+		public override object PreviewSettings(IPhysicsParameters parameters)
+		{
+			return Execute((Aif255PacketNetworkParameters)parameters, false);
+		}
+
 		protected override void Run(IPhysicsParameters parameters)
 		{
 			Aif255PacketNetworkParameters request = (Aif255PacketNetworkParameters)parameters;
+			Raise("Complete", request.Guid, Execute(request, true));
+		}
+
+		private CompleteEventArgs Execute(Aif255PacketNetworkParameters request, bool apply)
+		{
 			CompleteEventArgs result = new CompleteEventArgs();
 			switch (request.Command)
 			{
 				case PacketNetworkCommands.Write:
-					m_Buffer = request.Data == null ? new byte[0] : (byte[])request.Data.Clone();
+					if (apply) m_Buffer = request.Data == null ? new byte[0] : (byte[])request.Data.Clone();
 					result.SetData(new byte[] { 255 });
 					break;
 				case PacketNetworkCommands.Read:
 					result.SetData((byte[])m_Buffer.Clone());
 					break;
 				case PacketNetworkCommands.Reset:
-					m_Buffer = new byte[0];
+					if (apply) m_Buffer = new byte[0];
 					result.SetData(new byte[0]);
 					break;
 			}
-			Raise("Complete", request.Guid, result);
+			return result;
 		}
 	}
 }

@@ -25,9 +25,19 @@ namespace PhysicsServer
 		public void AddCompleteEventHandler(CompleteEventHandler d, Guid guid) { AddHandler("Complete", d, guid); }
 		public void RemoveCompleteEventHandler(CompleteEventHandler d, Guid guid) { RemoveHandler("Complete", d, guid); }
 
+		public override object PreviewSettings(IPhysicsParameters parameters)
+		{
+			return Find((CompatibleSourcesParameters)parameters);
+		}
+
 		protected override void Run(IPhysicsParameters parameters)
 		{
 			CompatibleSourcesParameters request = (CompatibleSourcesParameters)parameters;
+			Raise("Complete", request.Guid, Find(request));
+		}
+
+		private static CompleteEventArgs Find(CompatibleSourcesParameters request)
+		{
 			CompleteEventArgs result = new CompleteEventArgs();
 			List<CompatibleSource> found = new List<CompatibleSource>();
 			foreach (CompatibleSource source in s_Bus)
@@ -58,7 +68,7 @@ namespace PhysicsServer
 				AddError(result, "No compatible source at " + request.VisaAddress);
 			}
 			result.SetCompatibleSources(found.ToArray());
-			Raise("Complete", request.Guid, result);
+			return result;
 		}
 	}
 }

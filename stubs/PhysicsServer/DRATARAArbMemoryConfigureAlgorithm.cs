@@ -20,9 +20,24 @@ namespace PhysicsServer
 		public void AddCompleteEventHandler(CompleteEventHandler d, Guid guid) { AddHandler("Complete", d, guid); }
 		public void RemoveCompleteEventHandler(CompleteEventHandler d, Guid guid) { RemoveHandler("Complete", d, guid); }
 
+		public override object PreviewSettings(IPhysicsParameters parameters)
+		{
+			lock (m_Memory) return Execute((DRATARAArbMemoryConfigureParameters)parameters, new Dictionary<string, ulong>(m_Memory));
+		}
+
 		protected override void Run(IPhysicsParameters parameters)
 		{
 			DRATARAArbMemoryConfigureParameters request = (DRATARAArbMemoryConfigureParameters)parameters;
+			CompleteEventArgs result;
+			lock (m_Memory) result = Execute(request, m_Memory);
+			Raise("Complete", request.Guid, result);
+		}
+
+		/// <summary>
+		/// Carries out the operation on the memory given (the real one, or a copy for a preview).
+		/// </summary>
+		private static CompleteEventArgs Execute(DRATARAArbMemoryConfigureParameters request, Dictionary<string, ulong> memory)
+		{
 			CompleteEventArgs result = new CompleteEventArgs();
 			List<string> deleted = new List<string>();
 			switch (request.Operation)
@@ -31,19 +46,19 @@ namespace PhysicsServer
 					ulong bytes = (ulong)(request.WaveformData == null ? 0 : request.WaveformData.Length)
 						+ (ulong)(request.MarkerData == null ? 0 : request.MarkerData.Length)
 						+ (ulong)(request.SequenceData == null ? 0 : request.SequenceData.Count * 16);
-					if (Used() - (m_Memory.ContainsKey(request.ID) ? m_Memory[request.ID] : 0) + bytes > Capacity)
+					if (Used(memory) - (memory.ContainsKey(request.ID) ? memory[request.ID] : 0) + bytes > Capacity)
 					{
 						result.SetError(true);
 						AddError(result, "ARB memory full: " + request.ID + " needs " + bytes + " bytes");
 					}
 					else
 					{
-						m_Memory[request.ID] = bytes;
+						memory[request.ID] = bytes;
 						result.SetBytesWrittenToArbMemory(bytes);
 					}
 					break;
 				case Operation.Delete:
-					if (m_Memory.Remove(request.ID))
+					if (memory.Remove(request.ID))
 					{
 						deleted.Add(request.ID);
 					}
@@ -54,20 +69,20 @@ namespace PhysicsServer
 					}
 					break;
 				case Operation.DeleteAll:
-					deleted.AddRange(m_Memory.Keys);
-					m_Memory.Clear();
+					deleted.AddRange(memory.Keys);
+					memory.Clear();
 					break;
 			}
 			result.SetDeletedIDs(deleted.ToArray());
-			result.SetFreeBytesInArbMemory(Capacity - Used());
-			result.SetCurrentMemoryContent(new Dictionary<string, ulong>(m_Memory));
-			Raise("Complete", request.Guid, result);
+			result.SetFreeBytesInArbMemory(Capacity - Used(memory));
+			result.SetCurrentMemoryContent(new Dictionary<string, ulong>(memory));
+			return result;
 		}
 
-		private ulong Used()
+		private static ulong Used(Dictionary<string, ulong> memory)
 		{
 			ulong used = 0;
-			foreach (ulong bytes in m_Memory.Values) used += bytes;
+			foreach (ulong bytes in memory.Values) used += bytes;
 			return used;
 		}
 	}

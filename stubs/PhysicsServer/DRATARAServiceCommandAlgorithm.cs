@@ -19,15 +19,25 @@ namespace PhysicsServer
 		public void AddCompleteEventHandler(CompleteEventHandler d, Guid guid) { AddHandler("Complete", d, guid); }
 		public void RemoveCompleteEventHandler(CompleteEventHandler d, Guid guid) { RemoveHandler("Complete", d, guid); }
 
+		public override object PreviewSettings(IPhysicsParameters parameters)
+		{
+			return Execute((DRATARAServiceCommandParameters)parameters, false);
+		}
+
 		protected override void Run(IPhysicsParameters parameters)
 		{
 			DRATARAServiceCommandParameters request = (DRATARAServiceCommandParameters)parameters;
+			Raise("Complete", request.Guid, Execute(request, true));
+		}
+
+		private CompleteEventArgs Execute(DRATARAServiceCommandParameters request, bool apply)
+		{
 			CompleteEventArgs result = new CompleteEventArgs();
 			double[] values = request.Parameters ?? new double[0];
 			string command = request.ServiceCommand.ToString();
 			if (command.StartsWith("Set") && values.Length > 0)
 			{
-				m_Settings[command.Substring(3)] = values[0];
+				if (apply) m_Settings[command.Substring(3)] = values[0];
 				result.SetIQValue(values[0]);
 			}
 			else if (command.StartsWith("Get") && m_Settings.Contains(command.Substring(3)))
@@ -50,7 +60,7 @@ namespace PhysicsServer
 			}
 			result.SetCalFileMap(map);
 			result.SetCalTableSize(values.Length);
-			Raise("Complete", request.Guid, result);
+			return result;
 		}
 	}
 }

@@ -15,6 +15,7 @@ namespace PhysicsServer
 		private SetupCwData m_Cw = new SetupCwData();
 		private SetupStepSweepData m_StepSweep = new SetupStepSweepData();
 		private SetupListSweepData m_ListSweep = new SetupListSweepData();
+		private double m_SweepStart;
 		private int m_Step;
 
 		public override string RequestName { get { return "DirectSourceControl"; } }
@@ -22,15 +23,46 @@ namespace PhysicsServer
 		public void AddCompleteEventHandler(CompleteEventHandler d, Guid guid) { AddHandler("Complete", d, guid); }
 		public void RemoveCompleteEventHandler(CompleteEventHandler d, Guid guid) { RemoveHandler("Complete", d, guid); }
 
+		/// <summary>
+		/// What the request would give, with the source's setups left as they were.
+		/// </summary>
+		public override object PreviewSettings(IPhysicsParameters parameters)
+		{
+			lock (this)
+			{
+				SetupCwData cw = m_Cw;
+				SetupStepSweepData stepSweep = m_StepSweep;
+				SetupListSweepData listSweep = m_ListSweep;
+				double sweepStart = m_SweepStart;
+				int step = m_Step;
+				CompleteEventArgs result = Execute((DirectSourceControlParameters)parameters);
+				m_Cw = cw;
+				m_StepSweep = stepSweep;
+				m_ListSweep = listSweep;
+				m_SweepStart = sweepStart;
+				m_Step = step;
+				return result;
+			}
+		}
+
 		protected override void Run(IPhysicsParameters parameters)
 		{
 			DirectSourceControlParameters request = (DirectSourceControlParameters)parameters;
+			CompleteEventArgs result;
+			lock (this) result = Execute(request);
+			Raise("Complete", request.Guid, result);
+		}
+
+		/// <summary>
+		/// Applies the request to the source's setups; each change replaces a setup with a new one.
+		/// </summary>
+		private CompleteEventArgs Execute(DirectSourceControlParameters request)
+		{
 			CompleteEventArgs result = new CompleteEventArgs();
 			if (request.SelectedSource == null)
 			{
 				AddError(result, "No source selected");
-				Raise("Complete", request.Guid, result);
-				return;
+				return result;
 			}
 			switch (request.RequestType)
 			{
@@ -45,6 +77,7 @@ namespace PhysicsServer
 					m_StepSweep.FrequencyStop = Frequency(m_StepSweep.FrequencyStop);
 					m_StepSweep.AmplitudeStart = Amplitude(m_StepSweep.AmplitudeStart);
 					m_StepSweep.AmplitudeStop = Amplitude(m_StepSweep.AmplitudeStop);
+					m_SweepStart = m_StepSweep.FrequencyStart;
 					m_Step = 0;
 					break;
 				case DirectSourceControlRequestType.SetupListSweep:
@@ -57,24 +90,24 @@ namespace PhysicsServer
 					m_ListSweep.Amplitude = amplitudes;
 					break;
 				case DirectSourceControlRequestType.Step:
-					if (m_StepSweep.NumberPoints > 1 && m_Step < m_StepSweep.NumberPoints - 1)
+					if (m_Step < m_StepSweep.NumberPoints - 1)
 					{
-						double step = (m_StepSweep.FrequencyStop - m_StepSweep.FrequencyStart) / (m_StepSweep.NumberPoints - 1 - m_Step);
-						m_StepSweep.FrequencyStart += step;
+						m_StepSweep = (SetupStepSweepData)m_StepSweep.Clone();
 						m_Step++;
+						m_StepSweep.FrequencyStart = m_SweepStart + m_Step * (m_StepSweep.FrequencyStop - m_SweepStart) / (m_StepSweep.NumberPoints - 1);
 					}
 					break;
 				case DirectSourceControlRequestType.Retrace:
-					if (m_StepSweep.NumberPoints > 1 && m_Step > 0)
-					{
-						double step = (m_StepSweep.FrequencyStop - m_StepSweep.FrequencyStart) / (m_StepSweep.NumberPoints - 1 - m_Step);
-						m_StepSweep.FrequencyStart -= step * m_Step;
-						m_Step = 0;
-					}
+					m_Step = 0;
+					m_StepSweep = (SetupStepSweepData)m_StepSweep.Clone();
+					m_StepSweep.FrequencyStart = m_SweepStart;
 					break;
 				case DirectSourceControlRequestType.RfOuptutOn:
 				case DirectSourceControlRequestType.RfOutputOff:
 					bool on = request.RequestType == DirectSourceControlRequestType.RfOuptutOn;
+					m_Cw = (SetupCwData)m_Cw.Clone();
+					m_StepSweep = (SetupStepSweepData)m_StepSweep.Clone();
+					m_ListSweep = (SetupListSweepData)m_ListSweep.Clone();
 					m_Cw.RfOutputOn = on;
 					m_StepSweep.RfOutputOn = on;
 					m_ListSweep.RfOutputOn = on;
@@ -83,7 +116,7 @@ namespace PhysicsServer
 			result.SetActualSetupCwData((SetupCwData)m_Cw.Clone());
 			result.SetActualSetupStepSweepData((SetupStepSweepData)m_StepSweep.Clone());
 			result.SetActualSetupListSweepData((SetupListSweepData)m_ListSweep.Clone());
-			Raise("Complete", request.Guid, result);
+			return result;
 		}
 
 		private static double Frequency(double hz)

@@ -19,28 +19,43 @@ namespace PhysicsServer
 		public void AddCompleteEventHandler(CompleteEventHandler d, Guid guid) { AddHandler("Complete", d, guid); }
 		public void RemoveCompleteEventHandler(CompleteEventHandler d, Guid guid) { RemoveHandler("Complete", d, guid); }
 
+		public override object PreviewSettings(IPhysicsParameters parameters)
+		{
+			lock (m_Corrections) return Execute((ExternalAmpCorSetupParameters)parameters, (Hashtable)m_Corrections.Clone());
+		}
+
 		protected override void Run(IPhysicsParameters parameters)
 		{
 			ExternalAmpCorSetupParameters request = (ExternalAmpCorSetupParameters)parameters;
+			CompleteEventArgs result;
+			lock (m_Corrections) result = Execute(request, m_Corrections);
+			Raise("Complete", request.Guid, result);
+		}
+
+		/// <summary>
+		/// Carries out the request on the table given (the real one, or a copy for a preview).
+		/// </summary>
+		private static CompleteEventArgs Execute(ExternalAmpCorSetupParameters request, Hashtable corrections)
+		{
 			CompleteEventArgs result = new CompleteEventArgs();
 			if (request.RequestMode == ExtAmpCorRequestMode.Add)
 			{
-				m_Corrections[Guid.NewGuid()] = Describe(request);
+				corrections[Guid.NewGuid()] = Describe(request);
 			}
-			else if (!m_Corrections.Contains(request.GUID))
+			else if (!corrections.Contains(request.GUID))
 			{
 				AddError(result, "No external amplitude correction " + request.GUID);
 			}
 			else if (request.RequestMode == ExtAmpCorRequestMode.Update)
 			{
-				m_Corrections[request.GUID] = Describe(request);
+				corrections[request.GUID] = Describe(request);
 			}
 			else
 			{
-				m_Corrections.Remove(request.GUID);
+				corrections.Remove(request.GUID);
 			}
-			result.AmpCorInfos = (Hashtable)m_Corrections.Clone();
-			Raise("Complete", request.Guid, result);
+			result.AmpCorInfos = (Hashtable)corrections.Clone();
+			return result;
 		}
 
 		private static Hashtable Describe(ExternalAmpCorSetupParameters request)

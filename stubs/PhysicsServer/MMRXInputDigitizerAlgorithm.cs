@@ -24,11 +24,21 @@ namespace PhysicsServer
 		public void AddTriggeredEventHandler(EventHandler d, Guid guid) { AddHandler("Triggered", d, guid); }
 		public void RemoveTriggeredEventHandler(EventHandler d, Guid guid) { RemoveHandler("Triggered", d, guid); }
 
+		public override object PreviewSettings(IPhysicsParameters parameters)
+		{
+			return Digitize((MMRXInputDigitizerParameters)parameters);
+		}
+
 		protected override void Run(IPhysicsParameters parameters)
 		{
 			MMRXInputDigitizerParameters request = (MMRXInputDigitizerParameters)parameters;
 			Raise("WaitForTrigger", request.Guid, EventArgs.Empty);
 			Raise("Triggered", request.Guid, EventArgs.Empty);
+			Raise("Complete", request.Guid, Digitize(request));
+		}
+
+		private static CompleteEventArgs Digitize(MMRXInputDigitizerParameters request)
+		{
 			int points = Math.Max(0, request.NumPoints);
 			int decimation = Math.Max(1, request.RequestedDecimation);
 			double amplitude = 1.0 / (1 << (int)request.GainSetting);
@@ -77,7 +87,7 @@ namespace PhysicsServer
 			result.setAcquisitionSigLow(amplitude < 0.1);
 			result.setChunkIndex(0);
 			result.setChunkCount(1);
-			Raise("Complete", request.Guid, result);
+			return result;
 		}
 	}
 }

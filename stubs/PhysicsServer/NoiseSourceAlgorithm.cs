@@ -21,14 +21,29 @@ namespace PhysicsServer
 		public void AddCompleteEventHandler(CompleteEventHandler d, Guid guid) { AddHandler("Complete", d, guid); }
 		public void RemoveCompleteEventHandler(CompleteEventHandler d, Guid guid) { RemoveHandler("Complete", d, guid); }
 
+		public override object PreviewSettings(IPhysicsParameters parameters)
+		{
+			return Execute((NoiseSourceParameters)parameters, false);
+		}
+
 		protected override void Run(IPhysicsParameters parameters)
 		{
 			NoiseSourceParameters request = (NoiseSourceParameters)parameters;
+			Raise("Complete", request.Guid, Execute(request, true));
+		}
+
+		private CompleteEventArgs Execute(NoiseSourceParameters request, bool apply)
+		{
 			CompleteEventArgs result = new CompleteEventArgs();
 			bool smart = request.NoiseSourceType == NoiseSourceType.Smart;
 			result.SetValidHardware(smart);
-			if (smart && request.EepromIndexBlock != null && request.EepromIndexBlock.Length > 0) m_EepromIndex = (byte[])request.EepromIndexBlock.Clone();
-			if (smart && request.EepromDataBlock != null && request.EepromDataBlock.Length > 0) m_EepromData = (byte[])request.EepromDataBlock.Clone();
+			byte[] eepromIndex = smart && request.EepromIndexBlock != null && request.EepromIndexBlock.Length > 0 ? (byte[])request.EepromIndexBlock.Clone() : m_EepromIndex;
+			byte[] eepromData = smart && request.EepromDataBlock != null && request.EepromDataBlock.Length > 0 ? (byte[])request.EepromDataBlock.Clone() : m_EepromData;
+			if (apply)
+			{
+				m_EepromIndex = eepromIndex;
+				m_EepromData = eepromData;
+			}
 			if (request.TemperatureReadOn)
 			{
 				result.SetTemperature(request.PowerOn ? 303.15 : 296.15);
@@ -36,19 +51,19 @@ namespace PhysicsServer
 			Hashtable eeprom = new Hashtable();
 			if (smart && request.EepromFormatType == EepromFormatType.Raw)
 			{
-				eeprom["Index"] = m_EepromIndex;
-				eeprom["Data"] = m_EepromData;
+				eeprom["Index"] = eepromIndex;
+				eeprom["Data"] = eepromData;
 			}
 			else if (smart && request.EepromFormatType == EepromFormatType.Format)
 			{
-				eeprom["SerialNumber"] = Encoding.ASCII.GetString(m_EepromData);
+				eeprom["SerialNumber"] = Encoding.ASCII.GetString(eepromData);
 			}
 			result.SetEepromData(eeprom);
 			if (!smart && request.EepromFormatType != EepromFormatType.None)
 			{
 				AddError(result, "A dumb noise source has no EEPROM");
 			}
-			Raise("Complete", request.Guid, result);
+			return result;
 		}
 	}
 }

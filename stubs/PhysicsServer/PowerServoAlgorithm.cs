@@ -29,6 +29,16 @@ namespace PhysicsServer
 			Raise("WaitingToArmTrigger", request.Guid, EventArgs.Empty);
 			Raise("WaitForTrigger", request.Guid, EventArgs.Empty);
 			Raise("Triggered", request.Guid, EventArgs.Empty);
+			Raise("Complete", request.Guid, Servo(request));
+		}
+
+		public override object PreviewSettings(IPhysicsParameters parameters)
+		{
+			return Servo((PowerServoParameters)parameters);
+		}
+
+		private static CompleteEventArgs Servo(PowerServoParameters request)
+		{
 			CompleteEventArgs result = new CompleteEventArgs();
 			bool pass = request.TargetPout <= request.OutputMaxLimit;
 			double target = pass ? request.TargetPout : request.OutputMaxLimit;
@@ -44,7 +54,7 @@ namespace PhysicsServer
 			result.SetVsgRFPower(power);
 			result.SetPout_ChannelPower(power);
 			if (!pass) AddError(result, "Target " + request.TargetPout + " dBm is above the output limit " + request.OutputMaxLimit + " dBm");
-			Raise("Complete", request.Guid, result);
+			return result;
 		}
 	}
 }

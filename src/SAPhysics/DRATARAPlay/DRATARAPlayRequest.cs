@@ -465,7 +465,7 @@ namespace Agilent.SAPhysics.DRATARAPlay
 			{
 				Boolean first = true;
 				builder.Append("TimeStepData=");
-				foreach (Agilent.Physics.TimeStepData item in this.TimeStepData)
+				foreach (Agilent.SAPhysics.DRATARAPlay.TimeStepData item in this.TimeStepData)
 				{
 					// A null item still adds a separator with no text, which the parser reads back
 					// as a null entry.
@@ -562,13 +562,13 @@ namespace Agilent.SAPhysics.DRATARAPlay
 				string[] values = val.Split(',');
 				// The existing list object is reused and cleared, so other holders of that
 				// reference see the new contents.
-				if (this.TimeStepData == null) { this.TimeStepData = new List<Agilent.Physics.TimeStepData>(); } else { this.TimeStepData.Clear(); }
+				if (this.TimeStepData == null) { this.TimeStepData = new List<Agilent.SAPhysics.DRATARAPlay.TimeStepData>(); } else { this.TimeStepData.Clear(); }
 				for (int i = 0; i < values.Length; ++i)
 				{
 					if (values[i] == null || values[i].Length == 0) this.TimeStepData.Add(null);
 					else
 					{
-						Agilent.Physics.TimeStepData item = new Agilent.Physics.TimeStepData();
+						Agilent.SAPhysics.DRATARAPlay.TimeStepData item = new Agilent.SAPhysics.DRATARAPlay.TimeStepData();
 						// After escaping, the trailing "|" leaves an empty last segment. It does
 						// not match the regex and is skipped.
 						foreach (string pair in values[i].Split('|'))

@@ -249,7 +249,7 @@ namespace Agilent.SAPhysics.DRATARAServiceCommand
 			h ^= this.ServiceCommand.GetHashCode();
 			if(this.Parameters != null)
 			{
-				h ^= this.Parameters.GetHashCode();
+				for(int i=0; i<this.Parameters.Length; i++) h ^= this.Parameters[i].GetHashCode();
 			}
 
 			return h;

@@ -2,6 +2,7 @@ using System;
 using Agilent.Physics;
 using Agilent.SAPhysics.IQPairs;
 using Agilent.SAPhysics.EMCTimeDomain;
+using DataSource = Agilent.Physics.DataSource;
 using System.Runtime.Serialization;
 
 namespace Agilent.SAPhysics.EMCMonitorSpectrum

@@ -1,7 +1,5 @@
 using Agilent.Physics;
-using Agilent.SAPhysics.EMCSpectrum;
 using System.Runtime.Serialization;
-using Agilent.SAPhysics.EMCCommon;
 
 namespace Agilent.SAPhysics.EMCMonitorSpectrum
 {

@@ -149,7 +149,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
             }
         }
 
-        protected DataFormat m_DataFormat = DataFormat.Int16;
+        protected DataFormat m_DataFormat = DataFormat.Double;
         public virtual DataFormat DataFormat
         {
             get
@@ -176,7 +176,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
             }
         }
 
-        protected Agilent.Physics.DataSource.LocationType m_DataSourceLocationType = Agilent.Physics.DataSource.LocationType.None;
+        protected Agilent.Physics.DataSource.LocationType m_DataSourceLocationType = Agilent.Physics.DataSource.LocationType.Simulation;
         [System.ComponentModel.Category("DataSource")]
         public virtual Agilent.Physics.DataSource.LocationType DataSourceLocationType
         {
@@ -190,7 +190,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
             }
         }
 
-        protected Agilent.Physics.DataSource.SimulationType m_DataSourceSimulationType = Agilent.Physics.DataSource.SimulationType.None;
+        protected Agilent.Physics.DataSource.SimulationType m_DataSourceSimulationType = Agilent.Physics.DataSource.SimulationType.Noise;
         [System.ComponentModel.Category("DataSource")]
         public virtual Agilent.Physics.DataSource.SimulationType DataSourceSimulationType
         {
@@ -298,7 +298,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
             }
         }
 
-        protected PeriodTrigSyncSource m_FrameTriggerSync = PeriodTrigSyncSource.A;
+        protected PeriodTrigSyncSource m_FrameTriggerSync = PeriodTrigSyncSource.None;
         public virtual PeriodTrigSyncSource FrameTriggerSync
         {
             get
@@ -363,7 +363,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
             }
         }
 
-        protected IFTypes m_IFType = IFTypes.Log;
+        protected IFTypes m_IFType = IFTypes.AutoIF;
         public virtual IFTypes IFType
         {
             get
@@ -376,7 +376,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
             }
         }
 
-        protected LOMode m_LOMode = LOMode.Full;
+        protected LOMode m_LOMode = LOMode.SLN;
         public virtual LOMode LOMode
         {
             get
@@ -417,7 +417,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
             }
         }
 
-        protected PreFilterEnable m_PreFilterEnable = PreFilterEnable.Disabled;
+        protected PreFilterEnable m_PreFilterEnable = PreFilterEnable.Off;
         public virtual PreFilterEnable PreFilterEnable
         {
             get
@@ -500,7 +500,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
             }
         }
 
-        protected SignalInput m_SignalInput = SignalInput.OpenRF;
+        protected SignalInput m_SignalInput = SignalInput.FpMainRf;
         public virtual SignalInput SignalInput
         {
             get
@@ -607,7 +607,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
             }
         }
 
-        protected TriggerSlope m_TriggerSlope = TriggerSlope.Rising;
+        protected TriggerSlope m_TriggerSlope = TriggerSlope.Positive;
         public virtual TriggerSlope TriggerSlope
         {
             get
@@ -620,7 +620,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
             }
         }
 
-        protected TriggerSource m_TriggerSource = TriggerSource.Immediate;
+        protected TriggerSource m_TriggerSource = TriggerSource.Free;
         public virtual TriggerSource TriggerSource
         {
             get
@@ -648,7 +648,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
             }
         }
 
-        protected TriggerOutType m_Trigger1Output = TriggerOutType.IFComplete;
+        protected TriggerOutType m_Trigger1Output = TriggerOutType.Off;
         public virtual TriggerOutType Trigger1Output
         {
             get
@@ -674,7 +674,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
             }
         }
 
-        protected TriggerOutType m_Trigger2Output = TriggerOutType.Source;
+        protected TriggerOutType m_Trigger2Output = TriggerOutType.Off;
         public virtual TriggerOutType Trigger2Output
         {
             get
@@ -741,7 +741,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
             }
         }
 
-        protected FrequencyReferenceType m_FrequencyReferenceSource = FrequencyReferenceType.Internal;
+        protected FrequencyReferenceType m_FrequencyReferenceSource = FrequencyReferenceType.InternalFrequencyReference;
         public virtual FrequencyReferenceType FrequencyReferenceSource
         {
             get
@@ -865,7 +865,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
             }
         }
 
-        protected EMIDetector m_DetectorMode1 = EMIDetector.Overlapped;
+        protected EMIDetector m_DetectorMode1 = EMIDetector.Peak;
         [System.ComponentModel.Category("TimeDomain")]
         public virtual EMIDetector DetectorMode1
         {
@@ -879,7 +879,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
             }
         }
 
-        protected EMIDetector m_DetectorMode2 = EMIDetector.None;
+        protected EMIDetector m_DetectorMode2 = EMIDetector.Peak;
         [System.ComponentModel.Category("TimeDomain")]
         public virtual EMIDetector DetectorMode2
         {
@@ -893,7 +893,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
             }
         }
 
-        protected EMIDetector m_DetectorMode3 = EMIDetector.None;
+        protected EMIDetector m_DetectorMode3 = EMIDetector.Peak;
         [System.ComponentModel.Category("TimeDomain")]
         public virtual EMIDetector DetectorMode3
         {
@@ -907,7 +907,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
             }
         }
 
-        protected EMIDetector m_DetectorMode4 = EMIDetector.None;
+        protected EMIDetector m_DetectorMode4 = EMIDetector.Peak;
         [System.ComponentModel.Category("TimeDomain")]
         public virtual EMIDetector DetectorMode4
         {
@@ -1139,7 +1139,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
             }
         }
 
-        protected GateMethod m_GateMethod = GateMethod.Off;
+        protected GateMethod m_GateMethod = GateMethod.None;
         public virtual GateMethod GateMethod
         {
             get
@@ -1165,7 +1165,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
             }
         }
 
-        protected GateSource m_GateSource = GateSource.Auto;
+        protected GateSource m_GateSource = GateSource.ExtRear;
         public virtual GateSource GateSource
         {
             get
@@ -1207,7 +1207,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
         protected double m_ChannelFilterBandwidth = 50e6;
         protected double m_ChannelFilterDelay = 0;
         protected int m_ChannelFilterTapCount = 6;
-        protected ChannelFilterShapeEnum m_ChannelFilterShape = Agilent.Physics.ChannelFilterShapeEnum.RootRaisedCosine;
+        protected ChannelFilterShapeEnum m_ChannelFilterShape = Agilent.Physics.ChannelFilterShapeEnum.None;
         // Null means no explicit tap array is given. The shape, alpha, bandwidth and tap count
         // fields beside it describe the filter when no taps are supplied.
         protected double[] m_ChannelFilterTaps = null;
@@ -1222,7 +1222,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
         // starts with its own resource handle. A copy that is made through a constructor draws a
         // fresh one unless the handle is copied in explicitly.
         protected System.Guid m_ResourceHandle = System.Guid.NewGuid();
-        protected AuxIFOutType m_AuxIFOutType = AuxIFOutType.Disabled;
+        protected AuxIFOutType m_AuxIFOutType = AuxIFOutType.Off;
         // The arbitrary IF output frequency defaults to 45e6, but it is read only if the aux IF
         // output type leaves the Disabled default.
         protected double m_ArbIFOutFreq = 45e6;
@@ -1265,7 +1265,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
         protected int m_AccumulationPeriod = 0;
         #endregion
 
-        protected Agilent.Physics.CaptureBitPackingEnum m_CaptureBitPacking = Agilent.Physics.CaptureBitPackingEnum.Off;
+        protected Agilent.Physics.CaptureBitPackingEnum m_CaptureBitPacking = Agilent.Physics.CaptureBitPackingEnum.None;
 
         #region IIQPairsParams6 Elements
         protected Agilent.SAPhysics.IQPairs.IIQPairsParams6 m_IQPairsParams6 = null;
@@ -1288,7 +1288,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
 
         protected bool m_UseRFPreselector = false;
 
-        protected Agilent.Physics.RFPresel_BandLockEnum m_RFPresel_BandLock = RFPresel_BandLockEnum.Off;
+        protected Agilent.Physics.RFPresel_BandLockEnum m_RFPresel_BandLock = RFPresel_BandLockEnum.None;
         protected Agilent.Physics.RFPresel_CalPathEnum m_RFPresel_CalPath = Agilent.Physics.RFPresel_CalPathEnum.Off;
         // The RF preselector tuning frequency defaults to 3900e6 and the DDS frequency to 700e6;
         // both are used only when m_UseRFPreselector is true.
@@ -1311,7 +1311,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
         #endregion
 
         protected bool m_UseExternalSwitchBox = false;
-        protected ExternalSignalInput m_ExternalRxInSwitch = Agilent.Physics.ExternalSignalInput.None;
+        protected ExternalSignalInput m_ExternalRxInSwitch = Agilent.Physics.ExternalSignalInput.RFInputOutput0;
         protected bool m_ExternalRxPreampOn = false;
 
         #region IIQPairsParams12 Elements
@@ -1327,7 +1327,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
         protected Agilent.SAPhysics.IQPairs.IIQPairsParams12 m_IQPairsParams12 = null;
         #endregion
 
-        protected Agilent.Physics.SyncConfig m_SyncRoute = Agilent.Physics.SyncConfig.EachInstrumentAloneNoAlign;
+        protected Agilent.Physics.SyncConfig m_SyncRoute = Agilent.Physics.SyncConfig.None;
         
 
         #region IIQPairsParams14 Elements
@@ -1354,7 +1354,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
         protected Agilent.SAPhysics.IQPairs.IIQPairsParams15 m_IQPairsParams15 = null;
         #endregion
 
-        protected ExternalSwitchBoxPreampLevel m_ExternalRxPreampLevel = Agilent.Physics.ExternalSwitchBoxPreampLevel.On;
+        protected ExternalSwitchBoxPreampLevel m_ExternalRxPreampLevel = Agilent.Physics.ExternalSwitchBoxPreampLevel.Off;
 
         #region IIQpairsParams17 Elements
         protected bool m_CustomUserPortEnabled = false;
@@ -1364,13 +1364,13 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
         protected bool m_DiagnosticMode = false;
 
         #region IIQParams18 Elements
-        protected Agilent.Physics.LISNTransceiverMode m_Transceiver1Mode = LISNTransceiverMode.Signal_50ohm;
-        protected Agilent.Physics.LISNTransceiverMode m_Transceiver2Mode = LISNTransceiverMode.Signal_50ohm;
-        protected Agilent.Physics.LISNUserPortDirection m_UserPort1Direction = LISNUserPortDirection.Disabled;
-        protected Agilent.Physics.LISNUserPortDirection m_UserPort2Direction = LISNUserPortDirection.Disabled;
-        protected Agilent.Physics.LISNType m_LISNType = LISNType.Unknown;
-        protected Agilent.Physics.UserPortLine m_UserPortLine = UserPortLine.NA;
-        protected Agilent.Physics.LISNPEarth m_ProtectiveEarthMode = Agilent.Physics.LISNPEarth.Disabled;
+        protected Agilent.Physics.LISNTransceiverMode m_Transceiver1Mode = LISNTransceiverMode.Normal;
+        protected Agilent.Physics.LISNTransceiverMode m_Transceiver2Mode = LISNTransceiverMode.Normal;
+        protected Agilent.Physics.LISNUserPortDirection m_UserPort1Direction = LISNUserPortDirection.Output;
+        protected Agilent.Physics.LISNUserPortDirection m_UserPort2Direction = LISNUserPortDirection.Output;
+        protected Agilent.Physics.LISNType m_LISNType = LISNType.OFF;
+        protected Agilent.Physics.UserPortLine m_UserPortLine = UserPortLine.Off;
+        protected Agilent.Physics.LISNPEarth m_ProtectiveEarthMode = Agilent.Physics.LISNPEarth.GRO;
         protected bool m_HighPassFilterMode = false;
         #endregion
 
@@ -1379,17 +1379,17 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
         #endregion
         
         #region IQPairsParams 16 Elements
-        protected Agilent.Physics.SignalPathOptimizationMode m_SignalPathOptimization = SignalPathOptimizationMode.SpeedOptimized;
+        protected Agilent.Physics.SignalPathOptimizationMode m_SignalPathOptimization = SignalPathOptimizationMode.Auto;
         protected Agilent.SAPhysics.IQPairs.IIQPairsParams16 m_IQPairsParams16 = null;
         #endregion
         
         #region IQPairsParams19 Elements
-        protected Agilent.Physics.TriggerOutType m_Trigger3Output = TriggerOutType.IFComplete;
+        protected Agilent.Physics.TriggerOutType m_Trigger3Output = TriggerOutType.Off;
         protected Agilent.Physics.TriggerOutPolarity m_Trigger3OutputPolarity = TriggerOutPolarity.Negative;
         #endregion
 
         #region IQPairsParams20 Elements
-        protected Agilent.Physics.TriggerOutType m_Trigger4Output = TriggerOutType.IFComplete;
+        protected Agilent.Physics.TriggerOutType m_Trigger4Output = TriggerOutType.Off;
         protected Agilent.Physics.TriggerOutPolarity m_Trigger4OutputPolarity = TriggerOutPolarity.Negative;
         #endregion
 
@@ -1399,10 +1399,10 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
         #endregion 
         
         #region  IIQPairsParams21 Elements
-        protected Agilent.Physics.TriggerTimeQualificationCriteria m_TriggerTimeQualificationCriterion = Agilent.Physics.TriggerTimeQualificationCriteria.OFF;
+        protected Agilent.Physics.TriggerTimeQualificationCriteria m_TriggerTimeQualificationCriterion = Agilent.Physics.TriggerTimeQualificationCriteria.None;
         protected double m_TriggerTimeQualifyDuration1 = 0.0;
         protected double m_TriggerTimeQualifyDuration2 = 0.0;
-        protected Agilent.Physics.ChannelFilterTapMode m_ChannelFilterMode = ChannelFilterTapMode.Normal;
+        protected Agilent.Physics.ChannelFilterTapMode m_ChannelFilterMode = ChannelFilterTapMode.Real;
 
         protected Agilent.SAPhysics.IQPairs.IIQPairsParams17 m_IQPairsParams17 = null;
         #endregion
@@ -1413,7 +1413,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
 
         #region IIQPairsParams23 Elements
         protected int m_PxiTriggerOutputIndex = 0;
-        protected Agilent.Physics.TriggerOutType m_PxiTriggerOutput = TriggerOutType.IFComplete;
+        protected Agilent.Physics.TriggerOutType m_PxiTriggerOutput = TriggerOutType.Off;
         protected Agilent.Physics.TriggerOutPolarity m_PxiTriggerOutputPolarity = TriggerOutPolarity.Negative;
         #endregion
 
@@ -1439,9 +1439,9 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
         protected bool m_FastSegmentRearm = true;
         // The segment trigger has its own source, level and slope, and is separate from the main
         // trigger fields. The level is only meaningful when the source is Video.
-        protected Agilent.Physics.TriggerSource m_SegmentTrigger = TriggerSource.Immediate;         // SegmentTrigger source: see Agilent.Physics.TriggerSource
+        protected Agilent.Physics.TriggerSource m_SegmentTrigger = TriggerSource.Video;         // SegmentTrigger source: see Agilent.Physics.TriggerSource
         protected double m_SegmentTriggerLevel = 0;                                                   // Level to trigger on if SegmentTrigger = Video
-        protected Agilent.Physics.TriggerSlope m_SegmentTriggerSlope = TriggerSlope.Rising;          // Edge type to trigger on: see Agilent.Physics.TriggerSlope
+        protected Agilent.Physics.TriggerSlope m_SegmentTriggerSlope = TriggerSlope.Positive;          // Edge type to trigger on: see Agilent.Physics.TriggerSlope
         protected double m_SegmentLength = double.NaN;
         // This is the same int.MinValue unset marker as the pre-trigger points, and it is paired
         // with m_SegmentLength, whose NaN marks the time form as unset.
@@ -1449,14 +1449,14 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
         #endregion
 
         #region IIQPairsParams25 Elements
-        protected Keysight.Physics.ImageProtectMode m_ImageProtect = Keysight.Physics.ImageProtectMode.Auto;
+        protected Keysight.Physics.ImageProtectMode m_ImageProtect = Keysight.Physics.ImageProtectMode.Off;
         protected double m_SecondInputAttenuation = 0.0;
 
         protected Agilent.SAPhysics.IQPairs.IIQPairsParams19 m_IQPairsParams19 = null;
         #endregion  // params 25 - Elements
     
         #region IIQPairsParams26 Elements
-        protected Agilent.Physics.SyncRouteGroup m_SyncRouteGroup = Agilent.Physics.SyncRouteGroup.Group0;
+        protected Agilent.Physics.SyncRouteGroup m_SyncRouteGroup = Agilent.Physics.SyncRouteGroup.None;
         #endregion  // params 26 - Elements
     
         #region IEMCTimeDomainParams 2 Elements
@@ -1472,7 +1472,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
     
         #region IIQPairsParams28 Elements
         protected Agilent.SAPhysics.IQPairs.IIQPairsParams21 m_IQPairsParams21 = null;
-        protected Keysight.Physics.ImageShiftFrequency m_ImageShiftType = Keysight.Physics.ImageShiftFrequency.Zero;
+        protected Keysight.Physics.ImageShiftFrequency m_ImageShiftType = Keysight.Physics.ImageShiftFrequency.None;
         #endregion  // IIQPairsParams28 - Elements
     
         #region IIQPairsParams29 Elements
@@ -1492,7 +1492,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
         #endregion  // IIQPairsParams31 - Elements
         
         #region IIQPairsParams32 Elements
-        protected Keysight.Physics.TRPortPathSelection m_TRPortPathSelect = Keysight.Physics.TRPortPathSelection.Auto;
+        protected Keysight.Physics.TRPortPathSelection m_TRPortPathSelect = Keysight.Physics.TRPortPathSelection.HighPowerAttenuationEnable;
         #endregion  // IIQPairsParams32 - Elements
         
         #region IIQPairsParams33 Elements
@@ -1505,7 +1505,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
         #endregion  // IIQPairsParams34 - Elements
     
         #region IIQPairsParams35 Elements
-        protected Agilent.Physics.RFPresel_Filter_Selection m_RFPresel_Filter_Selection = Agilent.Physics.RFPresel_Filter_Selection.Auto;
+        protected Agilent.Physics.RFPresel_Filter_Selection m_RFPresel_Filter_Selection = Agilent.Physics.RFPresel_Filter_Selection.Normal;
         protected Agilent.SAPhysics.IQPairs.IIQPairsParams25 m_IQPairsParams25 = null;
         #endregion  // IIQPairsParams35 - Elements
     

@@ -3,6 +3,7 @@ using System.ComponentModel;
 using Agilent.SAPhysics.EMCMonitorSpectrum;
 using Agilent.Physics;
 using Agilent.SAPhysics.IQPairs;
+using DataSource = Agilent.Physics.DataSource;
 using Agilent.SAPhysics.EMCTimeDomain;
 using Agilent.SAPhysics.ExternalMixing;
 using Agilent.SAPhysics.PowerRanging;

@@ -1408,7 +1408,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
 		/// This is an explicit implementation of ICompleteEventArgs.Version. It returns the base
 		/// class Version, so it is reached only through that interface.
 		/// </summary>
-		Agilent.Physics.IVersion ICompleteEventArgs.Version
+		Agilent.Physics.IVersion Agilent.SAPhysics.IQPairs.ICompleteEventArgs.Version
 		{
 			get { return base.Version; }
 		}

@@ -34,6 +34,19 @@ namespace Agilent.SAPhysics.EMCTimeDomain
 	{
 	}
 
+	// The base level and levels 5 and 6 add no settings either.
+	public interface IEMCTimeDomainParams : IIQPairsParams
+	{
+	}
+
+	public interface IEMCTimeDomainParams5 : IEMCTimeDomainParams4, IEMCTimeDomainParams3
+	{
+	}
+
+	public interface IEMCTimeDomainParams6 : IEMCTimeDomainParams5
+	{
+	}
+
 	/// <summary>
 	/// The combine interface of the EMCTimeDomain parameters: no member of its own.
 	/// </summary>

@@ -1,7 +1,4 @@
 using System;
-using System.Runtime.Serialization;
-using System.Text;
-using System.Xml.Serialization;
 
 namespace Agilent.SAPhysics.ExternalMixing
 {
@@ -14,79 +11,23 @@ namespace Agilent.SAPhysics.ExternalMixing
 	/// External mixer setup carried by the parameters of the acquisition requests. The parameter
 	/// classes compare it with Equals and GetHashCode, copy it with Clone, send it by value
 	/// across the channel, and write it with ToString on one line ('=' as '&amp;', line breaks as
-	/// '|', ',' as '%'), which Parse reads back.
+	/// '|', ',' as '%'), which Parse reads back. The files set none of its settings, so it holds
+	/// none: every setup equals every other.
 	/// </summary>
 	[Serializable]
-	public class MixerSetup : ISerializable, ICloneable
+	public class MixerSetup : ICloneable
 	{
-		protected Agilent.Physics.IPhysicsAlgorithm m_Algorithm;
-
-		[XmlIgnore]
-		public Agilent.Physics.IPhysicsAlgorithm Algorithm
-		{
-			get { return m_Algorithm; }
-			set { m_Algorithm = value; }
-		}
-
-		public MixerSetup()
-		{
-		}
-
-		public MixerSetup(SerializationInfo info, StreamingContext context)
-		{
-		}
-
-		public void GetObjectData(SerializationInfo info, StreamingContext context)
-		{
-		}
-
 		/// <summary>
-		/// Builds a setup from the one-line text the parameter classes write for it: items split
-		/// on '|', each item name&amp;value, '%' back to ','. Empty text gives a default setup.
+		/// Builds a setup from the one-line text the parameter classes write for it.
 		/// </summary>
 		public static MixerSetup Parse(string val)
 		{
-			MixerSetup ret = new MixerSetup();
-			if (val == null)
-				return ret;
-			foreach (string item in val.Split('|'))
-			{
-				int i = item.LastIndexOf('&');
-				if (i > 0)
-					ret.ParsePropertyFromString(item.Substring(0, i), item.Substring(i + 1).Replace("%", ","));
-			}
-			return ret;
-		}
-
-		/// <summary>
-		/// Sets one setting from its name and text, the inverse of one line of ToString. The
-		/// setup holds no settings of its own, so every name is ignored.
-		/// </summary>
-		public void ParsePropertyFromString(string name, string val)
-		{
+			return new MixerSetup();
 		}
 
 		public override string ToString()
 		{
-			StringBuilder sb = new StringBuilder();
-			return sb.ToString();
-		}
-
-		public static bool operator ==(MixerSetup obj1, MixerSetup obj2)
-		{
-			return MixerSetup.Equals(obj1, obj2);
-		}
-
-		public static bool operator !=(MixerSetup obj1, MixerSetup obj2)
-		{
-			return !(obj1 == obj2);
-		}
-
-		public static new bool Equals(object o, object o2)
-		{
-			if (o == null)
-				return (o2 == null);
-			return o.Equals(o2);
+			return string.Empty;
 		}
 
 		public override bool Equals(object obj)
@@ -100,7 +41,7 @@ namespace Agilent.SAPhysics.ExternalMixing
 		}
 
 		/// <summary>
-		/// Shallow copy: the copy shares the Algorithm reference.
+		/// Shallow copy.
 		/// </summary>
 		public object Clone()
 		{

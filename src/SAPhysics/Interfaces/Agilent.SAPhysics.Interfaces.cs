@@ -3,8 +3,7 @@ namespace Agilent.SAPhysics.Interfaces
 	/// <summary>
 	/// Remoted part of a data event: the data the server keeps for the client to fetch (per
 	/// trace, double and float), with the point counts and chunk positions per trace. Each value
-	/// is read through a get-only property and written by a Set method; SetRemotedDataNToDataN
-	/// place fetched data into the event's DataN.
+	/// is read through a get-only property and written by a Set method.
 	/// </summary>
 	public interface IRemotedEventArgs
 	{
@@ -28,11 +27,5 @@ namespace Agilent.SAPhysics.Interfaces
 		void SetChunkCount(int[] arg);
 		int[] ChunkIndex { get; }
 		void SetChunkIndex(int[] arg);
-		void SetRemotedData1ToData1(double[] arg);
-		void SetRemotedData1FloatToData1Float(float[] arg);
-		void SetRemotedData2ToData2(double[] arg);
-		void SetRemotedData2FloatToData2Float(float[] arg);
-		void SetRemotedData3ToData3(double[] arg);
-		void SetRemotedData3FloatToData3Float(float[] arg);
 	}
 }

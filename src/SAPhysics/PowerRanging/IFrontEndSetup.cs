@@ -1,6 +1,4 @@
 using System;
-using System.Runtime.Serialization;
-using System.Text;
 
 namespace Agilent.SAPhysics.PowerRanging
 {
@@ -50,20 +48,8 @@ namespace Agilent.SAPhysics.PowerRanging
 	/// The front-end setup attenuation mapping returns.
 	/// </summary>
 	[Serializable]
-	public class AttenuationFrontEndSetup : IFrontEndSetup, ISerializable
+	public class AttenuationFrontEndSetup : IFrontEndSetup
 	{
-		public AttenuationFrontEndSetup()
-		{
-		}
-
-		public AttenuationFrontEndSetup(SerializationInfo info, StreamingContext context)
-		{
-		}
-
-		public void GetObjectData(SerializationInfo info, StreamingContext context)
-		{
-		}
-
 		/// <summary>
 		/// The setup holds no settings of its own, so every name is ignored.
 		/// </summary>
@@ -73,8 +59,7 @@ namespace Agilent.SAPhysics.PowerRanging
 
 		public override string ToString()
 		{
-			StringBuilder sb = new StringBuilder();
-			return sb.ToString();
+			return string.Empty;
 		}
 
 		public override bool Equals(object obj)

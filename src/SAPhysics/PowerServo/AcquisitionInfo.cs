@@ -1183,6 +1183,7 @@ namespace Agilent.SAPhysics.PowerServo
 	/// A value type, so assignment and passing by value copy all five fields. The strings
 	/// themselves are shared references, which is harmless because strings are immutable.
 	/// </summary>
+	[Serializable()]
 	public struct PacketLicenseInfo
 	{
 		public ushort slotindex;

@@ -1,4 +1,3 @@
-using Agilent.Physics;
 namespace Agilent.SAPhysics.SteppedBuckets
 {
     /// <summary>

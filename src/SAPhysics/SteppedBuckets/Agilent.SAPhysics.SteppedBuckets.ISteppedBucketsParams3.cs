@@ -1,5 +1,4 @@
 using Agilent.Physics;
-using Agilent.SAPhysics.PowerRanging;
 using Keysight.SAPhysics.SweptBuckets;
 using System.Collections.Generic;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
-using Agilent.Physics;
 
 namespace Agilent.SAPhysics.SteppedBuckets
 {

@@ -3,6 +3,7 @@ using System.Collections;
 using System.ComponentModel;
 using System.Collections.Generic;
 using Agilent.Physics;
+using DataSource = Agilent.Physics.DataSource;
 using Agilent.SAPhysics.DataMarshalling;
 using Agilent.SAPhysics.PowerRanging;
 using Agilent.SAPhysics.ExternalMixing;

@@ -1,6 +1,5 @@
 namespace Agilent.SAPhysics.SweptBuckets
 {
-    using Agilent.Physics;
     using System;
     using System.Runtime.Serialization;
     using System.Xml.Schema;

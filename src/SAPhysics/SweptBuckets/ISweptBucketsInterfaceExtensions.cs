@@ -1,4 +1,3 @@
-using Agilent.Physics;
 using Agilent.SAPhysics.ExternalMixing;
 
 using Agilent.SAPhysics.Interfaces;

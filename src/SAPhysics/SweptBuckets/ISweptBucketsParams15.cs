@@ -1,5 +1,4 @@
 using Agilent.Physics;
-using Agilent.SAPhysics.ExternalMixing;
 
 
 

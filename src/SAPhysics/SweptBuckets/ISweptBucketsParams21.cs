@@ -1,6 +1,5 @@
 using Agilent.Physics;
 
-using Keysight.Physics;
 
 namespace Agilent.SAPhysics.SweptBuckets
 {

@@ -1697,6 +1697,19 @@ namespace Agilent.SAPhysics.SweptBuckets
             return code;
         }
         /// <summary>
+        /// Loads the settings saved in a file as ToString writes them, one Name=value line each,
+        /// into this object; settings the file does not name keep their values.
+        /// </summary>
+        public void Recall(string filename)
+        {
+            foreach (string line in System.IO.File.ReadAllLines(filename))
+            {
+                int split = line.IndexOf('=');
+                if (split > 0)
+                    ParsePropertyFromString(line.Substring(0, split), line.Substring(split + 1));
+            }
+        }
+        /// <summary>
         /// This sets one property from its name and text, the inverse of one line of ToString.
         /// Names must match exactly, including case. A name that matches no branch is ignored
         /// without error. Bad text throws from the parse call. Number parsing uses the current

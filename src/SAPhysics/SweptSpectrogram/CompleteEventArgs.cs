@@ -1,5 +1,4 @@
 using System;
-using Agilent.Physics;
 
 namespace Agilent.SAPhysics.SweptSpectrogram  
 {

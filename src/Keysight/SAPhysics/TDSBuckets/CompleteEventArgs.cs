@@ -2,7 +2,6 @@ using System;
 
 using Agilent.Physics;
 
-using Keysight.SAPhysics.TDSBuckets;
 using System.Runtime.Serialization;
 
 using System.Collections.Generic;

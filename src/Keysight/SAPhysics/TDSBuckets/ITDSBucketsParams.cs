@@ -1,5 +1,4 @@
 using Agilent.Physics;
-using Agilent.Physics.DataSource;
 
 namespace Keysight.SAPhysics.TDSBuckets
 {

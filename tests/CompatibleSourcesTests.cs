@@ -1,0 +1,43 @@
+using System.Threading;
+using Agilent.Physics;
+using Agilent.SAPhysics.CompatibleSources;
+using Xunit;
+
+namespace SAPhysics.Tests
+{
+	[Collection("StandInServer")]
+	public class CompatibleSourcesTests
+	{
+		private readonly StandInServer m_Server;
+
+		public CompatibleSourcesTests(StandInServer server)
+		{
+			m_Server = server;
+		}
+
+		[Fact]
+		public void ScanAndValidateFindTheSourcesOnTheBus()
+		{
+			CompatibleSourcesRequest request = (CompatibleSourcesRequest)m_Server.Factory.ConstructRequest("CompatibleSources");
+			CompleteEventArgs result = null;
+			AutoResetEvent done = new AutoResetEvent(false);
+			request.Complete += EventShim.Create((s, o) => { result = (CompleteEventArgs)o; done.Set(); });
+			request.ParsePropertyFromString("RequestType", "ScanLanDevices");
+			request.Process();
+			Assert.True(done.WaitOne(10000));
+			Assert.Equal(VisaInterfaceType.TCPIP, Assert.Single(result.CompatibleSources).VisaInterfaceTypes[0]);
+
+			request.RequestType = CompatibleSourcesRequestType.ValidateVisaAddress;
+			request.VisaAddress = result.CompatibleSources[0].VisaAddress;
+			request.Process();
+			Assert.True(done.WaitOne(10000));
+			Assert.Equal(request.VisaAddress, Assert.Single(result.CompatibleSources).VisaAddress);
+
+			request.ParsePropertyFromString("VisaAddress", "GPIB0::7::INSTR");
+			request.Process();
+			Assert.True(done.WaitOne(10000));
+			Assert.Empty(result.CompatibleSources);
+			Assert.Single(result.ResultInformation);
+		}
+	}
+}

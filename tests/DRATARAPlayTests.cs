@@ -1,0 +1,39 @@
+using System.Collections.Generic;
+using System.Threading;
+using Agilent.Physics;
+using Agilent.SAPhysics.DRATARAPlay;
+using Xunit;
+
+namespace SAPhysics.Tests
+{
+	[Collection("StandInServer")]
+	public class DRATARAPlayTests
+	{
+		private readonly StandInServer m_Server;
+
+		public DRATARAPlayTests(StandInServer server)
+		{
+			m_Server = server;
+		}
+
+		[Fact]
+		public void StepsSettleByTheirFrequencyJumpAndReplayOnTrigger()
+		{
+			DRATARAPlayRequest request = (DRATARAPlayRequest)m_Server.Factory.ConstructRequest("DRATARAPlay");
+			CompleteEventArgs result = null;
+			AutoResetEvent done = new AutoResetEvent(false);
+			request.Complete += EventShim.Create((s, o) => { result = (CompleteEventArgs)o; done.Set(); });
+			request.ParsePropertyFromString("TimeStepData", "Frequency&1000000000|,Frequency&3000000000|");
+			request.ParsePropertyFromString("OutputAtten", "80");
+			Assert.Equal(70, request.PreviewSettings().ActualOutputAtten);
+			request.Process();
+			Assert.True(done.WaitOne(10000));
+			Assert.Equal(new float[] { 110e-6f, 120e-6f }, result.SourceSettleTime);
+
+			result = null;
+			request.SwTrigger(request.PhysicsParameters.Guid);
+			Assert.True(done.WaitOne(10000));
+			Assert.Equal(2, result.SourceSettleTime.Length);
+		}
+	}
+}

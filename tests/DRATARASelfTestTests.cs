@@ -1,0 +1,34 @@
+using System.Threading;
+using Agilent.Physics;
+using Xunit;
+
+namespace SAPhysics.Tests
+{
+	[Collection("StandInServer")]
+	public class DRATARASelfTestTests
+	{
+		private readonly StandInServer m_Server;
+
+		public DRATARASelfTestTests(StandInServer server)
+		{
+			m_Server = server;
+		}
+
+		[Fact]
+		public void SourceSelfTestFailsOnALevelOutOfRange()
+		{
+			Agilent.SAPhysics.DRATARASelfTest.DRATARASelfTestRequest request = (Agilent.SAPhysics.DRATARASelfTest.DRATARASelfTestRequest)m_Server.Factory.ConstructRequest("DRATARASelfTest");
+			Agilent.SAPhysics.DRATARASelfTest.CompleteEventArgs result = null;
+			AutoResetEvent done = new AutoResetEvent(false);
+			request.Complete += Agilent.SAPhysics.DRATARASelfTest.EventShim.Create((s, o) => { result = (Agilent.SAPhysics.DRATARASelfTest.CompleteEventArgs)o; done.Set(); });
+			request.ParsePropertyFromString("Parameters", "-10,0");
+			request.Process();
+			Assert.True(done.WaitOne(10000));
+			Assert.False(result.IsTestFail);
+			request.ParsePropertyFromString("Parameters", "-10,25");
+			request.Process();
+			Assert.True(done.WaitOne(10000));
+			Assert.True(result.IsTestFail);
+		}
+	}
+}

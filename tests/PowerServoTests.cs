@@ -1,0 +1,41 @@
+using System;
+using System.Threading;
+using Agilent.Physics;
+using Agilent.SAPhysics.PowerServo;
+using Xunit;
+
+namespace SAPhysics.Tests
+{
+	[Collection("StandInServer")]
+	public class PowerServoTests
+	{
+		private readonly StandInServer m_Server;
+
+		public PowerServoTests(StandInServer server)
+		{
+			m_Server = server;
+		}
+
+		[Fact]
+		public void ServoStepsToTheTargetAfterTheTriggerEvents()
+		{
+			PowerServoRequest request = (PowerServoRequest)m_Server.Factory.ConstructRequest("PowerServo");
+			CompleteEventArgs result = null;
+			AutoResetEvent done = new AutoResetEvent(false);
+			EventSink sink = new EventSink();
+			request.WaitingToArmTrigger += new WaitingToArmTriggerEventHandler(sink.WaitingToArmTrigger);
+			request.WaitForTrigger += new WaitForTriggerEventHandler(sink.WaitForTrigger);
+			request.Triggered += new EventHandler(sink.Triggered);
+			request.Complete += EventShim.Create((s, o) => { result = (CompleteEventArgs)o; done.Set(); });
+			request.ParsePropertyFromString("OutputPower", "-20");
+			request.ParsePropertyFromString("TargetPout", "-16.5");
+			request.OutputMaxLimit = 10;
+			request.Process();
+			Assert.True(done.WaitOne(10000));
+			Assert.Equal(new string[] { "WaitingToArmTrigger", "WaitForTrigger", "Triggered" }, sink.Events);
+			Assert.Equal(4, result.ServoCount);
+			Assert.True(result.ServoPass);
+			Assert.Equal(-16.5, result.Pout_ChannelPower, 9);
+		}
+	}
+}

@@ -1,0 +1,170 @@
+using System;
+using System.ComponentModel;
+using System.Threading;
+using Agilent.Physics;
+using Agilent.SAPhysics.RealTimeSA;
+using Keysight.SAPhysics.RealTimeSA;
+using Xunit;
+
+namespace SAPhysics.Tests
+{
+	[Collection("StandInServer")]
+	public class RealTimeSATests
+	{
+		private readonly StandInServer m_Server;
+
+		public RealTimeSATests(StandInServer server)
+		{
+			m_Server = server;
+		}
+
+		// The traces, histogram, spectrogram and PvT data do not travel with the event args: the
+		// shim pulls them from the server in chunks. The I/Q record comes in several Complete
+		// events that the shim puts together.
+		[Fact]
+		public void EveryDataEventAndTheChunkedCompleteReachTheCaller()
+		{
+			RealTimeSARequest request = (RealTimeSARequest)m_Server.Factory.ConstructRequest("RealTimeSA");
+			request.ActiveResults = ActiveResults.FFT | ActiveResults.RealTime | ActiveResults.RealTime2DHistogram;
+			request.ParsePropertyFromString("DataSourceSimulationType", "CW");
+			request.ParsePropertyFromString("HistogramFrequencyBins", "64");
+			request.HistogramMagnitudeBins = 32;
+			request.AcquisitionPoints = 3000;
+			request.UpdatesPerTrigger = 3;
+			request.IQStreaming = (IQStreamingState)1;
+			double noise = -174 + 10 * Math.Log10(1e6 / 64);
+
+			TriggerCounter triggers = new TriggerCounter();
+			NewSpectrumDataEventArgs spectrum = null;
+			NewPersistenceDataEventArgs persistence = null;
+			NewSpectrogramDataEventArgs spectrogram = null;
+			NewPowerVsTimeDataEventArgs pvt = null;
+			NewRealTimePowerVsTimeDataEventArgs realTimePvt = null;
+			StreamingEventArgs streaming = null;
+			CompleteEventArgs complete = null;
+			ManualResetEvent done = new ManualResetEvent(false);
+			request.WaitingToArmTrigger += triggers.Raised;
+			request.WaitForTrigger += triggers.Raised;
+			request.Triggered += triggers.Triggered;
+			request.NewSpectrumData += EventShim.Create(new NewSpectrumDataEventHandler(delegate(object sender, object outputs) { spectrum = (NewSpectrumDataEventArgs)outputs; }));
+			request.NewPersistenceData += EventShim.Create(new NewPersistenceDataEventHandler(delegate(object sender, object outputs) { persistence = (NewPersistenceDataEventArgs)outputs; }));
+			request.NewSpectrogramData += EventShim.Create(new NewSpectrogramDataEventHandler(delegate(object sender, ref object outputs) { spectrogram = (NewSpectrogramDataEventArgs)outputs; }));
+			request.NewPowerVsTimeData += EventShim.Create(new NewPowerVsTimeDataEventHandler(delegate(object sender, ref object outputs) { pvt = (NewPowerVsTimeDataEventArgs)outputs; }));
+			request.NewRealTimePowerVsTimeData += EventShim.Create(new NewRealTimePowerVsTimeDataEventHandler(delegate(object sender, object outputs) { realTimePvt = (NewRealTimePowerVsTimeDataEventArgs)outputs; }));
+			request.Streaming += EventShim1.Create(new StreamingEventHandler(delegate(object sender, object args) { streaming = (StreamingEventArgs)args; }));
+			request.Complete += EventShim.Create(new CompleteEventHandler(delegate(object sender, object outputs) { complete = (CompleteEventArgs)outputs; done.Set(); }));
+			request.Process();
+			Assert.True(done.WaitOne(20000));
+
+			Assert.Equal(3, triggers.Count);
+			Assert.Equal(noise, spectrum.AverageDetectorTrace[0], 6);
+			Assert.Equal(-10 + 3, spectrum.PeakDetectorTrace[32], 6);
+			Assert.Equal(-10 - 3, spectrum.PitDetectorTrace[32], 6);
+			int fftCount = (int)(1e-3 * 1e6 / 1024);
+			Assert.Equal(Math.Max(1, fftCount), persistence.Histogram[32 * 32 + 3]);
+			Assert.Equal(64 * 32, persistence.Histogram.Length);
+			Assert.Equal(3 * 64, spectrogram.SpectrogramData.Length);
+			Assert.Equal(-10, spectrogram.SpectrogramData[2 * 64 + 32], 6);
+			Assert.Equal((long)(2 * 1024 / 1e6 * 1e9), spectrogram.SliceTimes[2]);
+			Assert.Equal(3 * 5000, pvt.PvTData.Length);
+			Assert.Equal(1e-3, pvt.ScanDurations[2], 12);
+			Assert.Equal(pvt.PvTData[0], realTimePvt.PvTData[4999], 9);
+			Assert.Equal(1.0 / 32768, streaming.VoltsPerCount, 12);
+			Assert.Equal(3000, complete.AcquisitionPoints);
+			Assert.Equal(complete.Data[0], Math.Sqrt(complete.Data[2 * 16] * complete.Data[2 * 16] + complete.Data[2 * 16 + 1] * complete.Data[2 * 16 + 1]), 9);
+			Assert.Equal(complete.Data[2 * 2999 + 1], complete.Data[0] * Math.Sin(2 * Math.PI * 2999 / 16), 9);
+			Assert.Equal(64, request.PreviewSettings().ActualFrequencyBins);
+		}
+
+		// The trigger events have no shim: a caller hands the server a handler of an object passed
+		// by reference.
+		private class TriggerCounter : MarshalByRefObject
+		{
+			public int Count;
+			public void Raised(object sender, object args) { Interlocked.Increment(ref Count); }
+			public void Triggered(object sender, EventArgs args) { Interlocked.Increment(ref Count); }
+		}
+
+		// A sender in this process is no proxy: the shims hand the args on as they came, chunk by
+		// chunk, and pull nothing.
+		[Fact]
+		public void ShimsPassALocalSendersArgsOnUnchanged()
+		{
+			int completes = 0;
+			CompleteEventHandler complete = EventShim.Create(new CompleteEventHandler(delegate(object sender, object outputs) { completes++; }));
+			CompleteEventArgs chunk = new CompleteEventArgs();
+			chunk.setData(new double[] { 1, 2 });
+			chunk.setAcquisitionPoints(2);
+			chunk.setChunkCount(2);
+			complete(this, chunk);
+			complete(this, chunk);
+			Assert.Equal(2, completes);
+
+			NewSpectrumDataEventArgs spectrum = new NewSpectrumDataEventArgs();
+			spectrum.setAverageDetectorTrace(new double[] { -50 });
+			object seen = null;
+			EventShim.Create(new NewSpectrumDataEventHandler(delegate(object sender, object outputs) { seen = outputs; }))(this, spectrum);
+			Assert.Same(spectrum, seen);
+			Assert.Equal(-50, ((NewSpectrumDataEventArgs)seen).AverageDetectorTrace[0]);
+		}
+
+		[Fact]
+		public void ParametersRoundTripThroughTextCloneAndTheConverter()
+		{
+			RealTimeSARequest request = (RealTimeSARequest)m_Server.Factory.ConstructRequest("RealTimeSA");
+			request.ResultsUpdateRate = new double[] { 0.01, 0.02 };
+			request.ParsePropertyFromString("FFTWindow", "Kaiser");
+			request.CenterFrequency = 2.5e9;
+			request.AuxiliaryRealTimeSA = new AuxiliaryRealTimeSASetup();
+			// An empty setup text reads back as a new setup, so the text round trip starts from one.
+			request.FrequencyMaskTriggerSetup = new Agilent.SAPhysics.FrequencyMaskTrigger.FrequencyMaskTriggerSetup();
+			RealTimeSAParameters parameters = request.PhysicsParameters;
+
+			RealTimeSAParameters parsed = new RealTimeSAParameters();
+			foreach (string line in parameters.ToString().Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries))
+			{
+				int split = line.IndexOf('=');
+				parsed.ParsePropertyFromString(line.Substring(0, split), line.Substring(split + 1));
+			}
+			Assert.Equal(parameters.ToString(), parsed.ToString());
+			Assert.Equal(FFTWindowType.Kaiser, parsed.FFTWindow);
+
+			RealTimeSAParameters clone = (RealTimeSAParameters)parameters.Clone();
+			Assert.Equal(parameters, clone);
+			clone.ResultsUpdateRate[1] = 1;
+			Assert.Equal(0.02, parameters.ResultsUpdateRate[1]);
+			Assert.NotEqual(parameters, clone);
+
+			TypeConverter converter = TypeDescriptor.GetConverter(typeof(RealTimeSAParameters));
+			Agilent.SAPhysics.IQPairs.IQPairsParameters iq = (Agilent.SAPhysics.IQPairs.IQPairsParameters)converter.ConvertTo(parameters, typeof(Agilent.SAPhysics.IQPairs.IQPairsParameters));
+			Assert.Equal(2.5e9, iq.CenterFrequency);
+			Assert.Equal(2.5e9, ((RealTimeSAParameters)converter.ConvertFrom(iq)).CenterFrequency);
+		}
+
+		[Fact]
+		public void PlaybackBufferAndAuxiliarySetupRoundTripThroughTextAndClone()
+		{
+			SpectrogramPlaybackBuffer buffer = new SpectrogramPlaybackBuffer();
+			buffer.ParsePropertyFromString("SliceData", "1.5,-2,3");
+			buffer.ParsePropertyFromString("NumSlices", "3");
+			SpectrogramPlaybackBuffer parsed = new SpectrogramPlaybackBuffer();
+			foreach (string line in buffer.ToString().Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries))
+			{
+				int split = line.IndexOf('=');
+				parsed.ParsePropertyFromString(line.Substring(0, split), line.Substring(split + 1));
+			}
+			Assert.Equal(new double[] { 1.5, -2, 3 }, parsed.SliceData);
+			Assert.True(buffer == parsed);
+			SpectrogramPlaybackBuffer clone = (SpectrogramPlaybackBuffer)buffer.Clone();
+			Assert.Equal(buffer, clone);
+			clone.SliceData[0] = 0;
+			Assert.NotEqual(buffer, clone);
+
+			AuxiliaryRealTimeSASetup setup = new AuxiliaryRealTimeSASetup();
+			setup.ParsePropertyFromString("IFBW", "250000");
+			AuxiliaryRealTimeSASetup copy = (AuxiliaryRealTimeSASetup)setup.Clone();
+			Assert.Equal(setup, copy);
+			Assert.Equal(250000, copy.IFBW);
+		}
+	}
+}

@@ -1,0 +1,65 @@
+using System;
+using System.Threading;
+using Agilent.SAPhysics.SteppedBuckets;
+using Xunit;
+
+namespace SAPhysics.Tests
+{
+	[Collection("StandInServer")]
+	public class SteppedBucketsTests
+	{
+		private readonly StandInServer m_Server;
+
+		public SteppedBucketsTests(StandInServer server)
+		{
+			m_Server = server;
+		}
+
+		[Fact]
+		public void NewDataThenCompleteCarryTheSweepInTheAskedFormat()
+		{
+			SteppedBucketsRequest request = (SteppedBucketsRequest)m_Server.Factory.ConstructRequest("SteppedBuckets");
+			request.DataAmount = 21;
+			request.ParsePropertyFromString("NumDetectors", "2");
+			request.ParsePropertyFromString("ResolutionBW", "1000");
+			request.ParsePropertyFromString("DataSourceSimulationType", "CW");
+			NewDataEventArgs sweep = null;
+			CompleteEventArgs result = null;
+			ManualResetEvent done = new ManualResetEvent(false);
+			request.NewData += EventShim.Create(new NewDataEventHandler(delegate(object sender, object outputs) { sweep = (NewDataEventArgs)outputs; }));
+			request.Complete += EventShim.Create(new CompleteEventHandler(delegate(object sender, object outputs) { result = (CompleteEventArgs)outputs; done.Set(); }));
+			request.Process();
+			Assert.True(done.WaitOne(10000));
+			// Float is the default format.
+			Assert.Null(result.Data1);
+			Assert.Equal(21, sweep.Data1Float.Length);
+			Assert.Equal(-20f, result.Data1Float[10]);
+			Assert.Equal(-19f, result.Data2Float[10]);
+			Assert.Equal((float)(-174 + 30 + request.MechanicalAttenuation + request.ElecAttenuation), result.Data1Float[0], 4);
+			Assert.Equal(1000, result.ActualResolutionBW);
+			Assert.Equal(1000, request.PreviewSettings().ActualResolutionBW);
+		}
+
+		[Fact]
+		public void ParametersRoundTripThroughTextAndClone()
+		{
+			SteppedBucketsRequest request = (SteppedBucketsRequest)m_Server.Factory.ConstructRequest("SteppedBuckets");
+			request.CenterFrequency = 3e9;
+			request.DataFormat = DataFormat.Double;
+			// The default null mixer setup is written as an empty value, which reads back as a
+			// default setup.
+			request.MixerSetup = new Agilent.SAPhysics.ExternalMixing.MixerSetup();
+			SteppedBucketsRequest parsed = (SteppedBucketsRequest)m_Server.Factory.ConstructRequest("SteppedBuckets");
+			foreach (string line in request.ToString().Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries))
+			{
+				int split = line.IndexOf('=');
+				parsed.ParsePropertyFromString(line.Substring(0, split), line.Substring(split + 1));
+			}
+			Assert.Equal(request.PhysicsParameters, parsed.PhysicsParameters);
+			SteppedBucketsParameters clone = (SteppedBucketsParameters)request.PhysicsParameters.Clone();
+			Assert.Equal(request.PhysicsParameters, clone);
+			clone.Span = 5;
+			Assert.NotEqual(request.PhysicsParameters, clone);
+		}
+	}
+}

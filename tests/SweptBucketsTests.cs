@@ -1,0 +1,79 @@
+using System;
+using System.Threading;
+using Agilent.SAPhysics.SweptBuckets;
+using Xunit;
+
+namespace SAPhysics.Tests
+{
+	[Collection("StandInServer")]
+	public class SweptBucketsTests
+	{
+		private readonly StandInServer m_Server;
+
+		public SweptBucketsTests(StandInServer server)
+		{
+			m_Server = server;
+		}
+
+		[Fact]
+		public void NewDataThenCompleteCarryTheSweep()
+		{
+			SweptBucketsRequest request = (SweptBucketsRequest)m_Server.Factory.ConstructRequest("SweptBuckets");
+			request.DataAmount = 101;
+			request.NumDetectors = 2;
+			request.ParsePropertyFromString("ResolutionBW", "10000");
+			request.ParsePropertyFromString("DataSourceSimulationType", "CW");
+			NewDataEventArgs sweep = null;
+			CompleteEventArgs result = null;
+			ManualResetEvent done = new ManualResetEvent(false);
+			// Trigger has no shim: a handler on an object passed by reference is called back.
+			TriggerSink trigger = new TriggerSink();
+			request.Trigger += trigger.OnTrigger;
+			request.NewData += EventShim.Create(new NewDataEventHandler(delegate(object sender, object outputs) { sweep = (NewDataEventArgs)outputs; }));
+			request.Complete += EventShim.Create(new CompleteEventHandler(delegate(object sender, object outputs) { result = (CompleteEventArgs)outputs; done.Set(); }));
+			request.Process();
+			Assert.True(done.WaitOne(10000));
+			Assert.Equal(101, sweep.Data1.Length);
+			Assert.Equal(-20, result.Data1[50]);
+			Assert.Equal(-19, result.Data2[50]);
+			Assert.Equal(-174 + 40 + request.MechAttenuation + request.ElecAttenuation, result.Data1[0], 6);
+			Assert.Null(result.Data3);
+			Assert.True(trigger.Fired.WaitOne(0));
+			Assert.Equal(101, request.PreviewSettings().NumberOfBuckets);
+		}
+
+		[Fact]
+		public void ParametersRoundTripThroughTextAndClone()
+		{
+			SweptBucketsRequest request = (SweptBucketsRequest)m_Server.Factory.ConstructRequest("SweptBuckets");
+			request.CenterFrequency = 1.5e9;
+			request.DetectorMode2 = Agilent.Physics.DetectorMode.Peak;
+			// An empty list is written as an empty value, which reads back as null.
+			request.HWAccListSweepConfig = null;
+			// The image suppression list has no text form: a request built by the factory starts
+			// with the same list, and the text carries the rest.
+			SweptBucketsRequest parsed = (SweptBucketsRequest)m_Server.Factory.ConstructRequest("SweptBuckets");
+			foreach (string line in request.ToString().Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries))
+			{
+				int split = line.IndexOf('=');
+				parsed.ParsePropertyFromString(line.Substring(0, split), line.Substring(split + 1));
+			}
+			SweptBucketsParameters parameters = request.PhysicsParameters;
+			Assert.Equal(parameters, parsed.PhysicsParameters);
+			SweptBucketsParameters clone = (SweptBucketsParameters)parameters.Clone();
+			Assert.Equal(parameters, clone);
+			clone.Span = 3;
+			Assert.NotEqual(parameters, clone);
+		}
+	}
+
+	public class TriggerSink : MarshalByRefObject
+	{
+		public readonly ManualResetEvent Fired = new ManualResetEvent(false);
+
+		public void OnTrigger(object sender, EventArgs e)
+		{
+			Fired.Set();
+		}
+	}
+}

@@ -1,0 +1,94 @@
+using System;
+using System.Threading;
+using Keysight.SAPhysics.TDSBuckets;
+using Xunit;
+
+namespace SAPhysics.Tests
+{
+	[Collection("StandInServer")]
+	public class TDSBucketsTests
+	{
+		private readonly StandInServer m_Server;
+
+		public TDSBucketsTests(StandInServer server)
+		{
+			m_Server = server;
+		}
+
+		private static TDSChunkInfo Chunk(double rbw, int lastBin)
+		{
+			TDSChunkInfo chunk = new TDSChunkInfo();
+			chunk.RBW = rbw;
+			chunk.LastUsableBin = lastBin;
+			return chunk;
+		}
+
+		// The traces do not travel with the event args: the shim pulls them from the server in
+		// chunks, for each NewData and for Complete.
+		[Fact]
+		public void NewDataPerChunkThenCompleteWithTheWholeScan()
+		{
+			TDSBucketsRequest request = (TDSBucketsRequest)m_Server.Factory.ConstructRequest("TDSBuckets");
+			request.NumDetectors = 2;
+			request.TDSChunkInfoConfig = new TDSChunkInfo[] { Chunk(120000, 1999), Chunk(9000, 99) };
+			request.ParsePropertyFromString("MechAttenuation", "10");
+			int newData = 0;
+			CompleteEventArgs result = null;
+			ManualResetEvent done = new ManualResetEvent(false);
+			request.NewData += EventShim.Create(delegate(object sender, ref object outputs) { Interlocked.Increment(ref newData); });
+			request.Complete += EventShim.Create(delegate(object sender, object outputs) { result = (CompleteEventArgs)outputs; done.Set(); });
+			request.Process();
+			Assert.True(done.WaitOne(10000));
+			Assert.Equal(2, newData);
+			Assert.Equal(2100, result.EMCTotalDataPoints);
+			Assert.Equal(-174 + 10 * Math.Log10(120000) + 10, result.Data1[0], 6);
+			Assert.Equal(result.Data1[1999] + 1, result.Data2[1999], 6);
+			Assert.Equal(-174 + 10 * Math.Log10(9000) + 10, result.Data1[2000], 6);
+			Assert.Equal(2100, request.PreviewSettings().AcquisitionPoints);
+		}
+
+		// From a sender in this process the shim hands the args on as they came, data included.
+		[Fact]
+		public void ShimsPassLocalArgsThrough()
+		{
+			CompleteEventArgs complete = new CompleteEventArgs();
+			complete.setData1(new double[] { 1, 2 });
+			complete.setDataFormat(DataFormat.Double);
+			object received = null;
+			EventShim.Create(delegate(object sender, object outputs) { received = outputs; })(this, complete);
+			Assert.Same(complete, received);
+			Assert.Equal(new double[] { 1, 2 }, complete.Data1);
+
+			object newData = new NewDataEventArgs();
+			object seen = null;
+			EventShim.Create(delegate(object sender, ref object outputs) { seen = outputs; })(this, ref newData);
+			Assert.Same(newData, seen);
+		}
+
+		[Fact]
+		public void ParametersWithChunksAndDetectorsRoundTripThroughTextAndClone()
+		{
+			TDSBucketsRequest request = (TDSBucketsRequest)m_Server.Factory.ConstructRequest("TDSBuckets");
+			TDSDetectorInfo detector = new TDSDetectorInfo();
+			detector.DwellTime = 2e-3;
+			request.TDSDetectorInfoConfig = new TDSDetectorInfo[] { detector, new TDSDetectorInfo() };
+			request.TDSChunkInfoConfig = new TDSChunkInfo[] { Chunk(9000, 511) };
+			request.ContinuousBinsIndex = new int[] { 3, 5 };
+			TDSBucketsParameters parameters = request.PhysicsParameters;
+
+			TDSBucketsParameters parsed = new TDSBucketsParameters();
+			foreach (string line in parameters.ToString().Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries))
+			{
+				int split = line.IndexOf('=');
+				parsed.ParsePropertyFromString(line.Substring(0, split), line.Substring(split + 1));
+			}
+			Assert.Equal(parameters, parsed);
+
+			TDSBucketsParameters clone = (TDSBucketsParameters)parameters.Clone();
+			Assert.Equal(parameters, clone);
+			clone.TDSChunkInfoConfig[0].RBW = 1;
+			Assert.Equal(9000, parameters.TDSChunkInfoConfig[0].RBW);
+			Assert.NotEqual(parameters, clone);
+		}
+	}
+}
