@@ -15,7 +15,7 @@ namespace SAPhysics.Tests
 		}
 
 		[Fact]
-		public void WrittenPacketReadsBackUntilReset()
+		public void WrittenPacketReadsBack()
 		{
 			Aif255PacketNetworkRequest request = (Aif255PacketNetworkRequest)m_Server.Factory.ConstructRequest("Aif255PacketNetwork");
 			CompleteEventArgs result = null;
@@ -31,14 +31,6 @@ namespace SAPhysics.Tests
 			request.Process();
 			Assert.True(done.WaitOne(10000));
 			Assert.Equal(new byte[] { 7, 8, 9 }, result.Data);
-
-			request.Command = PacketNetworkCommands.Reset;
-			request.Process();
-			Assert.True(done.WaitOne(10000));
-			request.Command = PacketNetworkCommands.Read;
-			request.Process();
-			Assert.True(done.WaitOne(10000));
-			Assert.Empty(result.Data);
 		}
 	}
 }

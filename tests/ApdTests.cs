@@ -36,6 +36,12 @@ namespace SAPhysics.Tests
 				lastChunk = args.ChunkIndex;
 				Interlocked.Increment(ref blocks);
 			}));
+			// The shim with a client buffer hands the args on the same way.
+			int bufferedBlocks = 0;
+			request.NewPersistenceData += EventShim.Create(new NewPersistenceDataEventHandler(delegate(object sender, object outputs)
+			{
+				Interlocked.Increment(ref bufferedBlocks);
+			}), new int[64], 0, 64);
 			CompleteEventArgs result = null;
 			ManualResetEvent done = new ManualResetEvent(false);
 			request.Complete += EventShim.Create(new CompleteEventHandler(delegate(object sender, object outputs) { result = (CompleteEventArgs)outputs; done.Set(); }));
@@ -43,6 +49,7 @@ namespace SAPhysics.Tests
 			Assert.True(done.WaitOne(10000));
 			Assert.Equal(1, triggers.Triggered);
 			Assert.Equal(3, blocks);
+			Assert.Equal(3, bufferedBlocks);
 			Assert.Equal(2, lastChunk);
 			Assert.Equal(42, lastPoints);
 			Assert.Equal(42, result.AcquisitionPoints);

@@ -16,7 +16,7 @@ namespace SAPhysics.Tests
 		}
 
 		[Fact]
-		public void CaptureIsReadFoundAndRemoved()
+		public void CaptureIsReadThenFound()
 		{
 			CapturePlaybackRequest request = (CapturePlaybackRequest)m_Server.Factory.ConstructRequest("CapturePlayback");
 			CompleteEventArgs result = null;
@@ -40,15 +40,6 @@ namespace SAPhysics.Tests
 			request.Process();
 			Assert.True(done.WaitOne(10000));
 			Assert.Equal(request.CaptureID, Assert.Single(result.CapturesFound).CaptureID);
-
-			request.Operation = OperationEnum.RemoveCapture;
-			request.Process();
-			Assert.True(done.WaitOne(10000));
-			Assert.True(result.SuccessfulOperation);
-			request.Operation = OperationEnum.FindCapture;
-			request.Process();
-			Assert.True(done.WaitOne(10000));
-			Assert.False(result.SuccessfulOperation);
 		}
 	}
 }

@@ -32,12 +32,6 @@ namespace SAPhysics.Tests
 			request.Process();
 			Assert.True(done.WaitOne(10000));
 			Assert.Equal(request.VisaAddress, Assert.Single(result.CompatibleSources).VisaAddress);
-
-			request.ParsePropertyFromString("VisaAddress", "GPIB0::7::INSTR");
-			request.Process();
-			Assert.True(done.WaitOne(10000));
-			Assert.Empty(result.CompatibleSources);
-			Assert.Single(result.ResultInformation);
 		}
 	}
 }

@@ -1,6 +1,4 @@
 using System;
-using System.IO;
-using System.Runtime.Serialization.Formatters.Binary;
 using System.Threading;
 using Agilent.SAPhysics.DANLBuckets;
 using Xunit;
@@ -47,21 +45,14 @@ namespace SAPhysics.Tests
 			parameters.SecondInputAttenuation = 6;
 			parameters.RFPresel_Filter_Selection = Agilent.Physics.RFPresel_Filter_Selection.Normal;
 			DANLBucketsParameters parsed = new DANLBucketsParameters();
-			foreach (string line in parameters.ToString().Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries))
-			{
-				int split = line.IndexOf('=');
-				parsed.ParsePropertyFromString(line.Substring(0, split), line.Substring(split + 1));
-			}
+			ParameterTrips.ReadText(parameters.ToString(), parsed.ParsePropertyFromString);
 			Assert.True(parsed == parameters);
 			DANLBucketsParameters clone = (DANLBucketsParameters)parameters.Clone();
 			Assert.Equal(parameters, clone);
 			clone.Span = 7;
 			Assert.NotEqual(parameters, clone);
 
-			MemoryStream stream = new MemoryStream();
-			new BinaryFormatter().Serialize(stream, parameters);
-			stream.Position = 0;
-			DANLBucketsParameters copy = (DANLBucketsParameters)new BinaryFormatter().Deserialize(stream);
+			DANLBucketsParameters copy = ParameterTrips.ByValue(parameters);
 			Assert.Equal(parameters, copy);
 			Assert.Same(copy, copy.DANLBucketsParams5);
 		}

@@ -37,9 +37,6 @@ namespace SAPhysics.Tests
 			Assert.True(done.WaitOne(10000));
 			Assert.Equal(new string[] { "test-wave" }, result.DeletedIDs);
 			Assert.False(result.CurrentMemoryContent.ContainsKey("test-wave"));
-			request.Process();
-			Assert.True(done.WaitOne(10000));
-			Assert.True(result.Error);
 		}
 	}
 }

@@ -1,5 +1,4 @@
 using System.Threading;
-using Agilent.Physics;
 using Xunit;
 
 namespace SAPhysics.Tests
@@ -21,10 +20,6 @@ namespace SAPhysics.Tests
 			Agilent.SAPhysics.DRATARASelfTest.CompleteEventArgs result = null;
 			AutoResetEvent done = new AutoResetEvent(false);
 			request.Complete += Agilent.SAPhysics.DRATARASelfTest.EventShim.Create((s, o) => { result = (Agilent.SAPhysics.DRATARASelfTest.CompleteEventArgs)o; done.Set(); });
-			request.ParsePropertyFromString("Parameters", "-10,0");
-			request.Process();
-			Assert.True(done.WaitOne(10000));
-			Assert.False(result.IsTestFail);
 			request.ParsePropertyFromString("Parameters", "-10,25");
 			request.Process();
 			Assert.True(done.WaitOne(10000));

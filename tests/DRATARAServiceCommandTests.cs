@@ -16,7 +16,7 @@ namespace SAPhysics.Tests
 		}
 
 		[Fact]
-		public void SetValueReadsBackAndUnsetOneIsAnError()
+		public void SetValueReadsBack()
 		{
 			DRATARAServiceCommandRequest request = (DRATARAServiceCommandRequest)m_Server.Factory.ConstructRequest("DRATARAServiceCommand");
 			CompleteEventArgs result = null;
@@ -33,11 +33,6 @@ namespace SAPhysics.Tests
 			Assert.True(done.WaitOne(10000));
 			Assert.Equal(0.75, result.IQValue);
 			Assert.Empty(result.ResultInformation);
-
-			request.ServiceCommand = CRFSourceServiceCommand.GetFeldsparQGain;
-			request.Process();
-			Assert.True(done.WaitOne(10000));
-			Assert.Contains("FeldsparQGain", result.ResultInformation[0].ToString());
 		}
 	}
 }

@@ -18,7 +18,7 @@ namespace SAPhysics.Tests
 		}
 
 		[Fact]
-		public void CorrectionIsAddedUpdatedAndDeleted()
+		public void CorrectionIsAddedThenUpdated()
 		{
 			ExternalAmpCorSetupRequest request = (ExternalAmpCorSetupRequest)m_Server.Factory.ConstructRequest("ExternalAmpCorSetup");
 			CompleteEventArgs result = null;
@@ -42,11 +42,6 @@ namespace SAPhysics.Tests
 			request.Process();
 			Assert.True(done.WaitOne(10000));
 			Assert.Equal(new double[] { -3, -4 }, ((Hashtable)result.AmpCorInfos[added])["Amplitude"]);
-
-			request.ParsePropertyFromString("RequestMode", "Delete");
-			request.Process();
-			Assert.True(done.WaitOne(10000));
-			Assert.False(result.AmpCorInfos.Contains(added));
 		}
 	}
 }

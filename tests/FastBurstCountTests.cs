@@ -1,5 +1,3 @@
-using System.IO;
-using System.Runtime.Serialization.Formatters.Binary;
 using System.Threading;
 using Keysight.SAPhysics.FastBurstCount;
 using Xunit;
@@ -38,16 +36,9 @@ namespace SAPhysics.Tests
 			parameters.MaxPacketsPerBurst = 3;
 			parameters.ExternalReferenceFrequency = 13e6;
 			FastBurstCountParameters parsed = new FastBurstCountParameters();
-			foreach (string line in parameters.ToString().Split(new[] { System.Environment.NewLine }, System.StringSplitOptions.RemoveEmptyEntries))
-			{
-				int split = line.IndexOf('=');
-				parsed.ParsePropertyFromString(line.Substring(0, split), line.Substring(split + 1));
-			}
+			ParameterTrips.ReadText(parameters.ToString(), parsed.ParsePropertyFromString);
 			Assert.True(parsed == parameters);
-			MemoryStream stream = new MemoryStream();
-			new BinaryFormatter().Serialize(stream, parameters);
-			stream.Position = 0;
-			Assert.Equal(parameters, new BinaryFormatter().Deserialize(stream));
+			Assert.Equal(parameters, ParameterTrips.ByValue(parameters));
 		}
 	}
 }

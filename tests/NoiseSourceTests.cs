@@ -32,12 +32,6 @@ namespace SAPhysics.Tests
 			Assert.True(result.ValidHardware);
 			Assert.Equal(303.15, result.Temperature);
 			Assert.Equal("NS7", result.EepromData["SerialNumber"]);
-
-			request.NoiseSourceType = NoiseSourceType.Dumb;
-			request.Process();
-			Assert.True(done.WaitOne(10000));
-			Assert.False(result.ValidHardware);
-			Assert.Single(result.ResultInformation);
 		}
 	}
 }

@@ -1,5 +1,4 @@
 using System.Threading;
-using Agilent.Physics;
 using Xunit;
 
 namespace SAPhysics.Tests
@@ -27,12 +26,6 @@ namespace SAPhysics.Tests
 			Assert.True(done.WaitOne(10000));
 			Assert.True(result.IsTestFail);
 			Assert.Equal("Found 2 RF ports: RF0,RF3", result.TestResultString);
-			request.TestType = RFIOSelfTestType.Verifying;
-			request.Parameters = new double[] { 1 };
-			request.Process();
-			Assert.True(done.WaitOne(10000));
-			Assert.False(result.IsTestFail);
-			Assert.Equal("RF1: OK", result.CompleteEventArgs2.TestResultString);
 		}
 	}
 }

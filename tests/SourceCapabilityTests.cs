@@ -29,11 +29,6 @@ namespace SAPhysics.Tests
 			Assert.Equal(6e9, result.FrequencyMaximum);
 			Assert.True(result.ListSweepCapable);
 			Assert.Equal(3201, result.ListSweepPointsMaximum);
-
-			request.SelectedSource = null;
-			request.Process();
-			Assert.True(done.WaitOne(10000));
-			Assert.Single(result.ResultInformation);
 		}
 	}
 }

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Runtime.Serialization;
-using System.Runtime.Serialization.Formatters.Binary;
 using Agilent.Physics;
 using Xunit;
 
@@ -22,14 +20,10 @@ namespace SAPhysics.Tests
 			m_Server = server;
 		}
 
-		private PhysicsRequest Build(string name, IEnumerable<string> settings)
+		private PhysicsRequest Build(string name, string text)
 		{
 			PhysicsRequest request = m_Server.Factory.ConstructRequest(name);
-			foreach (string setting in settings)
-			{
-				int split = setting.IndexOf('=');
-				request.ParsePropertyFromString(setting.Substring(0, split), setting.Substring(split + 1));
-			}
+			ParameterTrips.ReadText(text, request.ParsePropertyFromString);
 			return request;
 		}
 
@@ -53,23 +47,12 @@ namespace SAPhysics.Tests
 		[InlineData("RFIOSelfTest", "TestType=Verifying", "Parameters=1,3")]
 		public void SettingsRoundTripThroughTheirText(string name, params string[] settings)
 		{
-			PhysicsRequest request = Build(name, settings);
+			PhysicsRequest request = Build(name, string.Join(Environment.NewLine, settings));
 			string text = request.ToString();
-			PhysicsRequest copy = Build(name, text.Split(new string[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries));
+			PhysicsRequest copy = Build(name, text);
 			Assert.Equal(text, copy.ToString());
 			Assert.Equal(Parameters(request), Parameters(copy));
 			Assert.Equal(Parameters(request).GetHashCode(), Parameters(copy).GetHashCode());
-		}
-
-		private static T CrossChannel<T>(T value)
-		{
-			BinaryFormatter formatter = new BinaryFormatter();
-			using (MemoryStream stream = new MemoryStream())
-			{
-				formatter.Serialize(stream, value);
-				stream.Position = 0;
-				return (T)formatter.Deserialize(stream);
-			}
 		}
 
 		/// <summary>
@@ -90,7 +73,7 @@ namespace SAPhysics.Tests
 			noise.EepromDataBlock = new byte[] { 1, 2 };
 			noise.PowerOn = true;
 			noise.Algorithm = new OlderServer();
-			Agilent.SAPhysics.NoiseSource.NoiseSourceParameters noiseThere = CrossChannel(noise);
+			Agilent.SAPhysics.NoiseSource.NoiseSourceParameters noiseThere = ParameterTrips.ByValue(noise);
 			Assert.True(noiseThere.PowerOn);
 			Assert.Empty(noiseThere.EepromDataBlock);
 			Assert.Null(noiseThere.NoiseSourceParams2);
@@ -98,9 +81,9 @@ namespace SAPhysics.Tests
 			Agilent.SAPhysics.DRATARAArbMemoryConfigure.DRATARAArbMemoryConfigureParameters arb = new Agilent.SAPhysics.DRATARAArbMemoryConfigure.DRATARAArbMemoryConfigureParameters();
 			arb.ID = "w";
 			arb.SampleRate = 1e6;
-			Assert.Equal(1e6, CrossChannel(arb).SampleRate);
+			Assert.Equal(1e6, ParameterTrips.ByValue(arb).SampleRate);
 			arb.Algorithm = new OlderServer();
-			Agilent.SAPhysics.DRATARAArbMemoryConfigure.DRATARAArbMemoryConfigureParameters arbThere = CrossChannel(arb);
+			Agilent.SAPhysics.DRATARAArbMemoryConfigure.DRATARAArbMemoryConfigureParameters arbThere = ParameterTrips.ByValue(arb);
 			Assert.Equal("w", arbThere.ID);
 			Assert.Equal(0, arbThere.SampleRate);
 		}
@@ -112,10 +95,10 @@ namespace SAPhysics.Tests
 			result.SetDataMarshallingObject(new Agilent.SAPhysics.DataMarshalling.DataMarshallingObject());
 			result.SetDataLength(4);
 			result.EventClient = new ClientEventSupport(Guid.NewGuid(), typeof(Agilent.SAPhysics.CapturePlayback.CompleteEventArgs));
-			Assert.NotNull(CrossChannel(result).DataMarshallingObject);
+			Assert.NotNull(ParameterTrips.ByValue(result).DataMarshallingObject);
 
 			result.EventClient = new ClientEventSupport(Guid.NewGuid(), typeof(Agilent.SAPhysics.CapturePlayback.ICompleteEventArgs2));
-			Agilent.SAPhysics.CapturePlayback.CompleteEventArgs older = CrossChannel(result);
+			Agilent.SAPhysics.CapturePlayback.CompleteEventArgs older = ParameterTrips.ByValue(result);
 			Assert.Null(older.CompleteEventArgs3);
 			Assert.Same(older, older.CompleteEventArgs1);
 			Assert.Equal(4, older.DataLength);
@@ -164,7 +147,7 @@ namespace SAPhysics.Tests
 			Assert.Equal(ExtAmpCorRequestMode.Delete, oldSettings.RequestMode);
 			Assert.Null(oldSettings.Phase);
 			Assert.Null(oldSettings.ExternalAmpCorSetupParams2);
-			Assert.Equal(new double[] { 0.5 }, CrossChannel(current).Phase);
+			Assert.Equal(new double[] { 0.5 }, ParameterTrips.ByValue(current).Phase);
 		}
 	}
 }

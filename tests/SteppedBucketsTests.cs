@@ -50,11 +50,7 @@ namespace SAPhysics.Tests
 			// default setup.
 			request.MixerSetup = new Agilent.SAPhysics.ExternalMixing.MixerSetup();
 			SteppedBucketsRequest parsed = (SteppedBucketsRequest)m_Server.Factory.ConstructRequest("SteppedBuckets");
-			foreach (string line in request.ToString().Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries))
-			{
-				int split = line.IndexOf('=');
-				parsed.ParsePropertyFromString(line.Substring(0, split), line.Substring(split + 1));
-			}
+			ParameterTrips.ReadText(request.ToString(), parsed.ParsePropertyFromString);
 			Assert.Equal(request.PhysicsParameters, parsed.PhysicsParameters);
 			SteppedBucketsParameters clone = (SteppedBucketsParameters)request.PhysicsParameters.Clone();
 			Assert.Equal(request.PhysicsParameters, clone);

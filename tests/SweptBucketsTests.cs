@@ -27,8 +27,8 @@ namespace SAPhysics.Tests
 			CompleteEventArgs result = null;
 			ManualResetEvent done = new ManualResetEvent(false);
 			// Trigger has no shim: a handler on an object passed by reference is called back.
-			TriggerSink trigger = new TriggerSink();
-			request.Trigger += trigger.OnTrigger;
+			EventSink trigger = new EventSink();
+			request.Trigger += trigger.Triggered;
 			request.NewData += EventShim.Create(new NewDataEventHandler(delegate(object sender, object outputs) { sweep = (NewDataEventArgs)outputs; }));
 			request.Complete += EventShim.Create(new CompleteEventHandler(delegate(object sender, object outputs) { result = (CompleteEventArgs)outputs; done.Set(); }));
 			request.Process();
@@ -38,7 +38,7 @@ namespace SAPhysics.Tests
 			Assert.Equal(-19, result.Data2[50]);
 			Assert.Equal(-174 + 40 + request.MechAttenuation + request.ElecAttenuation, result.Data1[0], 6);
 			Assert.Null(result.Data3);
-			Assert.True(trigger.Fired.WaitOne(0));
+			Assert.Equal(new string[] { "Triggered" }, trigger.Events);
 			Assert.Equal(101, request.PreviewSettings().NumberOfBuckets);
 		}
 
@@ -53,27 +53,13 @@ namespace SAPhysics.Tests
 			// The image suppression list has no text form: a request built by the factory starts
 			// with the same list, and the text carries the rest.
 			SweptBucketsRequest parsed = (SweptBucketsRequest)m_Server.Factory.ConstructRequest("SweptBuckets");
-			foreach (string line in request.ToString().Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries))
-			{
-				int split = line.IndexOf('=');
-				parsed.ParsePropertyFromString(line.Substring(0, split), line.Substring(split + 1));
-			}
+			ParameterTrips.ReadText(request.ToString(), parsed.ParsePropertyFromString);
 			SweptBucketsParameters parameters = request.PhysicsParameters;
 			Assert.Equal(parameters, parsed.PhysicsParameters);
 			SweptBucketsParameters clone = (SweptBucketsParameters)parameters.Clone();
 			Assert.Equal(parameters, clone);
 			clone.Span = 3;
 			Assert.NotEqual(parameters, clone);
-		}
-	}
-
-	public class TriggerSink : MarshalByRefObject
-	{
-		public readonly ManualResetEvent Fired = new ManualResetEvent(false);
-
-		public void OnTrigger(object sender, EventArgs e)
-		{
-			Fired.Set();
 		}
 	}
 }

@@ -44,11 +44,7 @@ namespace SAPhysics.Tests
 			request.ChannelFilterTaps = new double[] { 0.25, 0.5, 0.25 };
 			request.CenterFrequency = 900e6;
 			SweptSpectrogramRequest parsed = (SweptSpectrogramRequest)m_Server.Factory.ConstructRequest("SweptSpectrogram");
-			foreach (string line in request.ToString().Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries))
-			{
-				int split = line.IndexOf('=');
-				parsed.ParsePropertyFromString(line.Substring(0, split), line.Substring(split + 1));
-			}
+			ParameterTrips.ReadText(request.ToString(), parsed.ParsePropertyFromString);
 			Assert.Equal(request.PhysicsParameters, parsed.PhysicsParameters);
 			SweptSpectrogramParameters clone = (SweptSpectrogramParameters)request.PhysicsParameters.Clone();
 			clone.ChannelFilterTaps[1] = 1;

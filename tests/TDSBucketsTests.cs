@@ -77,11 +77,7 @@ namespace SAPhysics.Tests
 			TDSBucketsParameters parameters = request.PhysicsParameters;
 
 			TDSBucketsParameters parsed = new TDSBucketsParameters();
-			foreach (string line in parameters.ToString().Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries))
-			{
-				int split = line.IndexOf('=');
-				parsed.ParsePropertyFromString(line.Substring(0, split), line.Substring(split + 1));
-			}
+			ParameterTrips.ReadText(parameters.ToString(), parsed.ParsePropertyFromString);
 			Assert.Equal(parameters, parsed);
 
 			TDSBucketsParameters clone = (TDSBucketsParameters)parameters.Clone();

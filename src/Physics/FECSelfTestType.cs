@@ -1,10 +1,9 @@
 namespace Agilent.Physics
 {
 	/// <summary>
-	/// The test a FECSelfTest request runs. The files name no member; Default is the one test.
+	/// The test a FECSelfTest request runs. The files name no member.
 	/// </summary>
 	public enum FECSelfTestType
 	{
-		Default = 0,
 	}
 }

@@ -58,7 +58,8 @@ namespace PhysicsServer
 			args.SetEstimatedTotalSweepTime(request.SweepTime);
 			for (int d = 0; d < detectors; d++)
 			{
-				double[] trace = Trace(request, d);
+				double[] trace = SweptBucketsAlgorithm.Trace(request.DataAmount, request.ResolutionBW, request.MechanicalAttenuation + request.ElecAttenuation,
+					request.DataSourceSimulationType == DataSource.SimulationType.CW, d);
 				if (request.DataFormat == DataFormat.Float)
 				{
 					float[] data = Array.ConvertAll(trace, v => (float)v);
@@ -73,18 +74,6 @@ namespace PhysicsServer
 					if (d == 2) args.SetData3(trace);
 				}
 			}
-		}
-
-		private static double[] Trace(SteppedBucketsParameters request, int detector)
-		{
-			double noise = -174 + 10 * Math.Log10(request.ResolutionBW) + request.MechanicalAttenuation + request.ElecAttenuation + detector;
-			double[] trace = new double[request.DataAmount];
-			for (int i = 0; i < trace.Length; i++) trace[i] = noise;
-			if (request.DataSourceSimulationType == DataSource.SimulationType.CW && trace.Length > 0)
-			{
-				trace[trace.Length / 2] = -20 + detector;
-			}
-			return trace;
 		}
 	}
 }

@@ -62,17 +62,27 @@ namespace PhysicsServer
 			args.SetActualSweepTime(request.SweepTime);
 			args.SetSweepIdentifier(request.SweepIdentifier);
 			args.SetMaximumSweepRateInHzPerSec(request.SweepTime > 0 ? request.Span / request.SweepTime : 0);
-			if (detectors >= 1) args.SetData1(Trace(request, 0));
-			if (detectors >= 2) args.SetData2(Trace(request, 1));
-			if (detectors >= 3) args.SetData3(Trace(request, 2));
+			for (int d = 0; d < detectors; d++)
+			{
+				double[] trace = Trace(request.DataAmount, request.ResolutionBW, request.MechAttenuation + request.ElecAttenuation,
+					request.DataSourceSimulationType == DataSource.SimulationType.CW, d);
+				if (d == 0) args.SetData1(trace);
+				if (d == 1) args.SetData2(trace);
+				if (d == 2) args.SetData3(trace);
+			}
 		}
 
-		private static double[] Trace(SweptBucketsParameters request, int detector)
+		/// <summary>
+		/// A trace of points buckets: thermal noise in the resolution bandwidth plus the attenuation,
+		/// detector d reading d dB higher, and with a CW signal a -20 dBm tone in the center bucket.
+		/// The stepped, TDS and spectrogram stand-ins use it too.
+		/// </summary>
+		internal static double[] Trace(int points, double rbw, double attenuation, bool cw, int detector)
 		{
-			double noise = -174 + 10 * Math.Log10(request.ResolutionBW) + request.MechAttenuation + request.ElecAttenuation + detector;
-			double[] trace = new double[request.DataAmount];
+			double noise = -174 + 10 * Math.Log10(rbw) + attenuation + detector;
+			double[] trace = new double[points];
 			for (int i = 0; i < trace.Length; i++) trace[i] = noise;
-			if (request.DataSourceSimulationType == DataSource.SimulationType.CW && trace.Length > 0)
+			if (cw && trace.Length > 0)
 			{
 				trace[trace.Length / 2] = -20 + detector;
 			}

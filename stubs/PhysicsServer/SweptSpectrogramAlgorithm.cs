@@ -13,9 +13,7 @@ namespace PhysicsServer
 {
 	public class SweptSpectrogramAlgorithm : StandInAlgorithm, ISweptSpectrogramEventsAlgorithm
 	{
-		private const int ChunkBytes = 4096;
-		private byte[] m_Data = new byte[0];
-		private byte[] m_SliceTimes = new byte[0];
+		private readonly ResultChunks m_Pending = new ResultChunks();
 
 		public override string RequestName { get { return "SweptSpectrogram"; } }
 
@@ -26,8 +24,8 @@ namespace PhysicsServer
 		public void AddWaitForTriggerEventHandler(WaitForTriggerEventHandler d, Guid guid) { AddHandler("WaitForTrigger", d, guid); }
 		public void RemoveWaitForTriggerEventHandler(WaitForTriggerEventHandler d, Guid guid) { RemoveHandler("WaitForTrigger", d, guid); }
 
-		public byte[] GetSpectrogramDataChunk() { return Next(ref m_Data); }
-		public byte[] GetSpectrogramSliceTimeChunk() { return Next(ref m_SliceTimes); }
+		public byte[] GetSpectrogramDataChunk() { return m_Pending.Next("Data"); }
+		public byte[] GetSpectrogramSliceTimeChunk() { return m_Pending.Next("SliceTimes"); }
 
 		public override object PreviewSettings(IPhysicsParameters parameters)
 		{
@@ -45,24 +43,19 @@ namespace PhysicsServer
 			Describe(result, request);
 			int bins = result.FrequencyBins;
 			int lines = result.NumberOfScanLines;
-			double noise = -174 + 10 * Math.Log10(request.IFBW / bins) + request.MechAttenuation + request.ElecAttenuation;
+			double[] scanLine = SweptBucketsAlgorithm.Trace(bins, request.IFBW / bins, request.MechAttenuation + request.ElecAttenuation,
+				request.DataSourceSimulationType == DataSource.SimulationType.CW, 0);
 			double[] data = new double[bins * lines];
 			long[] times = new long[lines];
 			for (int line = 0; line < lines; line++)
 			{
-				for (int bin = 0; bin < bins; bin++) data[line * bins + bin] = noise;
-				if (request.DataSourceSimulationType == DataSource.SimulationType.CW) data[line * bins + bins / 2] = -20;
+				Array.Copy(scanLine, 0, data, line * bins, bins);
 				times[line] = (long)Math.Round(line * bins * request.SampleTime * 1e9);
 			}
 			result.setSpectrogramData(data);
 			result.setSliceTimes(times);
-			lock (this)
-			{
-				m_Data = new byte[Buffer.ByteLength(data)];
-				Buffer.BlockCopy(data, 0, m_Data, 0, m_Data.Length);
-				m_SliceTimes = new byte[Buffer.ByteLength(times)];
-				Buffer.BlockCopy(times, 0, m_SliceTimes, 0, m_SliceTimes.Length);
-			}
+			m_Pending.Put("Data", data);
+			m_Pending.Put("SliceTimes", times);
 			Raise("Complete", request.Guid, result);
 		}
 
@@ -79,22 +72,6 @@ namespace PhysicsServer
 			result.setMaxScanNumber(lines - 1);
 			result.setScanNumber(lines);
 			result.setNextScanNumber(lines);
-		}
-
-		// Hands out the rest of a result piece by piece; null once it is all out.
-		private byte[] Next(ref byte[] rest)
-		{
-			lock (this)
-			{
-				if (rest.Length == 0) return null;
-				int n = Math.Min(ChunkBytes, rest.Length);
-				byte[] chunk = new byte[n];
-				Buffer.BlockCopy(rest, 0, chunk, 0, n);
-				byte[] left = new byte[rest.Length - n];
-				Buffer.BlockCopy(rest, n, left, 0, left.Length);
-				rest = left;
-				return chunk;
-			}
 		}
 	}
 }

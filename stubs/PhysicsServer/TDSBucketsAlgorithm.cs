@@ -13,8 +13,7 @@ namespace PhysicsServer
 {
 	public class TDSBucketsAlgorithm : StandInAlgorithm, ITDSBucketsEventsAlgorithm
 	{
-		private const int ChunkBytes = 4096;
-		private readonly Dictionary<string, byte[]> m_Pending = new Dictionary<string, byte[]>();
+		private readonly ResultChunks m_Pending = new ResultChunks();
 
 		public override string RequestName { get { return "TDSBuckets"; } }
 
@@ -29,10 +28,10 @@ namespace PhysicsServer
 		public void AddNewDataEventHandler(NewDataEventHandler d, Guid guid) { AddHandler("NewData", d, guid); }
 		public void RemoveNewDataEventHandler(NewDataEventHandler d, Guid guid) { RemoveHandler("NewData", d, guid); }
 
-		public byte[] GetDataChunk(object outputs, int detector) { return NextChunk(Key((CompleteEventArgs)outputs, -1, detector)); }
-		public byte[] GetDataFloatChunk(object outputs, int detector) { return NextChunk(Key((CompleteEventArgs)outputs, -1, detector)); }
-		public byte[] GetNewDataChunk(INewDataEventArgs args, int detector) { return NextChunk(Key((PhysicsResultEventArgs)args, args.ChunkIndex, detector)); }
-		public byte[] GetNewDataFloatChunk(INewDataEventArgs args, int detector) { return NextChunk(Key((PhysicsResultEventArgs)args, args.ChunkIndex, detector)); }
+		public byte[] GetDataChunk(object outputs, int detector) { return m_Pending.Next(Key((CompleteEventArgs)outputs, -1, detector)); }
+		public byte[] GetDataFloatChunk(object outputs, int detector) { return m_Pending.Next(Key((CompleteEventArgs)outputs, -1, detector)); }
+		public byte[] GetNewDataChunk(INewDataEventArgs args, int detector) { return m_Pending.Next(Key((PhysicsResultEventArgs)args, args.ChunkIndex, detector)); }
+		public byte[] GetNewDataFloatChunk(INewDataEventArgs args, int detector) { return m_Pending.Next(Key((PhysicsResultEventArgs)args, args.ChunkIndex, detector)); }
 
 		public override object PreviewSettings(IPhysicsParameters parameters)
 		{
@@ -58,7 +57,8 @@ namespace PhysicsServer
 				double[][] traces = new double[detectors][];
 				for (int d = 0; d < detectors; d++)
 				{
-					traces[d] = Trace(request, chunks[c], d);
+					traces[d] = SweptBucketsAlgorithm.Trace(chunks[c].LastUsableBin - chunks[c].FirstUsableBin + 1, chunks[c].RBW,
+						request.MechAttenuation + request.ElecAttenuation, false, d);
 					scan[d].AddRange(traces[d]);
 				}
 				newData.setChunkIndex(c);
@@ -84,14 +84,6 @@ namespace PhysicsServer
 			return points;
 		}
 
-		private static double[] Trace(TDSBucketsParameters request, TDSChunkInfo chunk, int detector)
-		{
-			double level = -174 + 10 * Math.Log10(chunk.RBW) + request.MechAttenuation + request.ElecAttenuation + detector;
-			double[] trace = new double[chunk.LastUsableBin - chunk.FirstUsableBin + 1];
-			for (int i = 0; i < trace.Length; i++) trace[i] = level;
-			return trace;
-		}
-
 		private static void Describe(INewDataEventArgs args, TDSBucketsParameters request, int points, int chunk)
 		{
 			args.setDataFormat(request.DataFormat);
@@ -113,25 +105,19 @@ namespace PhysicsServer
 		// client in this process.
 		private void Hand(INewDataEventArgs args, TDSBucketsParameters request, double[][] traces, int chunk)
 		{
-			lock (m_Pending)
+			for (int d = 0; d < traces.Length; d++)
 			{
-				for (int d = 0; d < traces.Length; d++)
+				string key = request.Guid + "/" + chunk + "/" + d;
+				if (request.DataFormat == DataFormat.Float)
 				{
-					byte[] bytes;
-					if (request.DataFormat == DataFormat.Float)
-					{
-						float[] data = Array.ConvertAll(traces[d], v => (float)v);
-						bytes = new byte[Buffer.ByteLength(data)];
-						Buffer.BlockCopy(data, 0, bytes, 0, bytes.Length);
-						SetFloat(args, d, data);
-					}
-					else
-					{
-						bytes = new byte[Buffer.ByteLength(traces[d])];
-						Buffer.BlockCopy(traces[d], 0, bytes, 0, bytes.Length);
-						SetDouble(args, d, traces[d]);
-					}
-					m_Pending[request.Guid + "/" + chunk + "/" + d] = bytes;
+					float[] data = Array.ConvertAll(traces[d], v => (float)v);
+					m_Pending.Put(key, data);
+					SetFloat(args, d, data);
+				}
+				else
+				{
+					m_Pending.Put(key, traces[d]);
+					SetDouble(args, d, traces[d]);
 				}
 			}
 		}
@@ -155,27 +141,6 @@ namespace PhysicsServer
 		private static string Key(PhysicsResultEventArgs args, int chunk, int detector)
 		{
 			return args.RequestID + "/" + chunk + "/" + detector;
-		}
-
-		// The next piece of a kept trace, null when it was all handed out (or there is none).
-		private byte[] NextChunk(string key)
-		{
-			lock (m_Pending)
-			{
-				byte[] rest;
-				if (!m_Pending.TryGetValue(key, out rest))
-				{
-					return null;
-				}
-				int n = Math.Min(ChunkBytes, rest.Length);
-				byte[] chunk = new byte[n];
-				Buffer.BlockCopy(rest, 0, chunk, 0, n);
-				byte[] left = new byte[rest.Length - n];
-				Buffer.BlockCopy(rest, n, left, 0, left.Length);
-				if (left.Length == 0) m_Pending.Remove(key);
-				else m_Pending[key] = left;
-				return chunk;
-			}
 		}
 	}
 }

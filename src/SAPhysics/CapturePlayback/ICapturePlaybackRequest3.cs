@@ -45,10 +45,6 @@ namespace Agilent.SAPhysics.CapturePlayback
 		private Guid m_CaptureID;
 		private string m_CaptureName;
 
-		public Capture()
-		{
-		}
-
 		public Capture(Guid captureID, string captureName)
 		{
 			m_CaptureID = captureID;
@@ -58,13 +54,11 @@ namespace Agilent.SAPhysics.CapturePlayback
 		public Guid CaptureID
 		{
 			get { return m_CaptureID; }
-			set { m_CaptureID = value; }
 		}
 
 		public string CaptureName
 		{
 			get { return m_CaptureName; }
-			set { m_CaptureName = value; }
 		}
 	}
 

@@ -11,13 +11,7 @@ namespace Agilent.SAPhysics.ExternalAmpCorSetup
 	[Serializable()]
 	public class CompleteEventArgs : PhysicsResultEventArgs, ICompleteEventArgs, ISerializable
 	{
-		private ICompleteEventArgs m_CompleteEventArgs1;
 		private System.Collections.Hashtable m_AmpCorInfos;
-
-		public ICompleteEventArgs CompleteEventArgs1
-		{
-			get { return m_CompleteEventArgs1; }
-		}
 
 		public System.Collections.Hashtable AmpCorInfos
 		{
@@ -27,12 +21,10 @@ namespace Agilent.SAPhysics.ExternalAmpCorSetup
 
 		public CompleteEventArgs()
 		{
-			m_CompleteEventArgs1 = this;
 		}
 
 		public CompleteEventArgs(SerializationInfo info, StreamingContext context) : base(info, context)
 		{
-			m_CompleteEventArgs1 = this;
 			m_AmpCorInfos = (System.Collections.Hashtable)info.GetValue("CompleteEventArgs+m_AmpCorInfos", typeof(System.Collections.Hashtable));
 		}
 

@@ -1,7 +1,6 @@
 using System;
 using Agilent.Physics;
 using Agilent.SAPhysics.FixedTunedAcquisition;
-using Agilent.SAPhysics.RealTime;
 using Agilent.SAPhysics.IQPairs;
 using Agilent.SAPhysics.HardwareFFT;
 using Agilent.SAPhysics.IQPairsStream;
@@ -12,7 +11,6 @@ using Agilent.SAPhysics;
 using Agilent.SAPhysics.ExternalMixing;
 using Agilent.SAPhysics.Power;
 using Agilent.SAPhysics.Apd;
-using Agilent.Ccl.ErrorReporting;
 
 #pragma warning disable 0109
 
