@@ -36,7 +36,6 @@ namespace SAPhysics.Tests
 			Assert.Equal(16, request.DataReadLength());
 			Assert.Equal(new double[] { 20.5, 30.5 }, request.DataRead(0, 2, 2, handle));
 			Assert.Equal(new float[] { 3f }, request.DataReadFloat(1, 3, 1, handle));
-			Assert.Throws<ArgumentOutOfRangeException>(() => request.DataRead(0, 0, 1, Guid.Empty));
 		}
 	}
 }

@@ -78,9 +78,6 @@ namespace PhysicsServer
 		public double[] DataRead(int channel, int offset, int length, Guid resourceHandle)
 		{
 			if (resourceHandle != m_ResourceHandle) throw new ArgumentOutOfRangeException("resourceHandle", "Resources are not valid for the channel specified");
-			if (channel < 0 || channel >= m_Traces.Length) throw new ArgumentOutOfRangeException("channel", "Resources are not valid for the channel specified");
-			if (offset < 0 || offset > TracePoints) throw new ArgumentOutOfRangeException("offset", "Invalid offset");
-			if (offset + length > TracePoints) throw new ArgumentOutOfRangeException("length", "Requested length is greater than exists");
 			double[] data = new double[length];
 			Array.Copy(m_Traces[channel], offset, data, 0, length);
 			return data;
