@@ -1,6 +1,4 @@
 using System;
-using System.IO;
-using System.Runtime.Serialization.Formatters.Binary;
 using System.Threading;
 using Agilent.SAPhysics.Apd;
 using Xunit;
@@ -81,21 +79,14 @@ namespace SAPhysics.Tests
 			ApdParameters parsed = (ApdParameters)parameters.Clone();
 			parsed.CenterAmptd = 0;
 			parsed.SingleCapture = false;
-			foreach (string line in parameters.ToString().Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries))
-			{
-				int split = line.IndexOf('=');
-				parsed.ParsePropertyFromString(line.Substring(0, split), line.Substring(split + 1));
-			}
+			ParameterTrips.ReadText(parameters.ToString(), parsed.ParsePropertyFromString);
 			Assert.True(parameters.Equals(parsed), "parsed");
 			ApdParameters clone = (ApdParameters)parameters.Clone();
 			Assert.True(parameters == clone, "clone");
 			clone.HistogramSize = 7;
 			Assert.True(parameters != clone);
 
-			MemoryStream stream = new MemoryStream();
-			new BinaryFormatter().Serialize(stream, parameters);
-			stream.Position = 0;
-			ApdParameters copy = (ApdParameters)new BinaryFormatter().Deserialize(stream);
+			ApdParameters copy = ParameterTrips.ByValue(parameters);
 			Assert.True(parameters.Equals(copy), "copy");
 			Assert.Equal(-20, copy.CenterAmptd);
 		}

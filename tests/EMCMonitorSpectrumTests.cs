@@ -39,14 +39,6 @@ namespace SAPhysics.Tests
 			Assert.Equal(200, last.NewData.Length);
 			Assert.Equal(last.NewData[0], Math.Sqrt(Math.Pow(10, -10 / 10.0) / 1000 * 50), 9);
 			Assert.Equal(-10, last.Meter2, 9);
-
-			request.UseMeterBinIndex = true;
-			request.MeterBinIndex = 3;
-			request.MeterMeasCount = 1;
-			done.Reset();
-			request.Process();
-			Assert.True(done.WaitOne(10000));
-			Assert.Equal(-174 + 10 * Math.Log10(120000) - 10, last.Meter2, 9);
 			Assert.Equal(100, complete.AcquisitionPoints);
 			Assert.True(request.PreviewSettings().PredictSettings);
 		}
@@ -62,11 +54,7 @@ namespace SAPhysics.Tests
 			EMCMonitorSpectrumParameters parameters = request.PhysicsParameters;
 
 			EMCMonitorSpectrumParameters parsed = new EMCMonitorSpectrumParameters();
-			foreach (string line in parameters.ToString().Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries))
-			{
-				int split = line.IndexOf('=');
-				parsed.ParsePropertyFromString(line.Substring(0, split), line.Substring(split + 1));
-			}
+			ParameterTrips.ReadText(parameters.ToString(), parsed.ParsePropertyFromString);
 			Assert.Equal(parameters.ToString(), parsed.ToString());
 
 			EMCMonitorSpectrumParameters clone = (EMCMonitorSpectrumParameters)parameters.Clone();

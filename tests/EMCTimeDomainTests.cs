@@ -54,11 +54,7 @@ namespace SAPhysics.Tests
 			EMCTimeDomainParameters parameters = request.PhysicsParameters;
 
 			EMCTimeDomainParameters parsed = new EMCTimeDomainParameters();
-			foreach (string line in parameters.ToString().Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries))
-			{
-				int split = line.IndexOf('=');
-				parsed.ParsePropertyFromString(line.Substring(0, split), line.Substring(split + 1));
-			}
+			ParameterTrips.ReadText(parameters.ToString(), parsed.ParsePropertyFromString);
 			Assert.Equal(parameters.ToString(), parsed.ToString());
 
 			EMCTimeDomainParameters clone = (EMCTimeDomainParameters)parameters.Clone();

@@ -47,11 +47,7 @@ namespace SAPhysics.Tests
 			HardwareFFTParameters parameters = request.PhysicsParameters;
 
 			HardwareFFTParameters parsed = new HardwareFFTParameters();
-			foreach (string line in parameters.ToString().Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries))
-			{
-				int split = line.IndexOf('=');
-				parsed.ParsePropertyFromString(line.Substring(0, split), line.Substring(split + 1));
-			}
+			ParameterTrips.ReadText(parameters.ToString(), parsed.ParsePropertyFromString);
 			Assert.Equal(parameters.ToString(), parsed.ToString());
 
 			HardwareFFTParameters clone = (HardwareFFTParameters)parameters.Clone();

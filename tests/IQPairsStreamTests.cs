@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
-using System.Runtime.Serialization.Formatters.Binary;
 using System.Threading;
 using Agilent.SAPhysics.IQPairsStream;
 using Xunit;
@@ -63,21 +61,14 @@ namespace SAPhysics.Tests
 			IQPairsStreamParameters parsed = (IQPairsStreamParameters)parameters.Clone();
 			parsed.StreamLength = 0;
 			parsed.UpdateRate = 0;
-			foreach (string line in parameters.ToString().Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries))
-			{
-				int split = line.IndexOf('=');
-				parsed.ParsePropertyFromString(line.Substring(0, split), line.Substring(split + 1));
-			}
+			ParameterTrips.ReadText(parameters.ToString(), parsed.ParsePropertyFromString);
 			Assert.True(parameters.Equals(parsed), "parsed");
 			IQPairsStreamParameters clone = (IQPairsStreamParameters)parameters.Clone();
 			Assert.True(parameters.Equals(clone), "clone");
 			clone.OverloadStatusPollingRate = 2;
 			Assert.False(parameters.Equals(clone));
 
-			MemoryStream stream = new MemoryStream();
-			new BinaryFormatter().Serialize(stream, parameters);
-			stream.Position = 0;
-			IQPairsStreamParameters copy = (IQPairsStreamParameters)new BinaryFormatter().Deserialize(stream);
+			IQPairsStreamParameters copy = ParameterTrips.ByValue(parameters);
 			Assert.True(parameters.Equals(copy), "copy");
 			Assert.Equal(5000000000L, copy.StreamLength);
 		}

@@ -34,7 +34,7 @@ namespace SAPhysics.Tests
 			request.IQStreaming = (IQStreamingState)1;
 			double noise = -174 + 10 * Math.Log10(1e6 / 64);
 
-			TriggerCounter triggers = new TriggerCounter();
+			IQTriggerCounter triggers = new IQTriggerCounter();
 			NewSpectrumDataEventArgs spectrum = null;
 			NewPersistenceDataEventArgs persistence = null;
 			NewSpectrogramDataEventArgs spectrogram = null;
@@ -43,9 +43,9 @@ namespace SAPhysics.Tests
 			StreamingEventArgs streaming = null;
 			CompleteEventArgs complete = null;
 			ManualResetEvent done = new ManualResetEvent(false);
-			request.WaitingToArmTrigger += triggers.Raised;
-			request.WaitForTrigger += triggers.Raised;
-			request.Triggered += triggers.Triggered;
+			request.WaitingToArmTrigger += triggers.OnWaitingToArmTrigger;
+			request.WaitForTrigger += triggers.OnWaitForTrigger;
+			request.Triggered += triggers.OnTriggered;
 			request.NewSpectrumData += EventShim.Create(new NewSpectrumDataEventHandler(delegate(object sender, object outputs) { spectrum = (NewSpectrumDataEventArgs)outputs; }));
 			request.NewPersistenceData += EventShim.Create(new NewPersistenceDataEventHandler(delegate(object sender, object outputs) { persistence = (NewPersistenceDataEventArgs)outputs; }));
 			request.NewSpectrogramData += EventShim.Create(new NewSpectrogramDataEventHandler(delegate(object sender, ref object outputs) { spectrogram = (NewSpectrogramDataEventArgs)outputs; }));
@@ -56,7 +56,7 @@ namespace SAPhysics.Tests
 			request.Process();
 			Assert.True(done.WaitOne(20000));
 
-			Assert.Equal(3, triggers.Count);
+			Assert.Equal(3, triggers.WaitingToArmTrigger + triggers.WaitForTrigger + triggers.Triggered);
 			Assert.Equal(noise, spectrum.AverageDetectorTrace[0], 6);
 			Assert.Equal(-10 + 3, spectrum.PeakDetectorTrace[32], 6);
 			Assert.Equal(-10 - 3, spectrum.PitDetectorTrace[32], 6);
@@ -74,15 +74,6 @@ namespace SAPhysics.Tests
 			Assert.Equal(complete.Data[0], Math.Sqrt(complete.Data[2 * 16] * complete.Data[2 * 16] + complete.Data[2 * 16 + 1] * complete.Data[2 * 16 + 1]), 9);
 			Assert.Equal(complete.Data[2 * 2999 + 1], complete.Data[0] * Math.Sin(2 * Math.PI * 2999 / 16), 9);
 			Assert.Equal(64, request.PreviewSettings().ActualFrequencyBins);
-		}
-
-		// The trigger events have no shim: a caller hands the server a handler of an object passed
-		// by reference.
-		private class TriggerCounter : MarshalByRefObject
-		{
-			public int Count;
-			public void Raised(object sender, object args) { Interlocked.Increment(ref Count); }
-			public void Triggered(object sender, EventArgs args) { Interlocked.Increment(ref Count); }
 		}
 
 		// A sender in this process is no proxy: the shims hand the args on as they came, chunk by
@@ -121,11 +112,7 @@ namespace SAPhysics.Tests
 			RealTimeSAParameters parameters = request.PhysicsParameters;
 
 			RealTimeSAParameters parsed = new RealTimeSAParameters();
-			foreach (string line in parameters.ToString().Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries))
-			{
-				int split = line.IndexOf('=');
-				parsed.ParsePropertyFromString(line.Substring(0, split), line.Substring(split + 1));
-			}
+			ParameterTrips.ReadText(parameters.ToString(), parsed.ParsePropertyFromString);
 			Assert.Equal(parameters.ToString(), parsed.ToString());
 			Assert.Equal(FFTWindowType.Kaiser, parsed.FFTWindow);
 
@@ -148,11 +135,7 @@ namespace SAPhysics.Tests
 			buffer.ParsePropertyFromString("SliceData", "1.5,-2,3");
 			buffer.ParsePropertyFromString("NumSlices", "3");
 			SpectrogramPlaybackBuffer parsed = new SpectrogramPlaybackBuffer();
-			foreach (string line in buffer.ToString().Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries))
-			{
-				int split = line.IndexOf('=');
-				parsed.ParsePropertyFromString(line.Substring(0, split), line.Substring(split + 1));
-			}
+			ParameterTrips.ReadText(buffer.ToString(), parsed.ParsePropertyFromString);
 			Assert.Equal(new double[] { 1.5, -2, 3 }, parsed.SliceData);
 			Assert.True(buffer == parsed);
 			SpectrogramPlaybackBuffer clone = (SpectrogramPlaybackBuffer)buffer.Clone();

@@ -68,7 +68,7 @@ namespace PhysicsServer
 			double[] meters = new double[4];
 			for (int d = 0; d < Math.Min(Math.Max(request.NumDetectors, 0), 4); d++)
 			{
-				meters[d] = tone ? -10 : noise + Offset(modes[d]);
+				meters[d] = tone ? -10 : noise + EMCTimeDomainAlgorithm.Offset(modes[d]);
 			}
 			double[] iq = IQ(request, tone ? -10 : noise);
 
@@ -108,7 +108,8 @@ namespace PhysicsServer
 			Raise("Complete", request.Guid, complete);
 		}
 
-		private static double[] IQ(EMCMonitorSpectrumParameters request, double level)
+		// AcquisitionPoints I/Q pairs of the given level in dBm (RealTimeSA's Complete data too).
+		internal static double[] IQ(IIQPairsParams request, double level)
 		{
 			int points = Math.Max(0, request.AcquisitionPoints);
 			double[] iq = new double[points * 2];
@@ -130,17 +131,5 @@ namespace PhysicsServer
 			return iq;
 		}
 
-		private static double Offset(EMIDetector detector)
-		{
-			switch (detector)
-			{
-				case EMIDetector.Peak: return 10;
-				case EMIDetector.QPD: return 5;
-				case EMIDetector.EMIAvg:
-				case EMIDetector.VoltAvg: return -1.05;
-				case EMIDetector.Pit: return -10;
-				default: return 0;
-			}
-		}
 	}
 }

@@ -88,8 +88,9 @@ namespace PhysicsServer
 			return result;
 		}
 
-		// How far a detector reads above or below the noise's power average, in dB.
-		private static double Offset(EMIDetector detector)
+		// How far a detector reads above or below the noise's power average, in dB (EMCMonitorSpectrum's
+		// meters too).
+		internal static double Offset(EMIDetector detector)
 		{
 			switch (detector)
 			{

@@ -35,17 +35,23 @@ namespace PhysicsServer
 			HardwareFFTParameters request = (HardwareFFTParameters)parameters;
 			Raise("WaitForTrigger", request.Guid, new PhysicsResultEventArgs());
 			Raise("Triggered", request.Guid, EventArgs.Empty);
-			int bins = Math.Max(0, request.AcquisitionPoints);
-			double[] spectrum = new double[bins];
-			double noise = -174 + 10 * Math.Log10(request.IFBW / Math.Max(1, bins)) + request.ElecAttenuation + request.MechAttenuation;
-			for (int k = 0; k < bins; k++) spectrum[k] = noise;
-			if (bins > 0 && request.DataSourceSimulationType == SimulationType.CW) spectrum[bins / 2] = -10;
+			double[] spectrum = Spectrum(request, Math.Max(0, request.AcquisitionPoints));
 
 			CompleteEventArgs result = Settings(request);
 			if (request.DataFormat == DataFormat.Float) result.setDataFloat(Array.ConvertAll(spectrum, v => (float)v));
 			else result.setData(spectrum);
 			result.setChunkCount(1);
 			Raise("Complete", request.Guid, result);
+		}
+
+		// The level in each of bins bins over IFBW, in dBm (RealTimeSA's spectrum too).
+		internal static double[] Spectrum(IIQPairsParams request, int bins)
+		{
+			double[] spectrum = new double[bins];
+			double noise = -174 + 10 * Math.Log10(request.IFBW / Math.Max(1, bins)) + request.ElecAttenuation + request.MechAttenuation;
+			for (int k = 0; k < bins; k++) spectrum[k] = noise;
+			if (bins > 0 && request.DataSourceSimulationType == SimulationType.CW) spectrum[bins / 2] = -10;
+			return spectrum;
 		}
 
 		private static CompleteEventArgs Settings(HardwareFFTParameters request)

@@ -12,7 +12,6 @@ using System;
 using System.IO;
 using System.IO.Compression;
 using Agilent.Physics;
-using Agilent.Physics.DataSource;
 using Agilent.SAPhysics.Interfaces.RemoteObjects;
 using Agilent.SAPhysics.RealTimeSA;
 using Keysight.SAPhysics.RealTimeSA;
@@ -73,7 +72,7 @@ namespace PhysicsServer
 			Raise("Triggered", request.Guid, EventArgs.Empty);
 
 			int bins = Math.Max(1, request.HistogramFrequencyBins);
-			double[] trace = Trace(request, bins);
+			double[] trace = HardwareFFTAlgorithm.Spectrum(request, bins);
 			int lines = Math.Max(1, (int)request.UpdatesPerTrigger);
 			if ((request.ActiveResults & ActiveResults.FFT) != 0)
 			{
@@ -98,7 +97,7 @@ namespace PhysicsServer
 
 			// The I/Q data goes in chunks; the client's shim puts them together and hands on the
 			// last one with the whole record.
-			double[] iq = IQ(request, trace);
+			double[] iq = EMCMonitorSpectrumAlgorithm.IQ(request, TotalPower(trace));
 			int chunks = Math.Max(1, (iq.Length + CompleteChunk - 1) / CompleteChunk);
 			for (int c = 0; c < chunks; c++)
 			{
@@ -129,16 +128,6 @@ namespace PhysicsServer
 			result.setActualFrequencyBins(request.HistogramFrequencyBins);
 			result.setActualAmplitudeBins(request.HistogramMagnitudeBins);
 			return result;
-		}
-
-		// The average detector's level in each bin, in dBm.
-		private static double[] Trace(RealTimeSAParameters request, int bins)
-		{
-			double noise = -174 + 10 * Math.Log10(request.IFBW / bins) + request.ElecAttenuation + request.MechAttenuation;
-			double[] trace = new double[bins];
-			for (int k = 0; k < bins; k++) trace[k] = noise;
-			if (request.DataSourceSimulationType == SimulationType.CW) trace[bins / 2] = -10;
-			return trace;
 		}
 
 		private static readonly double[] s_DetectorOffsets = { 0, 3, -3, 0 };
@@ -260,30 +249,6 @@ namespace PhysicsServer
 			return args;
 		}
 
-		// I/Q pairs: the tone as a phasor turning once every 16 samples for CW, otherwise noise of
-		// the trace's total power (a sequence seeded with the point count).
-		private static double[] IQ(RealTimeSAParameters request, double[] trace)
-		{
-			int points = Math.Max(0, request.AcquisitionPoints);
-			double[] iq = new double[points * 2];
-			double amplitude = Math.Sqrt(Math.Pow(10, TotalPower(trace) / 10) / 1000 * 50);
-			Random noise = new Random(points);
-			for (int n = 0; n < points; n++)
-			{
-				if (request.DataSourceSimulationType == SimulationType.CW)
-				{
-					iq[2 * n] = amplitude * Math.Cos(2 * Math.PI * n / 16);
-					iq[2 * n + 1] = amplitude * Math.Sin(2 * Math.PI * n / 16);
-				}
-				else
-				{
-					iq[2 * n] = amplitude * (noise.NextDouble() - 0.5);
-					iq[2 * n + 1] = amplitude * (noise.NextDouble() - 0.5);
-				}
-			}
-			return iq;
-		}
-
 		private static int FFTCount(RealTimeSAParameters request)
 		{
 			return Math.Max(1, (int)(request.AcquisitionTime * request.IFBW / request.FFTWindowLength));
@@ -296,7 +261,7 @@ namespace PhysicsServer
 
 		// The amplitude bin a level falls in: the display runs ten divisions of AmplitudeScale down
 		// from AmplitudeOffset.
-		public static int AmplitudeBin(RealTimeSAParameters request, double level, int amplitudeBins)
+		private static int AmplitudeBin(RealTimeSAParameters request, double level, int amplitudeBins)
 		{
 			int bin = (int)Math.Floor((request.AmplitudeOffset - level) / (10 * request.AmplitudeScale) * amplitudeBins);
 			return Math.Min(amplitudeBins - 1, Math.Max(0, bin));

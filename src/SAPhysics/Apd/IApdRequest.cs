@@ -83,13 +83,12 @@ namespace Agilent.SAPhysics.Apd
 	}
 
 	/// <summary>
-	/// The Apd view of the completion args: the histogram's source data and point count.
+	/// The Apd view of the completion args: the histogram's source data.
 	/// </summary>
 	public interface ICompleteEventArgs
 	{
 		IVersion Version { get; }
 		double[] Data { get; }
-		int AcquisitionPoints { get; }
 	}
 
 	public interface ICompleteEventArgs3 : ICompleteEventArgs2

@@ -52,11 +52,6 @@ namespace Agilent.SAPhysics.IQPairsStream
 	/// </summary>
 	public interface ICompleteEventArgs
 	{
-		double[] Data { get; }
-		float[] DataFloat { get; }
-		int AcquisitionPoints { get; }
-		int ChunkIndex { get; }
-		int ChunkCount { get; }
 	}
 
 	/// <summary>

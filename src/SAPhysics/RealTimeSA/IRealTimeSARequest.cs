@@ -45,8 +45,6 @@ namespace Agilent.SAPhysics.RealTimeSA
 
 		void setData(double[] arg);
 		void setDataFloat(float[] arg);
-		void setChunkIndex(int arg);
-		void setChunkCount(int arg);
 	}
 
 	// Result levels 4, 6 and 7 add no values (their deserialization groups read none).
