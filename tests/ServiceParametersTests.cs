@@ -7,8 +7,9 @@ using Xunit;
 namespace SAPhysics.Tests
 {
 	/// <summary>
-	/// The rules the service and status requests rest on: their settings' text form, Equals and
-	/// Clone, and reading results written by an older server.
+	/// The rules the service and status requests rest on: their settings' text form (with the
+	/// source and self-test requests'), Equals and Clone, and reading results written by an older
+	/// server.
 	/// </summary>
 	[Collection("StandInServer")]
 	public class ServiceParametersTests
@@ -43,6 +44,18 @@ namespace SAPhysics.Tests
 		[InlineData("Alignment", "EvalOnly=True")]
 		[InlineData("AnalogDebug", "Command=GetTestpointList")]
 		[InlineData("WBDIFFpgaControl", "Command=Delete", "FpgaNumber=2", "FileName=a.bit", "ImageName=img", "Fpga=T2DIF", "FpgaInstance=1")]
+		[InlineData("DRATARAServiceCommand", "ServiceCommand=SetIOffset", "Parameters=0.5,1")]
+		[InlineData("ProbeSetup", "Attenuation=10,1", "Coupling=DC,LFR1", "Offset=0.5,0", "SetupProbe=True,False", "ClearCalibratioData=False,True")]
+		[InlineData("Aif255PacketNetwork", "Command=Write", "Data=1,2,3")]
+		[InlineData("NoiseSource", "NoiseSourceType=Dumb", "PowerOn=True", "EepromFormatType=Raw", "EepromIndexBlock=1,2", "EepromDataBlock=3")]
+		[InlineData("DRATARAArbMemoryConfigure", "ID=w", "Operation=Load", "WaveformData=1,2", "MarkerData=0,1", "NumberOfSamples=2", "DataType=Sequence", "SampleRate=1000000")]
+		[InlineData("ExternalAmpCorSetup", "ID=a", "Description=cable", "Frequency=1,2", "Amplitude=-1,-2", "Phase=0.1,0.2", "RequestMode=Update")]
+		[InlineData("MMRXInputDigitizer", "NumPoints=64", "DataFormat=Double", "InputMode=MMRXInputCalibrator", "DCCoupled=True", "RequestedDecimation=4", "MeasurementMode=EstFreq")]
+		[InlineData("RFAutoRanging", "RFRangingMode=DirectDynamicRange", "NumAcquisitions=3", "PeakPower=-10,-20", "CenterFrequency=1e9,2e9")]
+		[InlineData("CapturePlayback", "CaptureName=c", "DataFormat=Double", "Operation=FindCapture", "Channel=2", "Offset=5", "Length=6")]
+		[InlineData("CompatibleSources", "RequestType=ScanGpibDevices", "VisaAddress=GPIB0::19::INSTR", "RestoreSource=False")]
+		[InlineData("DRATARASelfTest", "Parameters=1.5,2")]
+		[InlineData("RFIOSelfTest", "TestType=Verifying", "Parameters=1,3")]
 		public void SettingsRoundTripThroughTheirText(string name, params string[] settings)
 		{
 			PhysicsRequest request = Build(name, settings);
