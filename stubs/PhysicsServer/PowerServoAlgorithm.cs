@@ -3,7 +3,7 @@
 // steps of at most 1 dB from OutputPower until the measured channel power is at TargetPout: it
 // reports the step count, the final source power and channel power, and passes when the target
 // lies within OutputMaxLimit. WaitingToArmTrigger, WaitForTrigger and Triggered are raised before
-// Complete.
+// Complete. It holds no waveform licences: a PacketLicense operation is always refused.
 using System;
 using Agilent.Physics;
 using Agilent.SAPhysics.PowerServo;
@@ -40,6 +40,13 @@ namespace PhysicsServer
 		private static CompleteEventArgs Servo(PowerServoParameters request)
 		{
 			CompleteEventArgs result = new CompleteEventArgs();
+			if (request.OperationMode == OperationMode.PacketLicense)
+			{
+				// The stand-in holds no waveform licences: every packet licence action is refused.
+				result.SetPacketLicenseOperationStatus(false);
+				AddError(result, "No packet licence is available");
+				return result;
+			}
 			bool pass = request.TargetPout <= request.OutputMaxLimit;
 			double target = pass ? request.TargetPout : request.OutputMaxLimit;
 			double power = request.OutputPower;
