@@ -25,12 +25,6 @@ namespace PhysicsServer
 
 		public override string RequestName { get { return "EMCMonitorSpectrum"; } }
 
-		public void AddWaitingToArmTriggerEventHandler(WaitingToArmTriggerEventHandler d, Guid guid) { AddHandler("WaitingToArmTrigger", d, guid); }
-		public void RemoveWaitingToArmTriggerEventHandler(WaitingToArmTriggerEventHandler d, Guid guid) { RemoveHandler("WaitingToArmTrigger", d, guid); }
-		public void AddWaitForTriggerEventHandler(WaitForTriggerEventHandler d, Guid guid) { AddHandler("WaitForTrigger", d, guid); }
-		public void RemoveWaitForTriggerEventHandler(WaitForTriggerEventHandler d, Guid guid) { RemoveHandler("WaitForTrigger", d, guid); }
-		public void AddTriggeredEventHandler(EventHandler d, Guid guid) { AddHandler("Triggered", d, guid); }
-		public void RemoveTriggeredEventHandler(EventHandler d, Guid guid) { RemoveHandler("Triggered", d, guid); }
 		public void AddCompleteEventHandler(CompleteEventHandler d, Guid guid) { AddHandler("Complete", d, guid); }
 		public void RemoveCompleteEventHandler(CompleteEventHandler d, Guid guid) { RemoveHandler("Complete", d, guid); }
 		public void AddNewDataEventHandler(NewDataEventHandler d, Guid guid) { AddHandler("NewData", d, guid); }

@@ -13,10 +13,6 @@ namespace PhysicsServer
 	{
 		public override string RequestName { get { return "ListSequence"; } }
 
-		public void AddWaitForTriggerEventHandler(WaitForTriggerEventHandler d, Guid guid) { AddHandler("WaitForTrigger", d, guid); }
-		public void RemoveWaitForTriggerEventHandler(WaitForTriggerEventHandler d, Guid guid) { RemoveHandler("WaitForTrigger", d, guid); }
-		public void AddTriggeredEventHandler(EventHandler d, Guid guid) { AddHandler("Triggered", d, guid); }
-		public void RemoveTriggeredEventHandler(EventHandler d, Guid guid) { RemoveHandler("Triggered", d, guid); }
 		public void AddCompleteEventHandler(CompleteEventHandler d, Guid guid) { AddHandler("Complete", d, guid); }
 		public void RemoveCompleteEventHandler(CompleteEventHandler d, Guid guid) { RemoveHandler("Complete", d, guid); }
 		public void AddSequencePreparedEventHandler(EventHandler d, Guid guid) { AddHandler("SequencePrepared", d, guid); }

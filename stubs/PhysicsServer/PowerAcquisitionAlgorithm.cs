@@ -19,8 +19,6 @@ namespace PhysicsServer
 		public void RemoveNewDataEventHandler(NewDataEventHandler d, Guid guid) { RemoveHandler("NewData", d, guid); }
 		public void AddTriggerEventHandler(EventHandler d, Guid guid) { AddHandler("Trigger", d, guid); }
 		public void RemoveTriggerEventHandler(EventHandler d, Guid guid) { RemoveHandler("Trigger", d, guid); }
-		public void AddWaitForTriggerEventHandler(WaitForTriggerEventHandler d, Guid guid) { AddHandler("WaitForTrigger", d, guid); }
-		public void RemoveWaitForTriggerEventHandler(WaitForTriggerEventHandler d, Guid guid) { RemoveHandler("WaitForTrigger", d, guid); }
 
 		public override object PreviewSettings(IPhysicsParameters parameters)
 		{

@@ -25,10 +25,6 @@ namespace PhysicsServer
 
 		public override string RequestName { get { return "RealTimeSA"; } }
 
-		public void AddWaitForTriggerEventHandler(WaitForTriggerEventHandler d, Guid guid) { AddHandler("WaitForTrigger", d, guid); }
-		public void RemoveWaitForTriggerEventHandler(WaitForTriggerEventHandler d, Guid guid) { RemoveHandler("WaitForTrigger", d, guid); }
-		public void AddTriggeredEventHandler(EventHandler d, Guid guid) { AddHandler("Triggered", d, guid); }
-		public void RemoveTriggeredEventHandler(EventHandler d, Guid guid) { RemoveHandler("Triggered", d, guid); }
 		public void AddCompleteEventHandler(CompleteEventHandler d, Guid guid) { AddHandler("Complete", d, guid); }
 		public void RemoveCompleteEventHandler(CompleteEventHandler d, Guid guid) { RemoveHandler("Complete", d, guid); }
 		public void AddNewPersistenceDataEventHandler(NewPersistenceDataEventHandler d, Guid guid) { AddHandler("NewPersistenceData", d, guid); }
@@ -37,8 +33,6 @@ namespace PhysicsServer
 		public void RemoveNewSpectrumDataEventHandler(NewSpectrumDataEventHandler d, Guid guid) { RemoveHandler("NewSpectrumData", d, guid); }
 		public void AddNewSpectrogramDataEventHandler(NewSpectrogramDataEventHandler d, Guid guid) { AddHandler("NewSpectrogramData", d, guid); }
 		public void RemoveNewSpectrogramDataEventHandler(NewSpectrogramDataEventHandler d, Guid guid) { RemoveHandler("NewSpectrogramData", d, guid); }
-		public void AddWaitingToArmTriggerEventHandler(WaitingToArmTriggerEventHandler d, Guid guid) { AddHandler("WaitingToArmTrigger", d, guid); }
-		public void RemoveWaitingToArmTriggerEventHandler(WaitingToArmTriggerEventHandler d, Guid guid) { RemoveHandler("WaitingToArmTrigger", d, guid); }
 		public void AddNewPowerVsTimeDataEventHandler(NewPowerVsTimeDataEventHandler d, Guid guid) { AddHandler("NewPowerVsTimeData", d, guid); }
 		public void RemoveNewPowerVsTimeDataEventHandler(NewPowerVsTimeDataEventHandler d, Guid guid) { RemoveHandler("NewPowerVsTimeData", d, guid); }
 		public void AddNewRealTimePowerVsTimeDataEventHandler(NewRealTimePowerVsTimeDataEventHandler d, Guid guid) { AddHandler("NewRealTimePowerVsTimeData", d, guid); }

@@ -82,6 +82,14 @@ namespace PhysicsServer
 			return null;
 		}
 
+		// The trigger events most algorithms offer, with the shared delegate types.
+		public void AddWaitingToArmTriggerEventHandler(WaitingToArmTriggerEventHandler d, Guid guid) { AddHandler("WaitingToArmTrigger", d, guid); }
+		public void RemoveWaitingToArmTriggerEventHandler(WaitingToArmTriggerEventHandler d, Guid guid) { RemoveHandler("WaitingToArmTrigger", d, guid); }
+		public void AddWaitForTriggerEventHandler(WaitForTriggerEventHandler d, Guid guid) { AddHandler("WaitForTrigger", d, guid); }
+		public void RemoveWaitForTriggerEventHandler(WaitForTriggerEventHandler d, Guid guid) { RemoveHandler("WaitForTrigger", d, guid); }
+		public void AddTriggeredEventHandler(EventHandler d, Guid guid) { AddHandler("Triggered", d, guid); }
+		public void RemoveTriggeredEventHandler(EventHandler d, Guid guid) { RemoveHandler("Triggered", d, guid); }
+
 		protected void AddHandler(string eventName, Delegate handler, Guid guid)
 		{
 			AddHandler(eventName, handler, guid, null);
