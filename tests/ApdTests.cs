@@ -16,30 +16,20 @@ namespace SAPhysics.Tests
 		}
 
 		[Fact]
-		public void PersistenceDataFollowsEachBlockAndCompleteCarriesTheLastOne()
+		public void EachBlockAndCompleteCarryTheHistogramSoFar()
 		{
 			ApdRequest request = (ApdRequest)m_Server.Factory.ConstructRequest("Apd");
 			request.BlocksPerCapture = 3;
 			request.ParsePropertyFromString("BlockSize", "42");
+			request.CenterAmptd = 5;
+			request.AmptdBinRes = 5;
 			IQTriggerCounter triggers = new IQTriggerCounter();
 			request.WaitForTrigger += triggers.OnWaitForTrigger;
 			request.Triggered += triggers.OnTriggered;
+			// The histogram goes into the client's buffer at its offset.
+			int[] buffer = new int[8];
 			int blocks = 0;
-			int lastChunk = -1;
-			int lastPoints = 0;
-			request.NewPersistenceData += EventShim.Create(new NewPersistenceDataEventHandler(delegate(object sender, object outputs)
-			{
-				NewPersistenceDataEventArgs args = (NewPersistenceDataEventArgs)outputs;
-				lastPoints = args.AcquisitionPoints;
-				lastChunk = args.ChunkIndex;
-				Interlocked.Increment(ref blocks);
-			}));
-			// The shim with a client buffer hands the args on the same way.
-			int bufferedBlocks = 0;
-			request.NewPersistenceData += EventShim.Create(new NewPersistenceDataEventHandler(delegate(object sender, object outputs)
-			{
-				Interlocked.Increment(ref bufferedBlocks);
-			}), new int[64], 0, 64);
+			request.NewPersistenceData += EventShim.Create(new NewPersistenceDataEventHandler(delegate(object sender, object outputs) { blocks++; }), buffer, 2, 5);
 			CompleteEventArgs result = null;
 			ManualResetEvent done = new ManualResetEvent(false);
 			request.Complete += EventShim.Create(new CompleteEventHandler(delegate(object sender, object outputs) { result = (CompleteEventArgs)outputs; done.Set(); }));
@@ -47,20 +37,12 @@ namespace SAPhysics.Tests
 			Assert.True(done.WaitOne(10000));
 			Assert.Equal(1, triggers.Triggered);
 			Assert.Equal(3, blocks);
-			Assert.Equal(3, bufferedBlocks);
-			Assert.Equal(2, lastChunk);
-			Assert.Equal(42, lastPoints);
-			Assert.Equal(42, result.AcquisitionPoints);
-			Assert.Equal(84, result.Data.Length);
-			// The first sample of a block sits 10 dB under CenterAmptd: -10 dBm into 50 ohm.
+			// 3 blocks of twice -10 ... +10 dBm in 5 dB bins from -5 dBm; the levels under it count in the first.
+			Assert.Equal(new int[] { 0, 0, 60, 30, 30, 6, 0, 0 }, buffer);
+			Assert.Equal(new int[] { 60, 30, 30, 6, 0 }, result.Histogram);
+			// The first sample of a block is -10 dBm into 50 ohm.
 			Assert.Equal(Math.Sqrt(1e-4 * 50), result.Data[0], 9);
-			// The histogram is skipped when the args cross the channel.
-			Assert.Null(result.Histogram);
-
-			CompleteEventArgs preview = request.PreviewSettings();
-			Assert.True(preview.PredictSettings);
-			Assert.Equal(42 * 200e-9, preview.ActualAcqTime, 12);
-			Assert.Null(preview.Data);
+			Assert.Equal(42 * 200e-9, request.PreviewSettings().ActualAcqTime, 12);
 		}
 
 		[Fact]

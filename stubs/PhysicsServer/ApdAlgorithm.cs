@@ -1,12 +1,13 @@
 // Stand-in for the Physics server's Apd algorithm: not the real host, no hardware behind it.
-// Each block captures a tone at SampleTime per sample whose level steps through CenterAmptd +
-// Offset - 10 dB ... + 10 dB in 1 dB steps, one step per sample. A block holds BlockSize samples
-// in continuous capture and HistogramSize samples otherwise (AcquisitionPoints, or
-// AcquisitionTime / SampleTime, when that is 0). The histogram counts the samples' levels in bins
-// AmptdBinRes dB wide (1 dB when 0) across those 20 dB, summed over the blocks: BlocksPerCapture
-// of them, or one for SingleCapture. Continuous capture sends NewPersistenceData after each block;
-// Complete carries the last block's IQ pairs and the histogram (the args keep the histogram on
-// the server side: it is skipped when they cross the channel).
+// Each block captures a tone at SampleTime per sample whose level steps through Offset - 10 dBm
+// ... + 10 dBm in 1 dB steps, one step per sample. A block holds BlockSize samples in continuous
+// capture and HistogramSize samples otherwise (AcquisitionPoints, or AcquisitionTime /
+// SampleTime, when that is 0). The histogram counts the samples' levels in bins AmptdBinRes dB
+// wide (1 dB when 0) across the 20 dB around CenterAmptd, levels outside in the end bins, summed
+// over the blocks: BlocksPerCapture of them, or one for SingleCapture. Continuous capture sends
+// NewPersistenceData after each block; Complete carries the last block's IQ pairs and the
+// histogram. The histogram is skipped when the args cross the channel: the client's shim pulls it
+// with GetHistogramChunk.
 using System;
 using Agilent.Physics;
 using Agilent.SAPhysics.Apd;
@@ -16,6 +17,7 @@ namespace PhysicsServer
 	public class ApdAlgorithm : StandInAlgorithm, IApdEventsAlgorithm
 	{
 		private const double SpanDb = 20.0;
+		private readonly ResultChunks m_Chunks = new ResultChunks();
 
 		public override string RequestName { get { return "Apd"; } }
 
@@ -23,6 +25,7 @@ namespace PhysicsServer
 		public void RemoveCompleteEventHandler(CompleteEventHandler d, Guid guid) { RemoveHandler("Complete", d, guid); }
 		public void AddNewPersistenceDataEventHandler(NewPersistenceDataEventHandler d, Guid guid) { AddHandler("NewPersistenceData", d, guid); }
 		public void RemoveNewPersistenceDataEventHandler(NewPersistenceDataEventHandler d, Guid guid) { RemoveHandler("NewPersistenceData", d, guid); }
+		public byte[] GetHistogramChunk() { return m_Chunks.Next("Histogram"); }
 
 		protected override void Run(IPhysicsParameters parameters)
 		{
@@ -54,12 +57,14 @@ namespace PhysicsServer
 					persistence.setChunkCount(blocks);
 					persistence.setSampleInterval(request.SampleTime);
 					persistence.setHistogram((int[])histogram.Clone());
+					m_Chunks.Put("Histogram", histogram);
 					Raise("NewPersistenceData", request.Guid, persistence);
 				}
 			}
 			CompleteEventArgs result = Settings(request);
 			result.setData(iq);
 			result.setHistogram(histogram);
+			m_Chunks.Put("Histogram", histogram);
 			Raise("Complete", request.Guid, result);
 		}
 
@@ -94,7 +99,7 @@ namespace PhysicsServer
 
 		private static double Level(ApdParameters request, int k)
 		{
-			return request.CenterAmptd + request.Offset - SpanDb / 2 + k % ((int)SpanDb + 1);
+			return request.Offset - SpanDb / 2 + k % ((int)SpanDb + 1);
 		}
 
 		private static double BinWidth(ApdParameters request)
@@ -109,7 +114,7 @@ namespace PhysicsServer
 
 		private static int Bin(ApdParameters request, double level, int count)
 		{
-			int bin = (int)Math.Floor((level - (request.CenterAmptd + request.Offset - SpanDb / 2)) / BinWidth(request) + 1e-9);
+			int bin = (int)Math.Floor((level - (request.CenterAmptd - SpanDb / 2)) / BinWidth(request) + 1e-9);
 			return Math.Min(count - 1, Math.Max(0, bin));
 		}
 	}

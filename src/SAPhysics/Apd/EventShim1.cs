@@ -32,8 +32,8 @@ namespace Agilent.SAPhysics.Apd
 		}
 
 		/// <summary>
-		/// The buffer, offset and length are stored unchecked; only the buffer's null test is read
-		/// later.
+		/// The histogram a remote sender hands over is written into buffer from offset on, at most
+		/// length values, on every event; the args then carry buffer itself.
 		/// </summary>
 		private EventShim1(NewPersistenceDataEventHandler newPersistenceDataEvent, int[] buffer, int offset, int length)
 		{
@@ -51,6 +51,10 @@ namespace Agilent.SAPhysics.Apd
             ICompleteEventArgs completeEventArgs = (ICompleteEventArgs)(outputs);
 
             xAxisData = completeEventArgs.Data;
+
+            // The histogram does not cross the channel with the args: pull it from the server.
+            if (RemotingServices.IsTransparentProxy(sender))
+                ((ICompleteEventArgs2)completeEventArgs).setHistogram(PullHistogram(sender));
              
 			// Fire the event      
 			m_CompleteEvent(sender, completeEventArgs);
@@ -61,24 +65,29 @@ namespace Agilent.SAPhysics.Apd
             // Get the IApdNewPersistenceDataArgs      
             INewPersistenceDataEventArgs2 newPersistenceDataEventArgs = (INewPersistenceDataEventArgs2)(outputs);
 
-            // Both branches fire the same callback, so the client handler runs whether or not the
-            // sender is a remoting proxy and whatever the buffer holds.
+            // The histogram does not cross the channel with the args: pull it from the server.
             if (System.Runtime.Remoting.RemotingServices.IsTransparentProxy(sender))
             {
-                // The cast throws InvalidCastException if the proxy does not implement
-                // IApdEventsAlgorithm, before the callback is reached.
-                IApdEventsAlgorithm Algorithm = (IApdEventsAlgorithm)sender;
-
-                if (m_ClientBuffer != null)
-                {
-                        // Fire the event       
-                    m_NewPersistenceDataEvent(sender, newPersistenceDataEventArgs);
-                    return;
-                }
+                newPersistenceDataEventArgs.setHistogram(PullHistogram(sender));
             }
 
             // Fire the event  
             m_NewPersistenceDataEvent(sender, newPersistenceDataEventArgs);
+		}
+
+		/// <summary>
+		/// Pulls the histogram of the sender's last event in chunks: into the client buffer when one
+		/// was given, else into a new array of the histogram's size.
+		/// </summary>
+		private int[] PullHistogram(object sender)
+		{
+			IApdEventsAlgorithm algorithm = (IApdEventsAlgorithm)sender;
+			System.IO.MemoryStream bytes = new System.IO.MemoryStream();
+			new PhysicsChunkStream(delegate() { return algorithm.GetHistogramChunk(); }, null).CopyTo(bytes);
+			int[] histogram = m_ClientBuffer != null ? m_ClientBuffer : new int[bytes.Length / sizeof(int)];
+			bytes.Position = 0;
+			bytes.CopyTo(new PhysicsBufferStream<int>(histogram, m_ClientBuffer != null ? m_ClientOffset : 0, m_ClientBuffer != null ? m_ClientLength : histogram.Length));
+			return histogram;
 		}
 
 		/// <summary>

@@ -80,6 +80,11 @@ namespace Agilent.SAPhysics.Apd
 		void RemoveCompleteEventHandler(CompleteEventHandler d, Guid guid);
 		void AddNewPersistenceDataEventHandler(NewPersistenceDataEventHandler d, Guid guid);
 		void RemoveNewPersistenceDataEventHandler(NewPersistenceDataEventHandler d, Guid guid);
+		/// <summary>
+		/// The next piece of the histogram of the last Complete or NewPersistenceData event, whose
+		/// args cross the channel without it; null once it was all handed out.
+		/// </summary>
+		byte[] GetHistogramChunk();
 	}
 
 	/// <summary>
