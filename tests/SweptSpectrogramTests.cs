@@ -37,6 +37,20 @@ namespace SAPhysics.Tests
 			Assert.Equal(19, request.PreviewSettings().NumberOfScanLines);
 		}
 
+		// A run that throws is answered with a Complete carrying the error, not left waiting.
+		[Fact]
+		public void FailedRunCompletesWithTheError()
+		{
+			SweptSpectrogramRequest request = (SweptSpectrogramRequest)m_Server.Factory.ConstructRequest("SweptSpectrogram");
+			request.FFTWindowLength = 0;
+			CompleteEventArgs result = null;
+			ManualResetEvent done = new ManualResetEvent(false);
+			request.Complete += EventShim.Create(delegate(object sender, object outputs) { result = (CompleteEventArgs)outputs; done.Set(); });
+			request.Process();
+			Assert.True(done.WaitOne(10000));
+			Assert.True(Assert.Single(result.ResultInformation).IsError);
+		}
+
 		[Fact]
 		public void ParametersRoundTripThroughTextAndClone()
 		{

@@ -10,6 +10,7 @@ namespace PhysicsServer
 	{
 		private const int ChunkBytes = 4096;
 		private readonly Dictionary<string, byte[]> m_Pending = new Dictionary<string, byte[]>();
+		private readonly Dictionary<string, int> m_Read = new Dictionary<string, int>();
 
 		/// <summary>
 		/// Keeps an array's bytes under key, replacing what was kept there before.
@@ -26,6 +27,7 @@ namespace PhysicsServer
 			lock (m_Pending)
 			{
 				m_Pending[key] = bytes;
+				m_Read[key] = 0;
 			}
 		}
 
@@ -36,18 +38,17 @@ namespace PhysicsServer
 		{
 			lock (m_Pending)
 			{
-				byte[] rest;
-				if (!m_Pending.TryGetValue(key, out rest))
+				byte[] bytes;
+				if (!m_Pending.TryGetValue(key, out bytes))
 				{
 					return null;
 				}
-				int n = Math.Min(ChunkBytes, rest.Length);
+				int offset = m_Read[key];
+				int n = Math.Min(ChunkBytes, bytes.Length - offset);
 				byte[] chunk = new byte[n];
-				Buffer.BlockCopy(rest, 0, chunk, 0, n);
-				byte[] left = new byte[rest.Length - n];
-				Buffer.BlockCopy(rest, n, left, 0, left.Length);
-				if (left.Length == 0) m_Pending.Remove(key);
-				else m_Pending[key] = left;
+				Buffer.BlockCopy(bytes, offset, chunk, 0, n);
+				m_Read[key] = offset + n;
+				if (offset + n == bytes.Length) m_Pending.Remove(key);
 				return chunk;
 			}
 		}

@@ -71,6 +71,7 @@ namespace PhysicsServer
 					catch (Exception e)
 					{
 						Console.Error.WriteLine(RequestName + " request " + number + " failed: " + e);
+						RaiseFailure(parameters.Guid, e.Message);
 					}
 				}
 			});
@@ -160,6 +161,27 @@ namespace PhysicsServer
 				}
 				subscription.Handler.DynamicInvoke(this, args);
 			}
+		}
+
+		/// <summary>
+		/// Answers a run that threw with an error in Complete's ResultInformation, in the event args
+		/// of the namespace the request's Complete handler comes from.
+		/// </summary>
+		private void RaiseFailure(Guid guid, string message)
+		{
+			Subscription subscription;
+			lock (m_Handlers)
+			{
+				List<Subscription> list;
+				if (!m_Handlers.TryGetValue("Complete", out list) || (subscription = list.Find(s => s.Guid == guid)) == null)
+				{
+					return;
+				}
+			}
+			Type handler = subscription.Handler.GetType();
+			PhysicsResultEventArgs result = (PhysicsResultEventArgs)Activator.CreateInstance(handler.Assembly.GetType(handler.Namespace + ".CompleteEventArgs"));
+			AddError(result, message);
+			Raise("Complete", guid, result);
 		}
 
 		/// <summary>
