@@ -21,9 +21,9 @@ namespace SAPhysics.Tests
 			ApdRequest request = (ApdRequest)m_Server.Factory.ConstructRequest("Apd");
 			request.BlocksPerCapture = 3;
 			request.ParsePropertyFromString("BlockSize", "42");
-			IQTriggerCounter triggers = new IQTriggerCounter();
-			request.WaitForTrigger += triggers.OnWaitForTrigger;
-			request.Triggered += triggers.OnTriggered;
+			int triggered = 0;
+			request.WaitForTrigger += EventShim.Create(new Agilent.Physics.WaitForTriggerEventHandler((s, a) => { }));
+			request.Triggered += EventShim.Create(new EventHandler((s, e) => triggered++));
 			int blocks = 0;
 			int lastChunk = -1;
 			int lastPoints = 0;
@@ -45,7 +45,7 @@ namespace SAPhysics.Tests
 			request.Complete += EventShim.Create(new CompleteEventHandler(delegate(object sender, object outputs) { result = (CompleteEventArgs)outputs; done.Set(); }));
 			request.Process();
 			Assert.True(done.WaitOne(10000));
-			Assert.Equal(1, triggers.Triggered);
+			Assert.Equal(1, triggered);
 			Assert.Equal(3, blocks);
 			Assert.Equal(3, bufferedBlocks);
 			Assert.Equal(2, lastChunk);

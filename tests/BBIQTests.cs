@@ -6,22 +6,6 @@ using Xunit;
 
 namespace SAPhysics.Tests
 {
-	/// <summary>
-	/// Counts the trigger events a request's server raises; passed by reference, so the server's
-	/// calls come back over the channel.
-	/// </summary>
-	public class IQTriggerCounter : MarshalByRefObject
-	{
-		public int WaitForTrigger;
-		public int Triggered;
-		public int WaitingToArmTrigger;
-		public int SequencePrepared;
-		public void OnWaitForTrigger(object sender, object args) { Interlocked.Increment(ref WaitForTrigger); }
-		public void OnTriggered(object sender, EventArgs args) { Interlocked.Increment(ref Triggered); }
-		public void OnWaitingToArmTrigger(object sender, object args) { Interlocked.Increment(ref WaitingToArmTrigger); }
-		public void OnSequencePrepared(object sender, EventArgs args) { Interlocked.Increment(ref SequencePrepared); }
-	}
-
 	[Collection("StandInServer")]
 	public class BBIQTests
 	{
@@ -40,16 +24,15 @@ namespace SAPhysics.Tests
 			request.ParsePropertyFromString("BlocksPerCapture", "2,2");
 			request.CenterFrequency = new double[] { 5e6, 0 };
 			request.ParsePropertyFromString("GainRange", "1.0,1.0");
-			IQTriggerCounter triggers = new IQTriggerCounter();
-			request.WaitForTrigger += triggers.OnWaitForTrigger;
-			request.Triggered += triggers.OnTriggered;
+			int waits = 0, triggered = 0;
+			request.WaitForTrigger += EventShim.Create(new WaitForTriggerEventHandler((s, a) => waits++));
+			request.Triggered += EventShim.Create(new EventHandler((s, e) => triggered++));
 			CompleteEventArgs result = null;
 			ManualResetEvent done = new ManualResetEvent(false);
 			request.Complete += EventShim.Create(delegate(object sender, object outputs) { result = (CompleteEventArgs)outputs; done.Set(); });
 			request.Process();
 			Assert.True(done.WaitOne(10000));
-			Assert.Equal(1, triggers.WaitForTrigger);
-			Assert.Equal(1, triggers.Triggered);
+			Assert.Equal(new[] { 1, 1 }, new[] { waits, triggered });
 			// 2 blocks of 8 IQ pairs on channel A; channel B is disabled by default.
 			Assert.Equal(32, result.Data[0].Length);
 			Assert.Null(result.Data[1]);

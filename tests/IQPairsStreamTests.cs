@@ -22,8 +22,8 @@ namespace SAPhysics.Tests
 			IQPairsStreamRequest request = (IQPairsStreamRequest)m_Server.Factory.ConstructRequest("IQPairsStream");
 			request.UpdateRate = 2e-6;
 			request.ParsePropertyFromString("StreamLength", "25");
-			IQTriggerCounter triggers = new IQTriggerCounter();
-			request.Triggered += triggers.OnTriggered;
+			int triggered = 0;
+			request.Triggered += EventShim.Create(new EventHandler((s, e) => triggered++));
 			List<NewDataEventArgs> chunks = new List<NewDataEventArgs>();
 			request.NewData += EventShim.Create(new NewDataEventHandler(delegate(object sender, object outputs)
 			{
@@ -34,7 +34,7 @@ namespace SAPhysics.Tests
 			request.Complete += EventShim.Create(new CompleteEventHandler(delegate(object sender, object outputs) { result = (CompleteEventArgs)outputs; done.Set(); }));
 			request.Process();
 			Assert.True(done.WaitOne(10000));
-			Assert.Equal(1, triggers.Triggered);
+			Assert.Equal(1, triggered);
 			// 25 pairs in chunks of 2e-6 s / 2e-7 s = 10 pairs.
 			Assert.Equal(3, result.ChunkCount);
 			Assert.Equal(new[] { 10, 10, 5 }, chunks.ConvertAll(c => c.AcquisitionPoints).ToArray());

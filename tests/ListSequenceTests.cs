@@ -34,9 +34,9 @@ namespace SAPhysics.Tests
 			request.ParsePropertyFromString("MechAttenuation", "10");
 			request.ListSequenceAcquisitionInfo = new[] { Acquisition(1e-3, 0), Acquisition(2e-4, 10) };
 			request.NumAcquisitions = 2;
-			IQTriggerCounter triggers = new IQTriggerCounter();
-			request.SequencePrepared += triggers.OnSequencePrepared;
-			request.Triggered += triggers.OnTriggered;
+			int prepared = 0, triggered = 0;
+			request.SequencePrepared += EventShim.Create(new EventHandler((s, e) => prepared++));
+			request.Triggered += EventShim.Create(new EventHandler((s, e) => triggered++));
 			List<int> indexes = new List<int>();
 			request.AcquisitionComplete += EventShim.Create(new AcquisitionCompleteEventHandler(delegate(object sender, object outputs) { lock (indexes) indexes.Add(((AcquisitionCompleteEventArgs)outputs).Index); }));
 			CompleteEventArgs result = null;
@@ -45,7 +45,7 @@ namespace SAPhysics.Tests
 			request.Process();
 			Assert.True(done.WaitOne(10000));
 			Assert.Equal(new[] { 0, 1 }, indexes);
-			Assert.Equal(new[] { 1, 1 }, new[] { triggers.SequencePrepared, triggers.Triggered });
+			Assert.Equal(new[] { 1, 1 }, new[] { prepared, triggered });
 			Assert.Equal(request.ListSequenceAcquisitionInfo[1].AcquisitionId, result.Acquisitions[1].CaptureId);
 			Assert.Equal(new[] { 1000, 200 }, new[] { result.Acquisitions[0].AcquisitionPoints, result.Acquisitions[1].AcquisitionPoints });
 			// 0 dBm into 50 ohm (0.05 V^2), 10 and 20 dB down.

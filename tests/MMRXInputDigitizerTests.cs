@@ -23,9 +23,9 @@ namespace SAPhysics.Tests
 			MMRXInputDigitizerRequest request = (MMRXInputDigitizerRequest)m_Server.Factory.ConstructRequest("MMRXInputDigitizer");
 			CompleteEventArgs result = null;
 			AutoResetEvent done = new AutoResetEvent(false);
-			EventSink sink = new EventSink();
-			request.WaitForTrigger += new WaitForTriggerEventHandler(sink.WaitForTrigger);
-			request.Triggered += new EventHandler(sink.Triggered);
+			System.Collections.Generic.List<string> events = new System.Collections.Generic.List<string>();
+			request.WaitForTrigger += EventShim.Create(new WaitForTriggerEventHandler((s, a) => events.Add("WaitForTrigger")));
+			request.Triggered += EventShim.Create(new EventHandler((s, e) => events.Add("Triggered")));
 			request.Complete += EventShim.Create((s, o) => { result = (CompleteEventArgs)o; done.Set(); });
 			request.ParsePropertyFromString("NumPoints", "64");
 			request.ParsePropertyFromString("RequestedDecimation", "4");
@@ -34,7 +34,7 @@ namespace SAPhysics.Tests
 			request.GainSetting = GainRangeSetting.GainRange1;
 			request.Process();
 			Assert.True(done.WaitOne(10000));
-			Assert.Equal(new string[] { "WaitForTrigger", "Triggered" }, sink.Events);
+			Assert.Equal(new string[] { "WaitForTrigger", "Triggered" }, events);
 			Assert.Equal(DataFormat.Float, result.DataFormat);
 			Assert.Equal(64, result.DataFloat.Length);
 			Assert.Equal(0.5f, result.DataFloat[4], 5);

@@ -23,8 +23,11 @@ namespace SAPhysics.Tests
 			probe.Stop();
 			Environment.SetEnvironmentVariable("PHYSICS_SERVER_PORT", port.ToString());
 
-			// The test runner may shadow-copy assemblies; the server runs from the build folder.
-			string server = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "PhysicsServer.exe");
+			// The server runs from its own build output (stubs/PhysicsServer/bin/<Configuration>/net48),
+			// not beside the tests, so it can load only what a caller's server could.
+			string build = AppDomain.CurrentDomain.BaseDirectory;
+			string configuration = System.IO.Path.GetFileName(System.IO.Path.GetFullPath(System.IO.Path.Combine(build, "..")));
+			string server = System.IO.Path.GetFullPath(System.IO.Path.Combine(build, "../../../../stubs/PhysicsServer/bin", configuration, "net48/PhysicsServer.exe"));
 			ProcessStartInfo start = new ProcessStartInfo(Type.GetType("Mono.Runtime") != null ? "mono" : server)
 			{
 				Arguments = Type.GetType("Mono.Runtime") != null ? "\"" + server + "\" " + port : port.ToString(),

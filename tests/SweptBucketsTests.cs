@@ -26,9 +26,8 @@ namespace SAPhysics.Tests
 			NewDataEventArgs sweep = null;
 			CompleteEventArgs result = null;
 			ManualResetEvent done = new ManualResetEvent(false);
-			// Trigger has no shim: a handler on an object passed by reference is called back.
-			EventSink trigger = new EventSink();
-			request.Trigger += trigger.Triggered;
+			int triggered = 0;
+			request.Trigger += EventShim.Create(new EventHandler((s, e) => triggered++));
 			request.NewData += EventShim.Create(new NewDataEventHandler(delegate(object sender, object outputs) { sweep = (NewDataEventArgs)outputs; }));
 			request.Complete += EventShim.Create(new CompleteEventHandler(delegate(object sender, object outputs) { result = (CompleteEventArgs)outputs; done.Set(); }));
 			request.Process();
@@ -38,7 +37,7 @@ namespace SAPhysics.Tests
 			Assert.Equal(-19, result.Data2[50]);
 			Assert.Equal(-174 + 40 + request.MechAttenuation + request.ElecAttenuation, result.Data1[0], 6);
 			Assert.Null(result.Data3);
-			Assert.Equal(new string[] { "Triggered" }, trigger.Events);
+			Assert.Equal(1, triggered);
 			Assert.Equal(101, request.PreviewSettings().NumberOfBuckets);
 		}
 

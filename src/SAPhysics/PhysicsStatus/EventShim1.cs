@@ -10,7 +10,6 @@ namespace Agilent.SAPhysics.PhysicsStatus
 	public class EventShim1 : PhysicsResultShim1
 	{
 		private CompleteEventHandler m_CompleteEvent;
-		private EventHandler m_Event;
 
 		private EventShim1()
 		{
@@ -21,26 +20,11 @@ namespace Agilent.SAPhysics.PhysicsStatus
 			m_CompleteEvent(sender, outputs);
 		}
 
-		public void EventHandlerShim(object sender, EventArgs e)
-		{
-			m_Event(sender, e);
-		}
-
 		public static CompleteEventHandler Create(CompleteEventHandler target)
 		{
 			EventShim1 eventShim = new EventShim1();
 			eventShim.m_CompleteEvent += target;
 			return new CompleteEventHandler(eventShim.CompleteEventShim);
-		}
-
-		/// <summary>
-		/// For Connection, HardwareStatus, Measurement and PhysicsDebug, which use the plain System.EventHandler.
-		/// </summary>
-		public static EventHandler Create(EventHandler target)
-		{
-			EventShim1 eventShim = new EventShim1();
-			eventShim.m_Event += target;
-			return new EventHandler(eventShim.EventHandlerShim);
 		}
 	}
 }
