@@ -23,9 +23,8 @@ namespace SAPhysics.Tests
 			request.ParsePropertyFromString("BlockSize", "42");
 			request.CenterAmptd = 5;
 			request.AmptdBinRes = 5;
-			IQTriggerCounter triggers = new IQTriggerCounter();
-			request.WaitForTrigger += triggers.OnWaitForTrigger;
-			request.Triggered += triggers.OnTriggered;
+			int triggered = 0;
+			request.Triggered += EventShim.Create(new EventHandler((s, e) => triggered++));
 			// The histogram goes into the client's buffer at its offset.
 			int[] buffer = new int[8];
 			int blocks = 0;
@@ -35,7 +34,7 @@ namespace SAPhysics.Tests
 			request.Complete += EventShim.Create(new CompleteEventHandler(delegate(object sender, object outputs) { result = (CompleteEventArgs)outputs; done.Set(); }));
 			request.Process();
 			Assert.True(done.WaitOne(10000));
-			Assert.Equal(1, triggers.Triggered);
+			Assert.Equal(1, triggered);
 			Assert.Equal(3, blocks);
 			// 3 blocks of twice -10 ... +10 dBm in 5 dB bins from -5 dBm; the levels under it count in the first.
 			Assert.Equal(new int[] { 0, 0, 60, 30, 30, 6, 0, 0 }, buffer);
