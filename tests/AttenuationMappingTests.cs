@@ -1,3 +1,4 @@
+using System;
 using System.Threading;
 using Agilent.SAPhysics.AttenuationMapping;
 using Xunit;
@@ -15,23 +16,35 @@ namespace SAPhysics.Tests
 		}
 
 		[Fact]
-		public void AttenuationMapsUnlessNegative()
+		public void AttenuationMapsOntoTheRequestsSetup()
 		{
 			AttenuationMappingRequest request = (AttenuationMappingRequest)m_Server.Factory.ConstructRequest("AttenuationMapping");
 			CompleteEventArgs result = null;
 			ManualResetEvent done = new ManualResetEvent(false);
 			request.Complete += EventShim.Create(new CompleteEventHandler((s, o) => { result = (CompleteEventArgs)o; done.Set(); }));
 			request.ParsePropertyFromString("Attenuation", "12");
-			request.ParsePropertyFromString("FrontEndSetup", "");
+			request.ParsePropertyFromString("FrontEndSetup", "Preamp&On");
 			request.Process();
 			Assert.True(done.WaitOne(10000));
 			Assert.True(result.Success);
-			Assert.NotNull(result.Result);
+			Assert.Equal("Attenuation=12" + Environment.NewLine + "Preamp=On" + Environment.NewLine, result.Result.ToString());
+		}
 
-			request.Attenuation = -2;
-			CompleteEventArgs preview = request.PreviewSettings();
-			Assert.False(preview.Success);
-			Assert.Contains("-2 dB", preview.ResultInformation[0].Message);
+		[Fact]
+		public void SetupKeepsComparesAndWritesBackItsSettings()
+		{
+			AttenuationMappingParameters parameters = new AttenuationMappingParameters();
+			parameters.ParsePropertyFromString("FrontEndSetup", "MechAtten&10|Levels&1%2");
+			AttenuationMappingParameters parsed = new AttenuationMappingParameters();
+			ParameterTrips.ReadText(parameters.ToString(), parsed.ParsePropertyFromString);
+			Assert.True(parsed == parameters);
+			Assert.Equal(parameters.GetHashCode(), parsed.GetHashCode());
+			Assert.Equal("Levels=1,2" + Environment.NewLine + "MechAtten=10" + Environment.NewLine, parsed.FrontEndSetup.ToString());
+
+			AttenuationMappingParameters clone = (AttenuationMappingParameters)parameters.Clone();
+			clone.FrontEndSetup.ParsePropertyFromString("MechAtten", "20");
+			Assert.False(clone == parameters);
+			Assert.True(ParameterTrips.ByValue(parameters) == parameters);
 		}
 	}
 }

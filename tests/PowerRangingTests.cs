@@ -27,7 +27,7 @@ namespace SAPhysics.Tests
 			request.Process();
 			Assert.True(done.WaitOne(10000));
 			Assert.Equal(new[] { true, true, false }, result.Success);
-			Assert.Equal(3, result.Result.Length);
+			Assert.Equal("Attenuation=20" + System.Environment.NewLine, result.Result[1].ToString());
 			// -5 dBm less 3 dB loss needs 2 dB to reach -10 dBm; 12 dBm needs 20 dB to reach -8 dBm.
 			Assert.Equal(new double[] { -148, -130, -105 }, result.NoiseFloor);
 			Assert.Equal(35, result.MaxPeakPower);

@@ -27,6 +27,7 @@ namespace SAPhysics.Tests
 			request.WaitForTrigger += new WaitForTriggerEventHandler(sink.WaitForTrigger);
 			request.Triggered += new EventHandler(sink.Triggered);
 			request.Complete += EventShim.Create((s, o) => { result = (CompleteEventArgs)o; done.Set(); });
+			request.ParsePropertyFromString("OperationMode", "MeasureSquence");
 			request.ParsePropertyFromString("OutputPower", "-20");
 			request.ParsePropertyFromString("TargetPout", "-16.5");
 			request.OutputMaxLimit = 10;

@@ -1,6 +1,7 @@
 // Stand-in for the Physics server's AttenuationMapping algorithm: not the real host, no hardware
-// behind it. An attenuation of 0 dB or more maps onto the request's front end setup (a fresh one
-// when the request has none); a negative attenuation cannot be mapped.
+// behind it. An attenuation of 0 dB or more maps onto a copy of the request's front end setup (a
+// fresh one when the request has none) as its Attenuation setting; a negative attenuation cannot
+// be mapped.
 using System;
 using Agilent.Physics;
 using Agilent.SAPhysics.AttenuationMapping;
@@ -31,7 +32,10 @@ namespace PhysicsServer
 			result.SetSuccess(request.Attenuation >= 0.0);
 			if (result.Success)
 			{
-				result.SetResult(request.FrontEndSetup ?? new Agilent.SAPhysics.PowerRanging.AttenuationFrontEndSetup());
+				Agilent.SAPhysics.PowerRanging.AttenuationFrontEndSetup setup = request.FrontEndSetup == null
+					? new Agilent.SAPhysics.PowerRanging.AttenuationFrontEndSetup() : (Agilent.SAPhysics.PowerRanging.AttenuationFrontEndSetup)request.FrontEndSetup.Clone();
+				setup.ParsePropertyFromString("Attenuation", request.Attenuation.ToString());
+				result.SetResult(setup);
 			}
 			else
 			{

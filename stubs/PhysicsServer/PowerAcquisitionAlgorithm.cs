@@ -1,8 +1,8 @@
 // Stand-in for the Physics server's PowerAcquisition algorithm: not the real host, no hardware
 // behind it. The input holds only thermal noise: each detector trace is AcquisitionPoints values
 // of the noise power in AcquisitionBW (-174 dBm/Hz), 2.51 dB lower for an Average detector (the
-// log average of noise). NumDetectors traces are filled, as doubles or floats after DataFormat;
-// NewData carries them, then Complete carries them again with what was acquired.
+// log average of noise). NumDetectors traces (at most three) are filled, as doubles or floats
+// after DataFormat; NewData carries them, then Complete carries them again with what was acquired.
 using System;
 using Agilent.Physics;
 using Agilent.SAPhysics.PowerAcquisition;
@@ -47,7 +47,7 @@ namespace PhysicsServer
 		{
 			double noise = -174 + 10 * Math.Log10(request.AcquisitionBW);
 			DetectorMode[] modes = { request.DetectorMode1, request.DetectorMode2, request.DetectorMode3 };
-			for (int k = 0; k < request.NumDetectors; k++)
+			for (int k = 0; k < Math.Min(request.NumDetectors, modes.Length); k++)
 			{
 				double level = modes[k] == DetectorMode.Average ? noise - 2.51 : noise;
 				double[] trace = new double[request.AcquisitionPoints];

@@ -1,8 +1,9 @@
 // Stand-in for the Physics server's PowerRanging algorithm: not the real host, no hardware behind
 // it. Each entry's peak power at the input is its PeakPower, less the entry's external loss and
 // plus its front-end gain. The front end attenuates that peak down to a -10 dBm mixer level
-// (shifted by MixerLevelOffset); the noise floor rises with the attenuation from -150 dBm, and an
-// entry succeeds when its peak is within the +30 dBm the input takes.
+// (shifted by MixerLevelOffset), and the entry's setup holds that Attenuation; the noise floor
+// rises with the attenuation from -150 dBm, and an entry succeeds when its peak is within the
+// +30 dBm the input takes.
 using System;
 using Agilent.Physics;
 using Agilent.SAPhysics.PowerRanging;
@@ -40,6 +41,7 @@ namespace PhysicsServer
 				double attenuation = Math.Max(0, peak - (-10 + Entry(request.MixerLevelOffset, i)));
 				success[i] = peak <= 30;
 				setups[i] = new AttenuationFrontEndSetup();
+				setups[i].ParsePropertyFromString("Attenuation", attenuation.ToString());
 				noiseFloor[i] = -150 + attenuation;
 				max = Math.Max(max, peak);
 				min = Math.Min(min, peak);

@@ -6,7 +6,7 @@
 // NewPersistenceData (each bin's level counted in its amplitude bin), RealTime NewSpectrogramData,
 // NewPowerVsTimeData and NewRealTimePowerVsTimeData (UpdatesPerTrigger scan lines, at least one,
 // of the total power); IQStreaming on adds Streaming. Complete carries AcquisitionPoints I/Q
-// pairs, sent in chunks of 1024 values. The traces, histogram and PvT data do not cross the channel
+// pairs, doubles or floats as DataFormat asks, sent in chunks of 1024 values. The traces, histogram and PvT data do not cross the channel
 // with the event args: the client's shim pulls them with the Get...Chunk calls.
 using System;
 using System.IO;
@@ -100,7 +100,10 @@ namespace PhysicsServer
 				{
 					double[] part = new double[Math.Min(CompleteChunk, iq.Length - c * CompleteChunk)];
 					Array.Copy(iq, c * CompleteChunk, part, 0, part.Length);
-					complete.setData(part);
+					if (request.DataFormat == Agilent.SAPhysics.IQPairs.DataFormat.Float)
+						complete.setDataFloat(Array.ConvertAll(part, v => (float)v));
+					else
+						complete.setData(part);
 				}
 				complete.setChunkIndex(c);
 				complete.setChunkCount(chunks);

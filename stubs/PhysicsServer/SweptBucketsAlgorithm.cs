@@ -2,7 +2,8 @@
 // it. A sweep is DataAmount buckets from CenterFrequency - Span/2 to CenterFrequency + Span/2, one
 // trace per detector (NumDetectors, at most three; detector d reads d dB higher): thermal noise in
 // ResolutionBW plus the attenuation, and with the CW simulation a -20 dBm tone in the center
-// bucket. The sweep is sent as NewData, then Complete carries it again with the sweep time.
+// bucket. The traces are doubles or floats as DataFormat asks. The sweep is sent as NewData, then
+// Complete carries it again with the sweep time.
 using System;
 using Agilent.Physics;
 using Agilent.SAPhysics.SweptBuckets;
@@ -64,9 +65,19 @@ namespace PhysicsServer
 			{
 				double[] trace = Trace(request.DataAmount, request.ResolutionBW, request.MechAttenuation + request.ElecAttenuation,
 					request.DataSourceSimulationType == DataSource.SimulationType.CW, d);
-				if (d == 0) args.SetData1(trace);
-				if (d == 1) args.SetData2(trace);
-				if (d == 2) args.SetData3(trace);
+				if (request.DataFormat == DataFormat.Float)
+				{
+					float[] data = Array.ConvertAll(trace, v => (float)v);
+					if (d == 0) args.SetData1Float(data);
+					if (d == 1) args.SetData2Float(data);
+					if (d == 2) args.SetData3Float(data);
+				}
+				else
+				{
+					if (d == 0) args.SetData1(trace);
+					if (d == 1) args.SetData2(trace);
+					if (d == 2) args.SetData3(trace);
+				}
 			}
 		}
 

@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Text;
 
 namespace Agilent.SAPhysics.ExternalMixing
 {
@@ -11,41 +13,76 @@ namespace Agilent.SAPhysics.ExternalMixing
 	/// External mixer setup carried by the parameters of the acquisition requests. The parameter
 	/// classes compare it with Equals and GetHashCode, copy it with Clone, send it by value
 	/// across the channel, and write it with ToString on one line ('=' as '&amp;', line breaks as
-	/// '|', ',' as '%'), which Parse reads back. The files set none of its settings, so it holds
-	/// none: every setup equals every other.
+	/// '|', ',' as '%'), which Parse reads back. It keeps each setting it is given by name and
+	/// writes them back one Name=value line each, in name order.
 	/// </summary>
 	[Serializable]
 	public class MixerSetup : ICloneable
 	{
+		private SortedDictionary<string, string> m_Settings = new SortedDictionary<string, string>(StringComparer.Ordinal);
+
 		/// <summary>
-		/// Builds a setup from the one-line text the parameter classes write for it.
+		/// Builds a setup from the one-line text the parameter classes write for it: items split
+		/// on '|', each item name&amp;value, '%' back to ','.
 		/// </summary>
 		public static MixerSetup Parse(string val)
 		{
-			return new MixerSetup();
+			MixerSetup ret = new MixerSetup();
+			foreach (string item in (val ?? string.Empty).Split('|'))
+			{
+				int i = item.LastIndexOf('&');
+				if (i > 0)
+					ret.ParsePropertyFromString(item.Substring(0, i), item.Substring(i + 1).Replace("%", ","));
+			}
+			return ret;
+		}
+
+		/// <summary>
+		/// Keeps the setting under its name; a name given again takes the new value.
+		/// </summary>
+		public void ParsePropertyFromString(string name, string val)
+		{
+			m_Settings[name] = val;
 		}
 
 		public override string ToString()
 		{
-			return string.Empty;
+			StringBuilder sb = new StringBuilder();
+			foreach (KeyValuePair<string, string> setting in m_Settings)
+				sb.AppendLine(setting.Key + "=" + setting.Value);
+			return sb.ToString();
 		}
 
+		/// <summary>
+		/// Equal when both hold the same settings with the same values.
+		/// </summary>
 		public override bool Equals(object obj)
 		{
-			return obj is MixerSetup;
+			MixerSetup other = obj as MixerSetup;
+			if (other == null || other.m_Settings.Count != m_Settings.Count)
+				return false;
+			foreach (KeyValuePair<string, string> setting in m_Settings)
+			{
+				string val;
+				if (!other.m_Settings.TryGetValue(setting.Key, out val) || val != setting.Value)
+					return false;
+			}
+			return true;
 		}
 
 		public override int GetHashCode()
 		{
-			return 0;
+			return ToString().GetHashCode();
 		}
 
 		/// <summary>
-		/// Shallow copy.
+		/// A copy with its own settings.
 		/// </summary>
 		public object Clone()
 		{
-			return this.MemberwiseClone();
+			MixerSetup copy = (MixerSetup)this.MemberwiseClone();
+			copy.m_Settings = new SortedDictionary<string, string>(m_Settings, StringComparer.Ordinal);
+			return copy;
 		}
 	}
 }

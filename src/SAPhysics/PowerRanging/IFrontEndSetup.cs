@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Text;
 
 namespace Agilent.SAPhysics.PowerRanging
 {
@@ -45,31 +47,60 @@ namespace Agilent.SAPhysics.PowerRanging
 	}
 
 	/// <summary>
-	/// The front-end setup attenuation mapping returns.
+	/// The front-end setup attenuation mapping returns. It keeps each setting it is given by name
+	/// and writes them back one Name=value line each, in name order.
 	/// </summary>
 	[Serializable]
 	public class AttenuationFrontEndSetup : IFrontEndSetup
 	{
+		private SortedDictionary<string, string> m_Settings = new SortedDictionary<string, string>(StringComparer.Ordinal);
+
 		/// <summary>
-		/// The setup holds no settings of its own, so every name is ignored.
+		/// Keeps the setting under its name; a name given again takes the new value.
 		/// </summary>
 		public override void ParsePropertyFromString(string name, string val)
 		{
+			m_Settings[name] = val;
 		}
 
 		public override string ToString()
 		{
-			return string.Empty;
+			StringBuilder sb = new StringBuilder();
+			foreach (KeyValuePair<string, string> setting in m_Settings)
+				sb.AppendLine(setting.Key + "=" + setting.Value);
+			return sb.ToString();
 		}
 
+		/// <summary>
+		/// Equal when both hold the same settings with the same values.
+		/// </summary>
 		public override bool Equals(object obj)
 		{
-			return obj is AttenuationFrontEndSetup;
+			AttenuationFrontEndSetup other = obj as AttenuationFrontEndSetup;
+			if (other == null || other.m_Settings.Count != m_Settings.Count)
+				return false;
+			foreach (KeyValuePair<string, string> setting in m_Settings)
+			{
+				string val;
+				if (!other.m_Settings.TryGetValue(setting.Key, out val) || val != setting.Value)
+					return false;
+			}
+			return true;
 		}
 
 		public override int GetHashCode()
 		{
-			return 0;
+			return ToString().GetHashCode();
+		}
+
+		/// <summary>
+		/// A copy with its own settings.
+		/// </summary>
+		public override object Clone()
+		{
+			AttenuationFrontEndSetup copy = (AttenuationFrontEndSetup)base.Clone();
+			copy.m_Settings = new SortedDictionary<string, string>(m_Settings, StringComparer.Ordinal);
+			return copy;
 		}
 	}
 }

@@ -9,6 +9,18 @@ namespace Keysight.SAPhysics.RealTimeSA
 	/// </summary>
 	public interface IMarkBitEventArgs
 	{
+		bool StreamingMarkBit1Fired
+		{
+			get;
+		}
+
+		bool StreamingMarkBit2Fired
+		{
+			get;
+		}
+
+		void setStreamingMarkBit1Fired(bool arg);
+		void setStreamingMarkBit2Fired(bool arg);
 	}
 
 	/// <summary>
