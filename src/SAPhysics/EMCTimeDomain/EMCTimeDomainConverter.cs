@@ -5,6 +5,7 @@ using System.ComponentModel.Design.Serialization;
 using System.Globalization;
 using System.Resources;
 
+using Agilent.SAPhysics.Interfaces;
 using Agilent.SAPhysics.IQPairs;
 
 namespace Agilent.SAPhysics.EMCTimeDomain

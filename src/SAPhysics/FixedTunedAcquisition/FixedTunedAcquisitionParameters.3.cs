@@ -1,6 +1,7 @@
 using System;
 using Agilent.SAPhysics;
 using Agilent.Physics;
+using Agilent.SAPhysics.Interfaces;
 
 using Agilent.SAPhysics.HardwareFFT;
 using Agilent.SAPhysics.Power;

@@ -11,6 +11,7 @@ using Agilent.SAPhysics;
 using Agilent.SAPhysics.ExternalMixing;
 using Agilent.SAPhysics.Power;
 using Agilent.SAPhysics.Apd;
+using Agilent.SAPhysics.Interfaces;
 
 #pragma warning disable 0109
 

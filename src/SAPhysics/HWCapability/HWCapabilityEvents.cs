@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using Agilent.Physics;
+using Agilent.SAPhysics.FrequencyCount;
 using Agilent.SAPhysics.PowerRanging;
 
 namespace Agilent.SAPhysics.HWCapability

@@ -1,5 +1,6 @@
 using Agilent.Physics;
 using Agilent.SAPhysics;
+using Agilent.SAPhysics.FrequencyMaskTrigger;
 
 namespace Agilent.SAPhysics.IQPairs
 {

@@ -1,4 +1,5 @@
 using Agilent.Physics;
+using Agilent.SAPhysics.FrequencyMaskTrigger;
 
 namespace Agilent.SAPhysics.IQPairs
 {

@@ -1,4 +1,5 @@
 using Agilent.Physics;
+using Keysight.Physics;
 
 namespace Agilent.SAPhysics.IQPairs
 {

@@ -1,6 +1,7 @@
 using Agilent.Physics;
 using Agilent.SAPhysics;
 using Keysight.Physics;
+using Keysight.SAPhysics;
 
 namespace Agilent.SAPhysics.IQPairs
 {

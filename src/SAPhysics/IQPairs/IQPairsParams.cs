@@ -2,6 +2,7 @@
 using System;
 using System.ComponentModel.Design.Serialization;
 using Agilent.SAPhysics;
+using Agilent.SAPhysics.Interfaces;
 using Agilent.SAPhysics.DataMarshalling;
 using Agilent.Physics;
 #endregion

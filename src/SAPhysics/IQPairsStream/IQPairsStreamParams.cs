@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using Agilent.SAPhysics;
+using Agilent.SAPhysics.Interfaces;
 using Agilent.Physics;
 
 namespace Agilent.SAPhysics.IQPairsStream

@@ -1,5 +1,6 @@
 using System.Collections;
 using Agilent.SAPhysics;
+using Agilent.SAPhysics.Interfaces;
 using Agilent.Physics;
 
 

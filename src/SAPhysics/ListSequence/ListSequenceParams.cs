@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel.Design.Serialization;
 using Agilent.SAPhysics;
+using Agilent.SAPhysics.Interfaces;
 using Agilent.SAPhysics.IQPairs;
 using Agilent.SAPhysics.DataMarshalling;
 

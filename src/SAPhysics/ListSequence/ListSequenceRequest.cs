@@ -9,6 +9,7 @@ namespace Agilent.SAPhysics.ListSequence
 
 
 	using Agilent.SAPhysics;
+	using Agilent.SAPhysics.Interfaces;
 	using Agilent.Physics;
 	using Agilent.SAPhysics.DataMarshalling;
 

@@ -1,5 +1,6 @@
 using System;
 using Agilent.SAPhysics;
+using Agilent.SAPhysics.Interfaces;
 using Agilent.Physics;
 
 namespace Agilent.SAPhysics.LogicalHardwareAccess

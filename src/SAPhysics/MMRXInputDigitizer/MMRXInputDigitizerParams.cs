@@ -1,4 +1,5 @@
 using System;
+using Agilent.SAPhysics.Interfaces;
 using Agilent.Physics;
 
 namespace Agilent.SAPhysics.MMRXInputDigitizer

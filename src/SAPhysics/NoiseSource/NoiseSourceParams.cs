@@ -1,4 +1,5 @@
 using System.Collections;
+using Agilent.SAPhysics.Interfaces;
 using Agilent.Physics;
 
 namespace Agilent.SAPhysics.NoiseSource

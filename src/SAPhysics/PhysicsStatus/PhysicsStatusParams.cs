@@ -1,4 +1,5 @@
 using Agilent.SAPhysics;
+using Agilent.SAPhysics.Interfaces;
 using Agilent.Physics;
 
 namespace Agilent.SAPhysics.PhysicsStatus

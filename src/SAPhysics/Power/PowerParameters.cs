@@ -3,6 +3,7 @@ using System.Text;
 using System.ComponentModel;
 using Agilent.Physics;
 using System.Runtime.Serialization;
+using Agilent.SAPhysics.Interfaces;
 using Keysight.Physics;
 using Agilent.SAPhysics.PowerRanging;
 

@@ -1,6 +1,7 @@
 using System;
 using System.Text;
 using Agilent.Physics;
+using Agilent.SAPhysics.Interfaces;
 
 namespace Agilent.SAPhysics.PowerRanging
 {

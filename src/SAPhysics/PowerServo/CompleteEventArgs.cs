@@ -2,6 +2,7 @@ using System;
 using System.Runtime.Remoting;
 using System.Timers;
 
+using Agilent.SAPhysics.Interfaces;
 
 
 namespace Agilent.SAPhysics.PowerServo

@@ -1,6 +1,7 @@
 using System;
 using System.Text;
 using System.Threading;
+using Agilent.SAPhysics.Interfaces;
 using Agilent.Physics;
 
 namespace Agilent.SAPhysics.RFIOSelfTest

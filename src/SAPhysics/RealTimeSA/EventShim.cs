@@ -2,6 +2,7 @@ using System.Collections;
 namespace Agilent.SAPhysics.RealTimeSA
 {
     using System;
+    using Agilent.SAPhysics.Interfaces;
     using System.Runtime.Remoting;
     using Agilent.SAPhysics;
     using Agilent.SAPhysics.Interfaces.RemoteObjects;

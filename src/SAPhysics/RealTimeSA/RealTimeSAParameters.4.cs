@@ -5,6 +5,7 @@ using Agilent.Physics.DataSource;
 using Agilent.SAPhysics.IQPairs;
 using Keysight.Physics;
 using Agilent.SAPhysics.RealTimeSA;
+using Agilent.SAPhysics.Interfaces;
 using Agilent.SAPhysics.ExternalMixing;
 using Agilent.SAPhysics.FrequencyMaskTrigger;
 using Agilent.SAPhysics.DataMarshalling;

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Runtime.Serialization;
 
 using Agilent.Physics;
+using Agilent.SAPhysics.Interfaces;
 
 namespace Agilent.SAPhysics.ResourceLock
 {

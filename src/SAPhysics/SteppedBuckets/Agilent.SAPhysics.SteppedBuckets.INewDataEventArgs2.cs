@@ -1,3 +1,4 @@
+using Agilent.Physics;
 namespace Agilent.SAPhysics.SteppedBuckets
 {
     /// <summary>

@@ -1,4 +1,5 @@
 using Agilent.Physics;
+using Agilent.Physics.DataSource;
 
 namespace Agilent.SAPhysics.SteppedBuckets
 {

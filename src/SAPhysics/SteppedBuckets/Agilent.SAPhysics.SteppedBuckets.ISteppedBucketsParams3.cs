@@ -1,4 +1,5 @@
 using Agilent.Physics;
+using Agilent.SAPhysics.PowerRanging;
 using Keysight.SAPhysics.SweptBuckets;
 using System.Collections.Generic;
 

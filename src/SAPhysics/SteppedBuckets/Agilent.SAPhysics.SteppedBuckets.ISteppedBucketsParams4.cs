@@ -1,4 +1,6 @@
 using Agilent.Physics;
+using Agilent.SAPhysics.ExternalMixing;
+using Agilent.SAPhysics.SweptBuckets;
 using Keysight.Physics;
 
 namespace Agilent.SAPhysics.SteppedBuckets

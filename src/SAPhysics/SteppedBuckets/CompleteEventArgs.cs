@@ -1,6 +1,7 @@
 using System;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
+using Agilent.Physics;
 
 namespace Agilent.SAPhysics.SteppedBuckets
 {

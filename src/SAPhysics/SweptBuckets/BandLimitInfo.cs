@@ -1,6 +1,7 @@
 namespace Agilent.SAPhysics.SweptBuckets
 {
     using Agilent.Physics;
+    using Agilent.SAPhysics.Interfaces;
     using System;
     using System.Runtime.Serialization;
     using System.Text;

@@ -1,3 +1,4 @@
+using Agilent.Physics;
 using Agilent.SAPhysics.ExternalMixing;
 
 using Agilent.SAPhysics.Interfaces;

@@ -1,4 +1,5 @@
 using Agilent.Physics;
+using Agilent.SAPhysics.Interfaces;
 
 
 namespace Agilent.SAPhysics.SweptBuckets

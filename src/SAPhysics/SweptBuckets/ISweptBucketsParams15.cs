@@ -1,5 +1,7 @@
 using Agilent.Physics;
+using Agilent.SAPhysics.ExternalMixing;
 
+using Agilent.SAPhysics.Interfaces;
 
 
 

@@ -1,5 +1,6 @@
 using Agilent.Physics;
 
+using Keysight.Physics;
 
 
 namespace Agilent.SAPhysics.SweptBuckets

@@ -1,5 +1,6 @@
 using System;
 using Agilent.Physics;
+using Agilent.SAPhysics.DataMarshalling;
 
 namespace Agilent.SAPhysics.SweptBuckets
 {

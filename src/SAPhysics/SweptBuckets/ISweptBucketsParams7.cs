@@ -1,4 +1,5 @@
 using Agilent.Physics;
+using Agilent.SAPhysics.DataMarshalling;
 
 namespace Agilent.SAPhysics.SweptBuckets
 {

@@ -2,6 +2,7 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.Remoting;
 using System.Runtime.Serialization;
+using Agilent.Physics;
 using Agilent.SAPhysics.Interfaces;
 
 namespace Agilent.SAPhysics.SweptBuckets

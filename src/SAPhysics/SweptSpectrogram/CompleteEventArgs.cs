@@ -1,4 +1,5 @@
 using System;
+using Agilent.Physics;
 
 namespace Agilent.SAPhysics.SweptSpectrogram  
 {

@@ -1,5 +1,6 @@
 using System;
 using System.Text;
+using Agilent.SAPhysics.WBDIFFpgaControl;
 using Agilent.SAPhysics.VersionInformation;
 
 namespace Agilent.SAPhysics.VersionInformation

@@ -6,6 +6,7 @@ using System.Reflection.Emit;
 using System.Text;
 using Agilent.Physics;
 using Agilent.SAPhysics;
+using Agilent.SAPhysics.VersionInformation;
 
 using IWBDIFFpgaControlParams = Agilent.SAPhysics.WBDIFFpgaControl.IWBDIFFpgaControlParams;
 using IWBDIFFpgaControlEventsAlgorithm = Agilent.SAPhysics.WBDIFFpgaControl.IWBDIFFpgaControlEventsAlgorithm;

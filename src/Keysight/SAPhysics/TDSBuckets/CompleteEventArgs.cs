@@ -2,6 +2,7 @@ using System;
 
 using Agilent.Physics;
 
+using Keysight.SAPhysics.TDSBuckets;
 using System.Runtime.Serialization;
 
 using System.Collections.Generic;
