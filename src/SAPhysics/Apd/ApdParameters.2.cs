@@ -589,6 +589,7 @@ namespace Agilent.SAPhysics.Apd
 
         /// <summary>
         /// X-Series signal analyzer synchronization route mask for connected modules.
+        /// Returns and stores the caller's array instance, not a copy.
         /// </summary>
         public virtual int[] SyncRouteConnectedModules
         {

@@ -24,6 +24,8 @@ namespace Agilent.SAPhysics.EMCTimeDomain {
             set {
                 // The value is stored as given; no range, NaN or sign check is made here.
                 // Validation, if any, is left to whoever consumes these settings.
+                // The default here is the double form of int.MaxValue (2147483647). The setter replaces it
+                // with any double.
                 this.m_ArbIFOutFreq = value;
             } 
         }
@@ -107,6 +109,7 @@ namespace Agilent.SAPhysics.EMCTimeDomain {
             set {
                 // Any Guid is accepted, including Guid.Empty; nothing here ties the ID to the
                 // capture name.
+                // CaptureID defaults to Guid.Empty until a capture ID is assigned.
                 this.m_CaptureID = value;
             } 
         }
@@ -121,6 +124,8 @@ namespace Agilent.SAPhysics.EMCTimeDomain {
             set {
                 // The string is stored by reference and may be null or empty; no trimming or
                 // validation is done.
+                // CaptureName defaults to an empty string, not null, but the setter will also store null
+                // if given.
                 this.m_CaptureName = value;
             } 
         }
@@ -171,6 +176,8 @@ namespace Agilent.SAPhysics.EMCTimeDomain {
             }
             set {
                 // Stored in seconds as given; zero or negative values are not rejected here.
+                // RelativeWBBurstTriggerPeakHoldTime defaults to 0.01 and is kept even when
+                // RelativeWBBurstTrigger is false.
                 this.m_RelativeWBBurstTriggerPeakHoldTime = value;
             } 
         }
@@ -193,6 +200,7 @@ namespace Agilent.SAPhysics.EMCTimeDomain {
                 return this.m_AccumulationMode;
             }
             set {
+                // AccumulationMode defaults to Off.
                 this.m_AccumulationMode = value;
             } 
         }
@@ -206,6 +214,8 @@ namespace Agilent.SAPhysics.EMCTimeDomain {
             set {
                 // Any int is accepted, including zero and negative counts; the setter applies no
                 // lower bound.
+                // AccumulationCount and AccumulationPeriod both default to 2. They are stored even while
+                // AccumulationMode is Off.
                 this.m_AccumulationCount = value;
             } 
         }
@@ -361,6 +371,7 @@ namespace Agilent.SAPhysics.EMCTimeDomain {
             set {
                 // Frequency is stored as given; it is not checked against RFPresel_DDSFrequency or
                 // any band.
+                // RFPresel_FilterTuningFrequency defaults to 1000000000.
                 this.m_RFPresel_FilterTuningFrequency = value;
             } 
         }
@@ -373,6 +384,7 @@ namespace Agilent.SAPhysics.EMCTimeDomain {
                 return ((double)(this.m_RFPresel_DDSFrequency));
             }
             set {
+                // RFPresel_DDSFrequency also defaults to the double form of int.MaxValue (2147483647).
                 this.m_RFPresel_DDSFrequency = value;
             } 
         }
@@ -391,11 +403,15 @@ namespace Agilent.SAPhysics.EMCTimeDomain {
         [System.ComponentModel.Category("ExternalMixing")]
         public virtual Agilent.SAPhysics.ExternalMixing.MixerSetup MixerSetup {
             get {
+                // This returns the live MixerSetup instance, so changing its members changes these
+                // settings without going through this setter.
                 return this.m_MixerSetup;
             }
             set {
                 // Stores the reference; the same MixerSetup instance may be shared with other
                 // parameter objects.
+                // MixerSetup starts as an instance created for each object at field initialisation, but
+                // this setter replaces that instance with any reference passed in, including null.
                 this.m_MixerSetup = value;
             } 
         }
@@ -464,6 +480,8 @@ namespace Agilent.SAPhysics.EMCTimeDomain {
             set {
                 // The array is stored by reference, not copied, so a caller that later edits its
                 // array also changes these settings. Null and empty arrays are both accepted.
+                // The array is stored by reference with no copy. Null, the default, and an empty array are
+                // both kept as given.
                 this.m_ExtAmpCorIDs = value;
             } 
         }
@@ -523,6 +541,8 @@ namespace Agilent.SAPhysics.EMCTimeDomain {
                 return this.m_FrequencyMaskTriggerSetup;
             }
             set {
+                // The setup reference is stored as passed and defaults to null, so a frequency mask
+                // trigger setup exists only after one is assigned.
                 this.m_FrequencyMaskTriggerSetup = value;
             } 
         }
@@ -545,6 +565,7 @@ namespace Agilent.SAPhysics.EMCTimeDomain {
             set {
                 // Per the summary, this applies only in RF Analyzer Direct mode; the value is
                 // stored regardless of mode.
+                // VarPreampGain defaults to 1E+38. The setter stores any double in its place.
                 this.m_VarPreampGain = value;
             } 
         }
@@ -568,6 +589,7 @@ namespace Agilent.SAPhysics.EMCTimeDomain {
             }
             set {
                 // A stored flag only; it does not clear or recompute AutoFeGain.
+                // AutoFeGainMode defaults to true.
                 this.m_AutoFeGainMode = value;
             } 
         }
@@ -579,6 +601,8 @@ namespace Agilent.SAPhysics.EMCTimeDomain {
                 return ((double)(this.m_AutoFeGain));
             }
             set {
+                // AutoFeGain defaults to 0 and is stored separately from AutoFeGainMode, which defaults to
+                // true.
                 this.m_AutoFeGain = value;
             } 
         }
@@ -626,6 +650,8 @@ namespace Agilent.SAPhysics.EMCTimeDomain {
             set {
                 // Any int is stored; nothing here limits it to the width of the user I/O
                 // connector.
+                // IOBCustomOutput is an int stored as given. Its default is 0, with CustomUserPortEnabled
+                // false.
                 this.m_IOBCustomOutput = value;
             } 
         }
@@ -749,6 +775,8 @@ namespace Agilent.SAPhysics.EMCTimeDomain {
             }
             set {
                 // Null is accepted and, per the summary, is the default.
+                // The interface reference is stored as passed. It defaults to null, so readers must handle
+                // a missing front-end setup.
                 this.m_FrontEndSetup = value;
             } 
         }
@@ -828,6 +856,8 @@ namespace Agilent.SAPhysics.EMCTimeDomain {
             set {
                 // The array is stored by reference, so later edits by the caller affect these
                 // settings; null is accepted.
+                // The int array is stored by reference, so edits the caller makes after setting still
+                // change the modules held here. The default is null.
                 this.m_SyncRouteConnectedModules = value;
             } 
         }
@@ -850,6 +880,8 @@ namespace Agilent.SAPhysics.EMCTimeDomain {
                 return ((double)(this.m_TriggerTimeQualifyDuration1));
             }
             set {
+                // TriggerTimeQualifyDuration1 and TriggerTimeQualifyDuration2 both default to 1E-06 and
+                // are stored independently.
                 this.m_TriggerTimeQualifyDuration1 = value;
             } 
         }
@@ -894,6 +926,7 @@ namespace Agilent.SAPhysics.EMCTimeDomain {
             set {
                 // The summary says this lies between the IF gain limits; the setter does not clamp
                 // it to them.
+                // IFGainOffset is an int with default 0, while IFGain is a double.
                 this.m_IFGainOffset = value;
             } 
         }
@@ -907,6 +940,7 @@ namespace Agilent.SAPhysics.EMCTimeDomain {
             set {
                 // The summary gives a range of 1–18, but the setter does not enforce it, so 0 or
                 // 19 are stored as-is.
+                // PxiTriggerOutputIndex defaults to 0 and is not checked against any range here.
                 this.m_PxiTriggerOutputIndex = value;
             } 
         }
@@ -953,6 +987,8 @@ namespace Agilent.SAPhysics.EMCTimeDomain {
                 return this.m_SegmentedCapture;
             }
             set {
+                // Turning segmented capture on or off does not reset any Segment* value. Those keep their
+                // own stored values either way.
                 this.m_SegmentedCapture = value;
             } 
         }
@@ -966,6 +1002,8 @@ namespace Agilent.SAPhysics.EMCTimeDomain {
             }
             set {
                 // Any int is accepted here, including zero or negative counts.
+                // SegmentCount defaults to 1 and is stored regardless of SegmentedCapture, which defaults
+                // to false.
                 this.m_SegmentCount = value;
             } 
         }
@@ -978,6 +1016,8 @@ namespace Agilent.SAPhysics.EMCTimeDomain {
                 return ((double)(this.m_SegmentPreTrigger));
             }
             set {
+                // SegmentPreTrigger and SegmentPreTriggerPoints are stored independently, and neither is
+                // derived from the other here.
                 this.m_SegmentPreTrigger = value;
             } 
         }
@@ -1005,6 +1045,7 @@ namespace Agilent.SAPhysics.EMCTimeDomain {
                 return ((double)(this.m_SegmentPostTrigger));
             }
             set {
+                // SegmentPostTrigger and SegmentPostTriggerPoints are stored independently.
                 this.m_SegmentPostTrigger = value;
             } 
         }
@@ -1068,6 +1109,7 @@ namespace Agilent.SAPhysics.EMCTimeDomain {
                 return ((double)(this.m_SegmentTriggerLevel));
             }
             set {
+                // SegmentTriggerLevel is independent of TriggerLevel, even though both start at -20.0.
                 this.m_SegmentTriggerLevel = value;
             } 
         }
@@ -1094,6 +1136,8 @@ namespace Agilent.SAPhysics.EMCTimeDomain {
             set {
                 // Stored in seconds; it is not converted to or checked against
                 // SegmentLengthPoints.
+                // The time value SegmentLength (default 0.000001) and SegmentLengthPoints (default 0) are
+                // separate fields. Setting one does not update the other.
                 this.m_SegmentLength = value;
             } 
         }
@@ -1119,6 +1163,8 @@ namespace Agilent.SAPhysics.EMCTimeDomain {
                 return this.m_ImageProtect;
             }
             set {
+                // ImageProtect uses the Keysight.Physics enum type, unlike most settings here, which use
+                // Agilent.Physics.
                 this.m_ImageProtect = value;
             } 
         }
@@ -1193,6 +1239,7 @@ namespace Agilent.SAPhysics.EMCTimeDomain {
                 return this.m_ImageShiftType;
             }
             set {
+                // ImageShiftType defaults to None. ImageShiftCustom holds a separate double.
                 this.m_ImageShiftType = value;
             } 
         }
@@ -1216,6 +1263,8 @@ namespace Agilent.SAPhysics.EMCTimeDomain {
             set {
                 // Offset in MHz, plus or minus, from the Fs/4 center of the IF. Per the summary it
                 // applies when ImageShiftType is CUSTOM; the setter does not check the type.
+                // ImageShiftCustom defaults to int.MaxValue (2147483647) converted to double, because its
+                // initializer is an int literal.
                 this.m_ImageShiftCustom = value;
             } 
         }
@@ -1232,6 +1281,8 @@ namespace Agilent.SAPhysics.EMCTimeDomain {
             set {
                 // Per the summary the default is 0.1 seconds; the setter accepts any double,
                 // including zero.
+                // SegmentTimeout defaults to 1.0 and is separate from TriggerTimeout, which defaults to
+                // 0.33.
                 this.m_SegmentTimeout = value;
             } 
         }
@@ -1289,6 +1340,7 @@ namespace Agilent.SAPhysics.EMCTimeDomain {
                 return ((double)(this.m_SegmentTriggerHysteresis));
             }
             set {
+                // SegmentTriggerHysteresis defaults to 3.0.
                 this.m_SegmentTriggerHysteresis = value;
             } 
         }
@@ -1332,6 +1384,9 @@ namespace Agilent.SAPhysics.EMCTimeDomain {
             set {
                 // A 64-bit count, so point totals beyond int.MaxValue (2,147,483,647) can be
                 // represented here.
+                // This long is a separate field from the int AcquisitionPoints and is not kept in step
+                // with it here. Both start at 101, but setting one leaves the other unchanged, so readers
+                // of each see only their own field.
                 this.m_AcquisitionPoints64 = value;
             } 
         }
@@ -1357,6 +1412,8 @@ namespace Agilent.SAPhysics.EMCTimeDomain {
             }
             set {
                 // Stored as given; zero or negative iteration counts are not rejected here.
+                // NumIterations defaults to 1. Any int, including 0 or a negative number, is stored
+                // unchanged.
                 this.m_NumIterations = value;
             } 
         }
