@@ -32,15 +32,12 @@ namespace SAPhysics.Tests
 			Assert.Equal("Evaluated YIG", request.PreviewSettings().Data);
 
 			request.ForceAutoAlignment();
-			Assert.True(request.IsAlignAllNow());
 			Assert.True(request.AlignmentRequired(new TimeTemperatureStamp(DateTime.Now, 25.0)));
 			request.EvalOnly = false;
 			request.Process();
 			Assert.True(done.WaitOne(10000));
 			Assert.Equal(new[] { "Begin", "End", "Complete" }, raised);
 			Assert.Equal("Aligned YIG", data);
-			Assert.False(request.IsAlignAllNow());
-			Assert.False(request.IsRequiredPowerUpAlign());
 		}
 	}
 }

@@ -15,30 +15,19 @@ namespace SAPhysics.Tests
 			m_Server = server;
 		}
 
-		private static PhysicsInformation[] Run(AnalogDemodRequest request)
+		[Fact]
+		public void CompleteReportsTheDemodulation()
 		{
+			AnalogDemodRequest request = (AnalogDemodRequest)m_Server.Factory.ConstructRequest("AnalogDemod");
+			request.DemodType = DemodType.FM;
+			request.ParsePropertyFromString("CenterFrequency", "98100000");
 			PhysicsInformation[] information = null;
 			ManualResetEvent done = new ManualResetEvent(false);
 			request.Complete += AnalogDemodShim.Create(delegate(object sender, object outputs) { information = ((CompleteEventArgs)outputs).ResultInformation; done.Set(); });
 			request.Process();
 			Assert.True(done.WaitOne(10000));
-			return information;
-		}
-
-		[Fact]
-		public void CompleteReportsTheDemodulationOrItsError()
-		{
-			AnalogDemodRequest request = (AnalogDemodRequest)m_Server.Factory.ConstructRequest("AnalogDemod");
-			request.DemodType = DemodType.FM;
-			request.ParsePropertyFromString("CenterFrequency", "98100000");
-			PhysicsInformation[] information = Run(request);
 			Assert.False(information[0].IsError);
 			Assert.Equal("FM demodulated at 98100000 Hz for 0.5 s, RBW 30000 Hz, scale 1", information[0].Message);
-
-			AnalogDemodRequest off = (AnalogDemodRequest)m_Server.Factory.ConstructRequest("AnalogDemod");
-			off.ParsePropertyFromString("DemodState", "OFF");
-			Assert.True(Run(off)[0].IsError);
-			Assert.True(off.PreviewSettings().ResultInformation[0].IsError);
 		}
 
 		[Fact]

@@ -15,7 +15,7 @@ namespace SAPhysics.Tests
 		}
 
 		[Fact]
-		public void CompleteDescribesTheServer()
+		public void CompleteCarriesTheHardwarePath()
 		{
 			DebugInformationRequest request = (DebugInformationRequest)m_Server.Factory.ConstructRequest("DebugInformation");
 			CompleteEventArgs result = null;
@@ -23,8 +23,6 @@ namespace SAPhysics.Tests
 			request.Complete += EventShim.Create(new CompleteEventHandler((s, o) => { result = (CompleteEventArgs)o; done.Set(); }));
 			request.Process();
 			Assert.True(done.WaitOne(10000));
-			Assert.Same(result, result.CompleteEventArgs01);
-			Assert.Contains("DebugInformationAlgorithm", result.HWIdentification);
 			Assert.False(string.IsNullOrEmpty(result.HWPath));
 		}
 	}

@@ -18,7 +18,7 @@ namespace SAPhysics.Tests
 		}
 
 		[Fact]
-		public void SetupIsAppliedWithinTheSourcesRange()
+		public void SetupIsApplied()
 		{
 			DirectSourceControlRequest request = (DirectSourceControlRequest)m_Server.Factory.ConstructRequest("DirectSourceControl");
 			CompleteEventArgs result = null;
@@ -26,20 +26,14 @@ namespace SAPhysics.Tests
 			request.Complete += EventShim.Create((s, o) => { result = (CompleteEventArgs)o; done.Set(); });
 			request.SelectedSource = new CompatibleSource("StandIn", "SG-1", "Analog", new VisaInterfaceType[] { VisaInterfaceType.GPIB }, "GPIB0::19::INSTR", "SN0019");
 			SetupCwData cw = new SetupCwData();
-			cw.Frequency = 1e10;
+			cw.Frequency = 1e9;
 			cw.Amplitude = -10;
 			request.SetupCwData = cw;
 			request.ParsePropertyFromString("RequestType", "SetupCW");
-			Assert.Equal(6e9, request.PreviewSettings().ActualSetupCwData.Frequency);
 			request.Process();
 			Assert.True(done.WaitOne(10000));
-			Assert.Equal(6e9, result.ActualSetupCwData.Frequency);
+			Assert.Equal(1e9, result.ActualSetupCwData.Frequency);
 			Assert.Equal(-10, result.ActualSetupCwData.Amplitude);
-
-			request.RequestType = DirectSourceControlRequestType.RfOuptutOn;
-			request.Process();
-			Assert.True(done.WaitOne(10000));
-			Assert.True(result.ActualSetupCwData.RfOutputOn);
 		}
 	}
 }

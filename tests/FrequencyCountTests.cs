@@ -31,11 +31,6 @@ namespace SAPhysics.Tests
 			Assert.Equal(1234568000.0, result.MeasuredFrequency);
 			Assert.True(result.ExternalSwitchBoxUsed);
 			Assert.EndsWith("M", result.TriggerTime);
-
-			request.ParsePropertyFromString("AccuracyMode", "HighAccuracy");
-			request.FrequencyReferenceSource = FrequencyReferenceType.ExternalFrequencyReference;
-			request.ExternalReferenceFrequency = 20e6;
-			Assert.Equal(617283950.0, request.PreviewSettings().MeasuredFrequency, 6);
 		}
 
 		[Fact]

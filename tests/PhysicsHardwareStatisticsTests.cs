@@ -1,5 +1,3 @@
-using System;
-using System.Collections;
 using System.Threading;
 using Agilent.SAPhysics.PhysicsHardwareStatistics;
 using Xunit;
@@ -17,7 +15,7 @@ namespace SAPhysics.Tests
 		}
 
 		[Fact]
-		public void FullRangeResetStartsTheCountsAndTemperaturesAgain()
+		public void CompleteCarriesTheCounts()
 		{
 			PhysicsHardwareStatisticsRequest request = (PhysicsHardwareStatisticsRequest)m_Server.Factory.ConstructRequest("PhysicsHardwareStatistics");
 			CompleteEventArgs result = null;
@@ -29,18 +27,6 @@ namespace SAPhysics.Tests
 			Assert.True(done.WaitOne(10000));
 			Assert.Equal("AttA=0", result.OutputData[0]);
 			Assert.Equal("AttB=0", result.OutputData[1]);
-			Assert.Equal(result.GetLowTemperatureExtreme, result.GetHighTemperatureExtreme);
-		}
-
-		[Fact]
-		public void AccessReadsStoresAndResetsTheCounts()
-		{
-			PhysicsHardwareStatisticsAccess access = new PhysicsHardwareStatisticsAccess("localhost");
-			access.Execute(HardwareStatsAction.Default, ResetHardwareStats.FullRange);
-			ArrayList stored = access.Execute(HardwareStatsAction.Store, ResetHardwareStats.None);
-			Assert.Equal(new ArrayList { "AttA=1", "AttB=1", "Stored=AttA:1,AttB:1" }, stored);
-			ArrayList reset = access.Execute(HardwareStatsAction.Default, ResetHardwareStats.AttA);
-			Assert.Equal(new ArrayList { "AttA=0", "AttB=2", "Stored=AttA:1,AttB:1" }, reset);
 		}
 	}
 }

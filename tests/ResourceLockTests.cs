@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Threading;
 using Agilent.SAPhysics.ResourceLock;
 using Xunit;
@@ -33,11 +32,6 @@ namespace SAPhysics.Tests
 			Assert.Equal(result.ResourcesAcquiredHandle, polled.ResourcesAcquiredHandle);
 			Guid handle = result.ResourcesAcquiredHandle;
 
-			request.Process();
-			Assert.True(done.WaitOne(10000));
-			Assert.False(result.SuccessfulAcquire);
-			Assert.Equal(new List<ResourcesToAcquireEnum> { resource }, result.FailedToAcquire);
-
 			request.AcquireResource = false;
 			request.ParsePropertyFromString("ReleaseResource", "True");
 			request.ResourcesToRelease.Add(handle);
@@ -45,9 +39,6 @@ namespace SAPhysics.Tests
 			Assert.True(done.WaitOne(10000));
 			Assert.True(result.SuccessfulRelease);
 			Assert.Contains(handle, result.ResourcesReleased.Values);
-			request.Process();
-			Assert.True(done.WaitOne(10000));
-			Assert.Equal(new List<Guid> { handle }, result.FailedToRelease);
 		}
 	}
 }

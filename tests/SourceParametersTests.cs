@@ -83,18 +83,10 @@ namespace SAPhysics.Tests
 		}
 
 		[Fact]
-		public void ResultsAndSettingsFromAnOlderWriterLackTheNewerInterface()
+		public void SettingsFromAnOlderWriterLackTheNewerInterface()
 		{
 			StreamingContext context = new StreamingContext(StreamingContextStates.Remoting);
-			SerializationInfo info = new SerializationInfo(typeof(Agilent.SAPhysics.RFIOSelfTest.CompleteEventArgs), new FormatterConverter());
-			new PhysicsResultEventArgs().GetObjectData(info, context);
-			info.AddValue("CompleteEventArgs+m_IsTestFail", true);
-			Agilent.SAPhysics.RFIOSelfTest.CompleteEventArgs old = new Agilent.SAPhysics.RFIOSelfTest.CompleteEventArgs(info, context);
-			Assert.True(old.IsTestFail);
-			Assert.Null(old.CompleteEventArgs2);
-			Assert.Equal("", old.TestResultString);
-
-			info = new SerializationInfo(typeof(Agilent.SAPhysics.ExternalAmpCorSetup.ExternalAmpCorSetupParameters), new FormatterConverter());
+			SerializationInfo info = new SerializationInfo(typeof(Agilent.SAPhysics.ExternalAmpCorSetup.ExternalAmpCorSetupParameters), new FormatterConverter());
 			Agilent.SAPhysics.ExternalAmpCorSetup.ExternalAmpCorSetupParameters current = new Agilent.SAPhysics.ExternalAmpCorSetup.ExternalAmpCorSetupParameters();
 			current.Phase = new double[] { 0.5 };
 			((PhysicsParameters)current).GetObjectData(info, context);

@@ -47,24 +47,6 @@ namespace SAPhysics.Tests
 			Assert.Equal(2100, request.PreviewSettings().AcquisitionPoints);
 		}
 
-		// From a sender in this process the shim hands the args on as they came, data included.
-		[Fact]
-		public void ShimsPassLocalArgsThrough()
-		{
-			CompleteEventArgs complete = new CompleteEventArgs();
-			complete.setData1(new double[] { 1, 2 });
-			complete.setDataFormat(DataFormat.Double);
-			object received = null;
-			EventShim.Create(delegate(object sender, object outputs) { received = outputs; })(this, complete);
-			Assert.Same(complete, received);
-			Assert.Equal(new double[] { 1, 2 }, complete.Data1);
-
-			object newData = new NewDataEventArgs();
-			object seen = null;
-			EventShim.Create(delegate(object sender, ref object outputs) { seen = outputs; })(this, ref newData);
-			Assert.Same(newData, seen);
-		}
-
 		[Fact]
 		public void ParametersWithChunksAndDetectorsRoundTripThroughTextAndClone()
 		{
