@@ -26,6 +26,8 @@ namespace SAPhysics.Tests
 			request.Process();
 			Assert.True(done.WaitOne(10000));
 			Assert.Equal(VisaInterfaceType.TCPIP, Assert.Single(result.CompatibleSources).VisaInterfaceTypes[0]);
+			Assert.True(result.CompatibleSources[0].SaveState);
+			Assert.NotNull(result.CompatibleSources[0].CompatibleSource3);
 
 			request.RequestType = CompatibleSourcesRequestType.ValidateVisaAddress;
 			request.VisaAddress = result.CompatibleSources[0].VisaAddress;

@@ -1,5 +1,4 @@
 using System.Threading;
-using Agilent.Physics;
 using Agilent.SAPhysics;
 using Agilent.SAPhysics.SourceCapability;
 using Xunit;
@@ -23,7 +22,7 @@ namespace SAPhysics.Tests
 			CompleteEventArgs result = null;
 			AutoResetEvent done = new AutoResetEvent(false);
 			request.Complete += EventShim.Create((s, o) => { result = (CompleteEventArgs)o; done.Set(); });
-			request.SelectedSource = new CompatibleSource("StandIn", "SG-2", "Vector", new VisaInterfaceType[] { VisaInterfaceType.TCPIP }, "TCPIP0::192.168.0.2::inst0::INSTR", "SN0002");
+			request.SelectedSource = new CompatibleSource("StandIn", "SG-2", "Vector", "TCPIP0::192.168.0.2::inst0::INSTR", "SN0002");
 			request.Process();
 			Assert.True(done.WaitOne(10000));
 			Assert.Equal(6e9, result.FrequencyMaximum);

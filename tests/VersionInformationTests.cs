@@ -31,30 +31,27 @@ namespace SAPhysics.Tests
 			AutoResetEvent done = new AutoResetEvent(false);
 			request.Complete += VersionInformationShim.Create(new CompleteHandler((s, o) => { result = (CompleteEventArgs)o; done.Set(); }));
 			request.ParsePropertyFromString("Command", "UpdateAssembly");
-			PciBusLocation pci = new PciBusLocation();
-			pci.DeviceName = "wbdif";
-			request.UpdatedAssembly = Assembly("IF digitizer", pci);
-			request.Process();
-			Assert.True(done.WaitOne(10000));
 			SerialBusLocation serial = new SerialBusLocation();
-			serial.Bus = 2;
 			serial.Slot = 5;
-			request.UpdatedAssembly = Assembly("RF board", serial);
+			PciBusLocation pci = new PciBusLocation();
+			pci.DeviceName = "losynth";
+			request.UpdatedAssembly = Assembly("LO board", serial);
+			request.UpdatedAssembly.SubAssemblies = Assembly("LO synth", pci);
 			request.Process();
 			Assert.True(done.WaitOne(10000));
 
 			request.Command = CommandEnum.ReadAssemblies;
 			request.Process();
 			Assert.True(done.WaitOne(10000));
-			Assert.Equal(2, result.HardwareAssemblies.Count);
-			Assert.Equal("wbdif", ((PciBusLocation)((HardwareAssembly)result.HardwareAssemblies[0]).LocationInformation).DeviceName);
+			HardwareAssembly found = (HardwareAssembly)Assert.Single(result.HardwareAssemblies);
+			Assert.Equal(5, ((SerialBusLocation)found.LocationInformation).Slot);
+			Assert.Equal("LO synth", found.SubAssemblies.IdentificationInformation.HeaderString);
+			Assert.Equal("losynth", ((PciBusLocation)found.SubAssemblies.LocationInformation).DeviceName);
 
-			request.ParsePropertyFromString("EnablePciLocations", "False");
+			request.EnablePciLocations = false;
 			request.Process();
 			Assert.True(done.WaitOne(10000));
-			HardwareAssembly found = (HardwareAssembly)Assert.Single(result.HardwareAssemblies);
-			Assert.Equal("RF board", found.IdentificationInformation.HeaderString);
-			Assert.Equal(5, ((SerialBusLocation)found.LocationInformation).Slot);
+			Assert.Null(((HardwareAssembly)Assert.Single(result.HardwareAssemblies)).SubAssemblies.LocationInformation);
 		}
 	}
 }

@@ -20,6 +20,7 @@ namespace Agilent.SAPhysics
             this.m_CompatibleSource1 = this;
             this.m_CompatibleSource2 = this;
             this.m_CompatibleSource3 = this;
+            m_VisaInterfaceTypes = new VisaInterfaceType[0];
         }
 
         /// <summary>
@@ -40,8 +41,7 @@ namespace Agilent.SAPhysics
         }
 
         /// <summary>
-        /// VisaInterfaceTypes stays null here; GetObjectData reads its Length and throws while it
-        /// is null.
+        /// VisaInterfaceTypes starts empty here.
         /// </summary>
         public CompatibleSource(
                                 string manufacturer, string model, 
@@ -53,6 +53,7 @@ namespace Agilent.SAPhysics
             m_Manufacturer = manufacturer;
             m_Model = model;
             m_SourceType = sourceType;
+            m_VisaInterfaceTypes = new VisaInterfaceType[0];
             m_VisaAddress = visaAddress;
             m_SerialNumber = serialNumber;
             m_Options = null;
@@ -207,7 +208,6 @@ namespace Agilent.SAPhysics
         // ===============================
         public CompatibleSource(SerializationInfo info, StreamingContext context)
         {
-            // m_CompatibleSource3 is never set here and stays null after deserialization.
             this.m_CompatibleSource1 = this;
             m_Manufacturer = info.GetString("CompatibleSource+m_Manufacturer");
             m_Model = info.GetString("CompatibleSource+m_Model");
@@ -234,6 +234,17 @@ namespace Agilent.SAPhysics
                 this.m_CompatibleSource2 = null;
                 m_Options = null;
             }
+            // Data without SaveState is treated as second-version: version 3 is marked unsupported.
+            try
+            {
+                m_SaveState = info.GetBoolean("CompatibleSource+m_SaveState");
+                this.m_CompatibleSource3 = this;
+            }
+            catch
+            {
+                this.m_CompatibleSource3 = null;
+                m_SaveState = false;
+            }
         }
 
         // ===============================
@@ -241,7 +252,6 @@ namespace Agilent.SAPhysics
         // ===============================
         public void GetObjectData(SerializationInfo info, StreamingContext context)
         {
-            // SaveState is not written, so it reads back as false.
             info.AddValue("CompatibleSource+m_Manufacturer", m_Manufacturer);
             info.AddValue("CompatibleSource+m_Model", m_Model);
             info.AddValue("CompatibleSource+m_SourceType", m_SourceType);
@@ -253,6 +263,7 @@ namespace Agilent.SAPhysics
             info.AddValue("CompatibleSource+m_VisaAddress", m_VisaAddress);
             info.AddValue("CompatibleSource+m_SerialNumber", m_SerialNumber);
             info.AddValue("CompatibleSource+m_Options", m_Options);
+            info.AddValue("CompatibleSource+m_SaveState", m_SaveState);
         }
 
         /// <summary>

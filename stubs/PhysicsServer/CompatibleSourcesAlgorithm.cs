@@ -1,8 +1,8 @@
 // Stand-in for the Physics server's CompatibleSources algorithm: not the real host, no hardware
-// behind it. Three sources sit on the simulated buses (one GPIB, one LAN, one USB); the request
-// type picks which are reported: all of them for a list or interface scan, those of one bus for
-// the GPIB/LAN/USB scans, the one at VisaAddress when validating it (none there is an error), and
-// none for the internal scan.
+// behind it. Three sources sit on the simulated buses (one GPIB, one LAN with SaveState set, one
+// USB); the request type picks which are reported: all of them for a list or interface scan,
+// those of one bus for the GPIB/LAN/USB scans, the one at VisaAddress when validating it (none
+// there is an error), and none for the internal scan.
 using System;
 using System.Collections.Generic;
 using Agilent.Physics;
@@ -16,7 +16,7 @@ namespace PhysicsServer
 		private static readonly CompatibleSource[] s_Bus =
 		{
 			new CompatibleSource("StandIn", "SG-1", "Analog", new VisaInterfaceType[] { VisaInterfaceType.GPIB }, "GPIB0::19::INSTR", "SN0019"),
-			new CompatibleSource("StandIn", "SG-2", "Vector", new VisaInterfaceType[] { VisaInterfaceType.TCPIP }, "TCPIP0::192.168.0.2::inst0::INSTR", "SN0002"),
+			new CompatibleSource("StandIn", "SG-2", "Vector", new VisaInterfaceType[] { VisaInterfaceType.TCPIP }, "TCPIP0::192.168.0.2::inst0::INSTR", "SN0002", null, true),
 			new CompatibleSource("StandIn", "SG-3", "Vector", new VisaInterfaceType[] { VisaInterfaceType.USB }, "USB0::0x0957::0x1F01::SN0003::INSTR", "SN0003"),
 		};
 

@@ -1,7 +1,8 @@
 // Stand-in for the Physics server's VersionInformation algorithm: not the real host, no hardware
 // behind it. UpdateAssembly installs the request's UpdatedAssembly (replacing the one with the
 // same EEPROM header); ReadAssemblies lists the assemblies installed so far. With
-// EnablePciLocations false, the assemblies located on the PCI bus are left out.
+// EnablePciLocations false, the assemblies located on the PCI bus are left out and the PCI
+// locations of their sub-assemblies are not sent.
 using System;
 using System.Collections;
 using Agilent.Physics;
@@ -43,7 +44,7 @@ namespace PhysicsServer
 			{
 				if (request.EnablePciLocations || !(assembly.LocationInformation is PciBusLocation))
 				{
-					assembly.EnablePciBusLocations = request.EnablePciLocations;
+					for (HardwareAssembly part = assembly; part != null; part = part.SubAssemblies) part.EnablePciBusLocations = request.EnablePciLocations;
 					found.Add(assembly);
 				}
 			}

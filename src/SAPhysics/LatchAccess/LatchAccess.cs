@@ -66,7 +66,9 @@ namespace Agilent.SAPhysics.LatchAccess
 		}
 		~LatchAccess()
 		{
-			m_LatchAccessRequest.Complete -= m_CompleteEventHandler;
+			// While the process shuts down, the remoting proxy throws on a call to the server.
+			if (!Environment.HasShutdownStarted)
+				m_LatchAccessRequest.Complete -= m_CompleteEventHandler;
 		}
 
 		public LatchAccess(Agilent.Physics.PhysicsRequestFactory requestFactory)

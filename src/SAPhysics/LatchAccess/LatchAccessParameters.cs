@@ -207,28 +207,8 @@ namespace Agilent.SAPhysics.LatchAccess
 			return hashValue;
 		}
 
-		// Lists are comma separated names; tables are "name,value" entries separated by ';', with
-		// latch values in hex as in the files LatchAccess.ReadFile reads.
 		public override void ParsePropertyFromString(string name, string val)
 		{
-			switch (name)
-			{
-				case "ReadValueArrayList": ReadValueArrayList = new ArrayList(val.Split(',')); break;
-				case "ReadLockStateArrayList": ReadLockStateArrayList = new ArrayList(val.Split(',')); break;
-				case "SetValuePriority": SetValuePriority = new ArrayList(val.Split(',')); break;
-				case "SetValueTable":
-				case "SetLockStateTable":
-					Hashtable table = new Hashtable();
-					foreach (string entry in val.Split(';'))
-					{
-						string[] pair = entry.Split(',');
-						table[pair[0]] = (name == "SetValueTable")
-							? (object)ulong.Parse(pair[1], System.Globalization.NumberStyles.HexNumber)
-							: bool.Parse(pair[1]);
-					}
-					if (name == "SetValueTable") SetValueTable = table; else SetLockStateTable = table;
-					break;
-			}
 		}
 
 		public override string ToString()

@@ -150,7 +150,6 @@ namespace Agilent.SAPhysics.LatchAccess
 
 		public override void ParsePropertyFromString(string name, string val)
 		{
-			PhysicsParameters.ParsePropertyFromString(name, val);
 		}
 	}
 

@@ -62,7 +62,15 @@ namespace Agilent.SAPhysics.VersionInformation
         {
             this.m_HardwareAssembly1 = this;
             this.m_IdentificationInformation = (AssemblyEepromHeader)info.GetValue("HardwareAssembly+m_IdentificationInformation", typeof(AssemblyEepromHeader));
-            this.m_LocationInformation = (AssemblyLocation)info.GetValue("HardwareAssembly+m_LocationInformation", typeof(AssemblyLocation));
+            try
+            {
+                // A PCI location is left out while PCI locations are disabled; it reads back as null.
+                this.m_LocationInformation = (AssemblyLocation)info.GetValue("HardwareAssembly+m_LocationInformation", typeof(AssemblyLocation));
+            }
+            catch
+            {
+                this.m_LocationInformation = null;
+            }
             this.m_SubAssemblies = (HardwareAssembly)info.GetValue("HardwareAssembly+m_SubAssemblies", typeof(HardwareAssembly));
         }
 
