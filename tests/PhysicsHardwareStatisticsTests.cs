@@ -28,5 +28,14 @@ namespace SAPhysics.Tests
 			Assert.Equal("AttA=0", result.OutputData[0]);
 			Assert.Equal("AttB=0", result.OutputData[1]);
 		}
+
+		[Fact]
+		public void AccessReturnsTheCounts()
+		{
+			PhysicsHardwareStatisticsAccess access = new PhysicsHardwareStatisticsAccess("localhost");
+			access.Execute(HardwareStatsAction.Default, ResetHardwareStats.FullRange);
+			System.Collections.ArrayList counts = access.Execute(HardwareStatsAction.Store, ResetHardwareStats.None);
+			Assert.Equal(new System.Collections.ArrayList { "AttA=1", "AttB=1", "Stored=AttA:1,AttB:1" }, counts);
+		}
 	}
 }
