@@ -72,20 +72,11 @@ namespace Agilent.SAPhysics.PowerRanging
 		}
 
 		/// <summary>
-		/// Equal when both hold the same settings with the same values.
+		/// Equal when both write the same settings.
 		/// </summary>
 		public override bool Equals(object obj)
 		{
-			AttenuationFrontEndSetup other = obj as AttenuationFrontEndSetup;
-			if (other == null || other.m_Settings.Count != m_Settings.Count)
-				return false;
-			foreach (KeyValuePair<string, string> setting in m_Settings)
-			{
-				string val;
-				if (!other.m_Settings.TryGetValue(setting.Key, out val) || val != setting.Value)
-					return false;
-			}
-			return true;
+			return obj is AttenuationFrontEndSetup && obj.ToString() == ToString();
 		}
 
 		public override int GetHashCode()
