@@ -382,12 +382,13 @@ namespace Keysight.SAPhysics.AudioAcquisition
         }
 
 		/// <summary>
-		/// MemberwiseClone already copies all value fields; only the location string is handled
-		/// separately.
+		/// MemberwiseClone already copies all value fields; the location string and the interface
+		/// view are handled separately.
 		/// </summary>
 		public override object Clone()
 		{
             AudioAcquisitionParameters clone = MemberwiseClone() as AudioAcquisitionParameters;
+            clone.m_AudioAcquisitionParams = clone;
 			if (DataSourceLocation != null)
 				clone.DataSourceLocation =  DataSourceLocation.Clone() as string;
 			return clone;
