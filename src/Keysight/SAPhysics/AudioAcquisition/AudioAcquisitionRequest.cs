@@ -58,8 +58,10 @@ namespace Keysight.SAPhysics.AudioAcquisition
             // stored on this object.
             add
             {                                
-                // If the algorithm throws, Monitor.Exit is skipped and the lock stays held.
+                // Monitor.Exit runs in finally, so the lock is released even if the algorithm throws.
                 Monitor.Enter(m_eventLock);
+                try
+                {
                 IAudioAcquisitionEventsAlgorithm iface = m_algorithm as IAudioAcquisitionEventsAlgorithm;
                 // If the algorithm lacks the events interface, adding or removing a handler
                 // quietly does nothing.
@@ -67,17 +69,27 @@ namespace Keysight.SAPhysics.AudioAcquisition
                 {
                     iface.AddCompleteEventHandler(value, PhysicsParameters.Guid);
                 }                
-                Monitor.Exit(m_eventLock);
+                }
+                finally
+                {
+                    Monitor.Exit(m_eventLock);
+                }
             }
             remove
             {                
                 Monitor.Enter(m_eventLock);
+                try
+                {
                 IAudioAcquisitionEventsAlgorithm iface = m_algorithm as IAudioAcquisitionEventsAlgorithm;
                 if (iface != null)
                 {
                     iface.RemoveCompleteEventHandler(value, PhysicsParameters.Guid);
                 }                        
-                Monitor.Exit(m_eventLock);
+                }
+                finally
+                {
+                    Monitor.Exit(m_eventLock);
+                }
             }
         }
         /// <summary>
