@@ -304,7 +304,7 @@ namespace Keysight.SAPhysics.AudioGenerator
 
                 for (int i = 0; i < this.ArbData.Length; i++)
                 {
-                    this.ArbData[i] = float.Parse(arbFloatStrings[i]);
+                    this.ArbData[i] = float.Parse(arbFloatStrings[i], System.Globalization.CultureInfo.InvariantCulture);
                 }
                 return;
             }
@@ -340,7 +340,7 @@ namespace Keysight.SAPhysics.AudioGenerator
                 sb.Append("ArbData=");
                 for (int i = 0; i < this.ArbData.Length; i++)
                 {
-                    sb.Append((i > 0 ? "," : "") + this.ArbData[i].ToString());
+                    sb.Append((i > 0 ? "," : "") + this.ArbData[i].ToString(System.Globalization.CultureInfo.InvariantCulture));
                 }
                 sb.AppendLine("");
             }
@@ -354,6 +354,7 @@ namespace Keysight.SAPhysics.AudioGenerator
         public object Clone()
         {
             AFGenParams obj = this.MemberwiseClone() as AFGenParams;
+            obj.m_AFGenParamsInterface = (IAFGenParamsInterface)obj;
             #region Clone lists
 
             if (this.FileName != null)
