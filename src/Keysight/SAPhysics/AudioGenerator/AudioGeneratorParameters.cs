@@ -197,7 +197,7 @@ namespace Keysight.SAPhysics.AudioGenerator
                 // element is compared with its own Equals.
                 while (enumerator.MoveNext() && enumerator2.MoveNext())
                 {
-                    result &= enumerator.Current.Equals(enumerator2.Current);
+                    result &= object.Equals(enumerator.Current, enumerator2.Current);
                 }
             }
             else
@@ -226,7 +226,7 @@ namespace Keysight.SAPhysics.AudioGenerator
             {
                 foreach (AFGenParams item in Generators)
                 {
-                    hash ^= item.GetHashCode();
+                    hash ^= item == null ? 0 : item.GetHashCode();
                 }
             }
             return hash;
@@ -412,6 +412,7 @@ namespace Keysight.SAPhysics.AudioGenerator
         public override object Clone()
         {
             AudioGeneratorParameters obj = this.MemberwiseClone() as AudioGeneratorParameters;
+            obj.m_AudioGeneratorParams = (IAudioGeneratorParams)obj;
             #region Clone lists
 
             if (this.Generators != null)
@@ -419,7 +420,7 @@ namespace Keysight.SAPhysics.AudioGenerator
                 obj.Generators = new List<AFGenParams>();
                 foreach (AFGenParams item in this.Generators)
                 {
-                    obj.Generators.Add((AFGenParams)item.Clone());
+                    obj.Generators.Add(item == null ? null : (AFGenParams)item.Clone());
                 }
             }
             #endregion Clone lists
@@ -478,7 +479,10 @@ namespace Keysight.SAPhysics.AudioGenerator
                 // AFGenParams does not serialize its Algorithm itself.
                 foreach (AFGenParams item in this.Generators)
                 {
-                    item.Algorithm = this.Algorithm;
+                    if (item != null)
+                    {
+                        item.Algorithm = this.Algorithm;
+                    }
                 }
             }
             info.AddValue("AudioGeneratorParameters+m_Generators", this.m_Generators);
