@@ -1,5 +1,6 @@
 using System;
 using System.Text;
+using System.Globalization;
 using Agilent.Physics;
 
 namespace Keysight.SAPhysics.ExternalMixing
@@ -324,7 +325,7 @@ namespace Keysight.SAPhysics.ExternalMixing
                 if (IfFrequencies == null || IfFrequencies.Length != freqs.Length)
                     IfFrequencies = new double[freqs.Length];
                 for (int i = 0; i < this.IfFrequencies.Length; i++)
-                    IfFrequencies[i] = Double.Parse(freqs[i]);
+                    IfFrequencies[i] = Double.Parse(freqs[i], CultureInfo.InvariantCulture);
             }
             else if (String.Compare(name, "MagnitudeCorrections") == 0)
             {
@@ -339,7 +340,7 @@ namespace Keysight.SAPhysics.ExternalMixing
                 if (MagnitudeCorrections == null || MagnitudeCorrections.Length != levels.Length)
                     MagnitudeCorrections = new double[levels.Length];
                 for (int i = 0; i < this.MagnitudeCorrections.Length; i++)
-                    MagnitudeCorrections[i] = Double.Parse(levels[i]);
+                    MagnitudeCorrections[i] = Double.Parse(levels[i], CultureInfo.InvariantCulture);
             }
             else if (String.Compare(name, "PhaseCorrections") == 0)
             {
@@ -354,7 +355,7 @@ namespace Keysight.SAPhysics.ExternalMixing
                 if (PhaseCorrections == null || PhaseCorrections.Length != phases.Length)
                     PhaseCorrections = new double[phases.Length];
                 for (int i = 0; i < this.PhaseCorrections.Length; i++)
-                    PhaseCorrections[i] = Double.Parse(phases[i]);
+                    PhaseCorrections[i] = Double.Parse(phases[i], CultureInfo.InvariantCulture);
             }
 
         }
@@ -375,11 +376,11 @@ namespace Keysight.SAPhysics.ExternalMixing
             else
             {
                 // Values are written comma-joined on one line, the form ParsePropertyFromString
-                // splits. Both use the current culture, so a culture with a ',' decimal separator
-                // would not read back the same.
+                // splits. Both use the invariant culture, so the ',' separator never clashes
+                // with a decimal separator.
                 sb.Append("IfFrequencies=");
                 for (int i = 0; i < this.IfFrequencies.Length; i++)
-                    sb.Append((i > 0 ? "," : "") + this.IfFrequencies[i].ToString());
+                    sb.Append((i > 0 ? "," : "") + this.IfFrequencies[i].ToString(CultureInfo.InvariantCulture));
                 sb.AppendLine("");
             }
             if (this.MagnitudeCorrections == null)
@@ -388,7 +389,7 @@ namespace Keysight.SAPhysics.ExternalMixing
             {
                 sb.Append("MagnitudeCorrections=");
                 for (int i = 0; i < this.MagnitudeCorrections.Length; i++)
-                    sb.Append((i > 0 ? "," : "") + this.MagnitudeCorrections[i].ToString());
+                    sb.Append((i > 0 ? "," : "") + this.MagnitudeCorrections[i].ToString(CultureInfo.InvariantCulture));
                 sb.AppendLine("");
             }
             if (this.PhaseCorrections == null)
@@ -397,7 +398,7 @@ namespace Keysight.SAPhysics.ExternalMixing
             {
                 sb.Append("PhaseCorrections=");
                 for (int i = 0; i < this.PhaseCorrections.Length; i++)
-                    sb.Append((i > 0 ? "," : "") + this.PhaseCorrections[i].ToString());
+                    sb.Append((i > 0 ? "," : "") + this.PhaseCorrections[i].ToString(CultureInfo.InvariantCulture));
                 sb.AppendLine("");
             }
             return sb.ToString();
@@ -413,6 +414,7 @@ namespace Keysight.SAPhysics.ExternalMixing
         {
             // Create shallow copy
             CorrectionInfo newCorrectionInfo = this.MemberwiseClone() as CorrectionInfo;
+            newCorrectionInfo.m_CorrectionInfoInterface = newCorrectionInfo;
             // Deep copy of each array, so changing the clone's values does not touch the original;
             // null arrays stay null through the memberwise copy.
             if (this.IfFrequencies != null)
