@@ -205,10 +205,12 @@ namespace Keysight.SAPhysics.FastBurstCount
             bool equal = true;
             // Compare values
             equal = equal && (this.CenterFrequency == comp.CenterFrequency);
-            // The setup is compared only when this side has one; if this side is null, the other
-            // side's setup is not looked at, so a null and a non-null setup still count as equal.
+            // The setup is compared with Equals when this side has one; if this side is null, the
+            // other side's setup must be null too.
             if (this.FrontEndSetup != null) // Check if null use Equals or == for interfaces
                 equal = equal && this.FrontEndSetup.Equals(comp.FrontEndSetup);
+            else
+                equal = equal && (comp.FrontEndSetup == null);
             // Doubles are compared exactly, so values that differ by rounding make the objects
             // unequal.
             equal = equal && (this.BurstTriggerLevel == comp.BurstTriggerLevel);
@@ -230,7 +232,7 @@ namespace Keysight.SAPhysics.FastBurstCount
             // XOR of member hashes: the order of fields does not matter, and two equal fields
             // cancel each other out.
             hashcode ^= this.CenterFrequency.GetHashCode();
-            // Skipped when null, which matches Equals ignoring the setup in that case, so equal
+            // Skipped when null; Equals matches a null setup only with another null setup, so equal
             // objects still hash the same.
             if (this.FrontEndSetup != null) // Check if null
                 hashcode ^= this.FrontEndSetup.GetHashCode();
@@ -294,6 +296,7 @@ namespace Keysight.SAPhysics.FastBurstCount
         {
             // Create shallow copy
             FastBurstCountParameters newParams = this.MemberwiseClone() as FastBurstCountParameters;
+            newParams.m_FastBurstCountParams = newParams;
             // Memberwise copy only: the clone shares the same FrontEndSetup object as the
             // original.
             return newParams;
