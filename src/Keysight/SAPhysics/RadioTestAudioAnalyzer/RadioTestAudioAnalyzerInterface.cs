@@ -491,6 +491,7 @@ namespace Keysight.SAPhysics.RadioTestAudioAnalyzer
 		public override object Clone()
 		{
 			RadioTestAudioAnalyzerParameters obj = base.MemberwiseClone() as RadioTestAudioAnalyzerParameters;
+			obj.m_RadioTestAudioAnalyzerParams = (IRadioTestAudioAnalyzerParams ) obj;
 			if( DataSourceLocation != null )
 				obj.DataSourceLocation = DataSourceLocation.Clone() as string;
 
@@ -733,27 +734,28 @@ namespace Keysight.SAPhysics.RadioTestAudioAnalyzer
         /// <summary>
         /// Handlers are only passed on when the algorithm implements the events interface;
         /// otherwise add and remove do nothing, with no error. The lock serialises add and remove,
-        /// but it is not released if the algorithm call throws, because Enter and Exit are not in
-        /// try/finally.
+        /// and it is released even if the algorithm call throws.
         /// </summary>
         public   event   CompleteEventHandler  Complete
         {
             add
             {
-                System.Threading.Monitor.Enter( m_eventLock );
+                lock( m_eventLock )
+                {
                 IRadioTestAudioAnalyzerEventsAlgorithm IRadioTestAudioAnalyzerEv = m_algorithm as IRadioTestAudioAnalyzerEventsAlgorithm;
                 if( IRadioTestAudioAnalyzerEv != null )
                     IRadioTestAudioAnalyzerEv.AddCompleteEventHandler( value, PhysicsParameters.Guid );
-                System.Threading.Monitor.Exit( m_eventLock );
+                }
             }
 
             remove
             {
-                System.Threading.Monitor.Enter( m_eventLock );
+                lock( m_eventLock )
+                {
                 IRadioTestAudioAnalyzerEventsAlgorithm IRadioTestAudioAnalyzerEv = m_algorithm as IRadioTestAudioAnalyzerEventsAlgorithm;
                 if( IRadioTestAudioAnalyzerEv != null )
                     IRadioTestAudioAnalyzerEv.RemoveCompleteEventHandler( value, PhysicsParameters.Guid );
-                System.Threading.Monitor.Exit( m_eventLock );
+                }
             }
         }
         
@@ -762,20 +764,22 @@ namespace Keysight.SAPhysics.RadioTestAudioAnalyzer
         {
             add
             {
-                System.Threading.Monitor.Enter( m_eventLock );
+                lock( m_eventLock )
+                {
                 IRadioTestAudioAnalyzerEventsAlgorithm IRadioTestAudioAnalyzerEv = m_algorithm as IRadioTestAudioAnalyzerEventsAlgorithm;
                 if( IRadioTestAudioAnalyzerEv != null )
                     IRadioTestAudioAnalyzerEv.AddWaitForTriggerEventHandler( value, PhysicsParameters.Guid );
-                System.Threading.Monitor.Exit( m_eventLock );
+                }
             }
 
             remove
             {
-                System.Threading.Monitor.Enter( m_eventLock );
+                lock( m_eventLock )
+                {
                 IRadioTestAudioAnalyzerEventsAlgorithm IRadioTestAudioAnalyzerEv = m_algorithm as IRadioTestAudioAnalyzerEventsAlgorithm;
                 if( IRadioTestAudioAnalyzerEv != null )
                     IRadioTestAudioAnalyzerEv.RemoveWaitForTriggerEventHandler( value, PhysicsParameters.Guid );
-                System.Threading.Monitor.Exit( m_eventLock );
+                }
             }
         }
         
@@ -784,20 +788,22 @@ namespace Keysight.SAPhysics.RadioTestAudioAnalyzer
         {
             add
             {
-                System.Threading.Monitor.Enter( m_eventLock );
+                lock( m_eventLock )
+                {
                 IRadioTestAudioAnalyzerEventsAlgorithm IRadioTestAudioAnalyzerEv = m_algorithm as IRadioTestAudioAnalyzerEventsAlgorithm;
                 if( IRadioTestAudioAnalyzerEv != null )
                     IRadioTestAudioAnalyzerEv.AddTriggeredEventHandler( value, PhysicsParameters.Guid );
-                System.Threading.Monitor.Exit( m_eventLock );
+                }
             }
 
             remove
             {
-                System.Threading.Monitor.Enter( m_eventLock );
+                lock( m_eventLock )
+                {
                 IRadioTestAudioAnalyzerEventsAlgorithm IRadioTestAudioAnalyzerEv = m_algorithm as IRadioTestAudioAnalyzerEventsAlgorithm;
                 if( IRadioTestAudioAnalyzerEv != null )
                     IRadioTestAudioAnalyzerEv.RemoveTriggeredEventHandler( value, PhysicsParameters.Guid );
-                System.Threading.Monitor.Exit( m_eventLock );
+                }
             }
         }
         
@@ -806,20 +812,22 @@ namespace Keysight.SAPhysics.RadioTestAudioAnalyzer
         {
             add
             {
-                System.Threading.Monitor.Enter( m_eventLock );
+                lock( m_eventLock )
+                {
                 IRadioTestAudioAnalyzerEventsAlgorithm IRadioTestAudioAnalyzerEv = m_algorithm as IRadioTestAudioAnalyzerEventsAlgorithm;
                 if( IRadioTestAudioAnalyzerEv != null )
                     IRadioTestAudioAnalyzerEv.AddWaitingToArmTriggerEventHandler( value, PhysicsParameters.Guid );
-                System.Threading.Monitor.Exit( m_eventLock );
+                }
             }
 
             remove
             {
-                System.Threading.Monitor.Enter( m_eventLock );
+                lock( m_eventLock )
+                {
                 IRadioTestAudioAnalyzerEventsAlgorithm IRadioTestAudioAnalyzerEv = m_algorithm as IRadioTestAudioAnalyzerEventsAlgorithm;
                 if( IRadioTestAudioAnalyzerEv != null )
                     IRadioTestAudioAnalyzerEv.RemoveWaitingToArmTriggerEventHandler( value, PhysicsParameters.Guid );
-                System.Threading.Monitor.Exit( m_eventLock );
+                }
             }
         }
         
