@@ -334,9 +334,10 @@ namespace Keysight.SAPhysics.RadioTestAudioGenerator
         // The inheritor must implement this method to return a copy of itself
         public override object Clone() {
             // The copy is shallow. Reference fields inherited from the base are shared with the
-            // original, and m_RadioTestAudioGeneratorParams in the copy still points at the
-            // original object, not at the clone.
-            return this.MemberwiseClone() as RadioTestAudioGeneratorParameters;
+            // original, and m_RadioTestAudioGeneratorParams in the copy is pointed at the clone.
+            RadioTestAudioGeneratorParameters copy = this.MemberwiseClone() as RadioTestAudioGeneratorParameters;
+            copy.m_RadioTestAudioGeneratorParams = copy;
+            return copy;
         }
         #endregion
  
