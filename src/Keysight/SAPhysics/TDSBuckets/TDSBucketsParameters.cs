@@ -362,7 +362,7 @@ namespace Keysight.SAPhysics.TDSBuckets
             if (TDSDetectorInfoConfig != null)
             {
                 for (int i=0; i<TDSDetectorInfoConfig.Length; i++)
-                    isEqual &= TDSDetectorInfoConfig[i].Equals(obj2.TDSDetectorInfoConfig[i]);
+                    isEqual &= object.Equals(TDSDetectorInfoConfig[i], obj2.TDSDetectorInfoConfig[i]);
             }
             isEqual &= MeterEnabled == obj2.MeterEnabled;
             isEqual &= MeterTDSEngineSelection == obj2.MeterTDSEngineSelection;
@@ -409,7 +409,7 @@ namespace Keysight.SAPhysics.TDSBuckets
             if (TDSChunkInfoConfig != null)
             {
                 for (int i=0; i<TDSChunkInfoConfig.Length; i++)
-                    isEqual &= TDSChunkInfoConfig[i].Equals(obj2.TDSChunkInfoConfig[i]);
+                    isEqual &= object.Equals(TDSChunkInfoConfig[i], obj2.TDSChunkInfoConfig[i]);
             }
             isEqual &= ContinuousCaptureEnable == obj2.ContinuousCaptureEnable;
             isEqual &= ContinuousCaptureCount == obj2.ContinuousCaptureCount;
@@ -457,7 +457,7 @@ namespace Keysight.SAPhysics.TDSBuckets
             if (TDSDetectorInfoConfig != null)
             {
                 for (int i=0; i<TDSDetectorInfoConfig.Length; i++)
-                    hash ^= TDSDetectorInfoConfig[i].GetHashCode();
+                    if (TDSDetectorInfoConfig[i] != null) hash ^= TDSDetectorInfoConfig[i].GetHashCode();
             }
             hash ^= MeterEnabled.GetHashCode();
             hash ^= MeterTDSEngineSelection.GetHashCode();
@@ -498,7 +498,7 @@ namespace Keysight.SAPhysics.TDSBuckets
             if (TDSChunkInfoConfig != null)
             {
                 for (int i=0; i<TDSChunkInfoConfig.Length; i++)
-                    hash ^= TDSChunkInfoConfig[i].GetHashCode();
+                    if (TDSChunkInfoConfig[i] != null) hash ^= TDSChunkInfoConfig[i].GetHashCode();
             }
             hash ^= ContinuousCaptureEnable.GetHashCode();
             hash ^= ContinuousCaptureCount.GetHashCode();
@@ -1090,13 +1090,14 @@ namespace Keysight.SAPhysics.TDSBuckets
             // original. FrontEndSetup is not copied: the clone and the original share one
             // instance.
             TDSBucketsParameters clone = base.MemberwiseClone() as TDSBucketsParameters;
+            clone.m_TDSBucketsParams = clone;
             if (TDSDetectorInfoConfig != null)
             {
                 clone.TDSDetectorInfoConfig = new TDSDetectorInfo[TDSDetectorInfoConfig.Length];
                 // Each item is cloned, so the new array holds separate objects rather than the
                 // same references.
                 for (int i=0; i<TDSDetectorInfoConfig.Length; i++)
-                    clone.TDSDetectorInfoConfig[i] = TDSDetectorInfoConfig[i].Clone() as TDSDetectorInfo;
+                    if (TDSDetectorInfoConfig[i] != null) clone.TDSDetectorInfoConfig[i] = TDSDetectorInfoConfig[i].Clone() as TDSDetectorInfo;
             }
             if (DataSourceLocation != null)
             {
@@ -1110,7 +1111,7 @@ namespace Keysight.SAPhysics.TDSBuckets
             {
                 clone.TDSChunkInfoConfig = new TDSChunkInfo[TDSChunkInfoConfig.Length];
                 for (int i=0; i<TDSChunkInfoConfig.Length; i++)
-                    clone.TDSChunkInfoConfig[i] = TDSChunkInfoConfig[i].Clone() as TDSChunkInfo;
+                    if (TDSChunkInfoConfig[i] != null) clone.TDSChunkInfoConfig[i] = TDSChunkInfoConfig[i].Clone() as TDSChunkInfo;
             }
             if (ContinuousBinsIndex != null)
             {
