@@ -983,13 +983,13 @@ namespace Agilent.Physics
             sb.Append(ChannelFilterTapCount.ToString());
             sb.Append(":");
 
-            // Taps are joined with ',' and Parse splits on ',', so a tap's text must contain no
-            // comma. A null or zero-length array writes an empty field.
+            // Taps are joined with ',' and Parse splits on ',', so they use the invariant culture,
+            // whose text has no comma. A null or zero-length array writes an empty field.
             if (ChannelFilterTaps != null)
             {
                 for (int i = 0; i < ChannelFilterTaps.Length; i++)
                 {
-                    sb.Append(ChannelFilterTaps[i].ToString());
+                    sb.Append(ChannelFilterTaps[i].ToString(System.Globalization.CultureInfo.InvariantCulture));
                     if (i < ChannelFilterTaps.Length-1)
                         sb.Append(",");
                 }
@@ -1141,7 +1141,7 @@ namespace Agilent.Physics
                 ChannelFilterTaps = new double[resultStringFilterTaps.Length];
                 for (int j = 0; j < resultStringFilterTaps.Length; j++)
                 {
-                    ChannelFilterTaps[j] = Double.Parse(resultStringFilterTaps[j]);
+                    ChannelFilterTaps[j] = Double.Parse(resultStringFilterTaps[j], System.Globalization.CultureInfo.InvariantCulture);
                 }
             }
             else
@@ -1357,7 +1357,7 @@ namespace Agilent.Physics
 			hash ^= NumPowerAccumulations.GetHashCode();
             // A null array is left out rather than hashed.
             if (PowerAccumulationInfo != null)
-                hash ^= PowerAccumulationInfo.GetHashCode();
+                hash ^= PowerAccumulationInfo.Length.GetHashCode();
 			hash ^= CenterFrequency.GetHashCode();
             hash ^= ElecAttenuation.GetHashCode();
 			hash ^= ElecAttBypass.GetHashCode();
@@ -1374,7 +1374,8 @@ namespace Agilent.Physics
 			hash ^= ChannelFilterTapCount.GetHashCode();
 
 			if (ChannelFilterTaps != null)
-				hash ^= ChannelFilterTaps.GetHashCode();
+				for (int i = 0; i < ChannelFilterTaps.Length; i++)
+					hash ^= ChannelFilterTaps[i].GetHashCode();
 		
 			hash ^= TriggerSource.GetHashCode();
 			hash ^= TriggerLevel.GetHashCode();
