@@ -1,6 +1,7 @@
 using System;
 using System.Text;
 using System.Runtime.Serialization;
+using System.Globalization;
 
 namespace Agilent.Physics
 {
@@ -80,8 +81,8 @@ namespace Agilent.Physics
 		/// <summary>
 		/// Writes nine fields and then the taps, all separated by ';', with taps joined by ','.
 		/// Null or empty taps leave a trailing ';' with nothing after it, for example
-		/// "0;1E-05;1000000;8E-07;0.2;0.8;0;None;256;". Numbers use the current culture, so a
-		/// culture with ',' as decimal mark breaks the tap split in Parse.
+		/// "0;1E-05;1000000;8E-07;0.2;0.8;0;None;256;". Taps use the invariant culture; the other
+		/// numbers use the current culture.
 		/// </summary>
 		public override string ToString()
 		{
@@ -110,7 +111,7 @@ namespace Agilent.Physics
 			{
 				for(int i = 0; i < this.ChannelFilterTaps.Length; i++)
 				{
-					sb.Append(ChannelFilterTaps[i].ToString());
+					sb.Append(ChannelFilterTaps[i].ToString(CultureInfo.InvariantCulture));
 					if(i < this.ChannelFilterTaps.Length-1)
 					{
 						sb.Append(",");
@@ -154,7 +155,7 @@ namespace Agilent.Physics
 				this.ChannelFilterTaps              = new double[sTapsArray.Length];
 				for(int i = 0; i < sTapsArray.Length; i++)
 				{
-					ChannelFilterTaps[i]            = Double.Parse(sTapsArray[i]);
+					ChannelFilterTaps[i]            = Double.Parse(sTapsArray[i], CultureInfo.InvariantCulture);
 				}
 			}
 			else
