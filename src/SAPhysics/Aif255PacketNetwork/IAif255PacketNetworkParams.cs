@@ -189,6 +189,7 @@ namespace Agilent.SAPhysics.Aif255PacketNetwork
 		public override object Clone()
 		{
 			Aif255PacketNetworkParameters ret = this.MemberwiseClone() as Aif255PacketNetworkParameters;
+			ret.m_Aif255PacketNetworkParams = ret;
 			if (this.Data != null)
 			{
 				ret.Data = new byte[this.Data.Length];
