@@ -111,7 +111,9 @@ namespace Agilent.SAPhysics.Alignment
 
 		public override object Clone()
 		{
-			return this.MemberwiseClone() as AlignmentParameters;
+			AlignmentParameters clone = this.MemberwiseClone() as AlignmentParameters;
+			clone.m_AlignmentParams = clone;
+			return clone;
 		}
 		public AlignmentParameters()
             		: base()
