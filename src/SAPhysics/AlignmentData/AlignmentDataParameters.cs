@@ -1,5 +1,6 @@
 using System;
 using System.Text;
+using System.Globalization;
 using Agilent.Physics;
 using System.Runtime.Serialization;
 
@@ -239,7 +240,7 @@ namespace Agilent.SAPhysics.AlignmentData
 					InputDataArr = new double[vals.Length];
 				for (int i=0;i<InputDataArr.Length;i++)
 				{
-					InputDataArr[i] = double.Parse(vals[i]);
+					InputDataArr[i] = double.Parse(vals[i], CultureInfo.InvariantCulture);
 				}
 				return;
 			}
@@ -267,7 +268,7 @@ namespace Agilent.SAPhysics.AlignmentData
 			{
 				builder.Append("InputDataArr" + "=");
 				for (int i=0;i<InputDataArr.Length;i++)
-				    builder.Append(( i > 0 ? ",":"")+InputDataArr[i].ToString());
+				    builder.Append(( i > 0 ? ",":"")+InputDataArr[i].ToString(CultureInfo.InvariantCulture));
 				builder.AppendLine("");
 			}
 			return builder.ToString();
@@ -276,6 +277,11 @@ namespace Agilent.SAPhysics.AlignmentData
 		public override object Clone()
 		{
 			AlignmentDataParameters newPhysicsParameters = this.MemberwiseClone() as AlignmentDataParameters;
+			newPhysicsParameters.m_AlignmentDataParams = newPhysicsParameters;
+			if (this.m_AlignmentDataParams2 != null)
+				newPhysicsParameters.m_AlignmentDataParams2 = newPhysicsParameters;
+			if (this.m_AlignmentDataParams3 != null)
+				newPhysicsParameters.m_AlignmentDataParams3 = newPhysicsParameters;
 			if (this.m_IndexExpression != null)
 				newPhysicsParameters.IndexExpression = this.m_IndexExpression.Clone() as string;
 			if (this.m_InputDataArr != null)
