@@ -181,9 +181,9 @@ namespace Agilent.SAPhysics.AlignmentData
 				for (int i = 0; i < InputDataArr.Length; i++)
 				{
 					// Values are joined with commas and no spaces, for example {1.5,2} gives
-					// "InputDataArr=1.5,2". Number text follows the current culture, so a decimal
-					// comma would break the round trip.
-					sb.Append((i>0?",":"")+InputDataArr[i].ToString());
+					// "InputDataArr=1.5,2". Number text uses the invariant culture, so the decimal
+					// separator never clashes with the comma between values.
+					sb.Append((i>0?",":"")+InputDataArr[i].ToString(System.Globalization.CultureInfo.InvariantCulture));
 				}
 				sb.AppendLine("");
 			}
@@ -225,7 +225,7 @@ namespace Agilent.SAPhysics.AlignmentData
 					InputDataArr = new double[arr.Length];
 				for (int i = 0; i < InputDataArr.Length; i++)
 				{
-					InputDataArr[i] = Double.Parse(arr[i]);
+					InputDataArr[i] = Double.Parse(arr[i], System.Globalization.CultureInfo.InvariantCulture);
 				}
 			}
 			return;
