@@ -91,6 +91,11 @@ namespace Agilent.SAPhysics.AnalogDebug
 				this.Command = (CommandEnum)Enum.Parse(typeof(CommandEnum), val);
 				return;
 			}
+			if (string.Compare(name, "SelectedTestpoint") == 0)
+			{
+				this.SelectedTestpoint = (val == "null") ? null : val;
+				return;
+			}
 		}
 
 	}
