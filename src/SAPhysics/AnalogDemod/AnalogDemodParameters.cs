@@ -316,12 +316,14 @@ namespace Agilent.SAPhysics.AnalogDemod
 			ret &= ((LPF == temp.LPF));
 			ret &= ((FilterShape == temp.FilterShape));
 			ret &= ((SignalInput == temp.SignalInput));
-			// A null MixerSetup on this side skips the mixer comparison, so it matches any
-			// MixerSetup on the other side. This makes Equals asymmetric when only one side is
-			// null.
+			// A null MixerSetup on this side matches only a null MixerSetup on the other side.
 			if (!((MixerSetup) == (null)))
 			{
 				ret &= (MixerSetup.Equals(temp.MixerSetup));
+			}
+			else
+			{
+				ret &= ((temp.MixerSetup) == (null));
 			}
 			ret &= ((UseRFPreselector == temp.UseRFPreselector));
 			ret &= ((ScaleFactor == temp.ScaleFactor));
@@ -477,13 +479,25 @@ namespace Agilent.SAPhysics.AnalogDemod
 		}
 
 		/// <summary>
-		/// MemberwiseClone copies the back-reference fields unchanged, so the clone's interface
-		/// fields still point at the original object. Only MixerSetup is cloned deeply, so the two
-		/// copies do not share mixer state.
+		/// The clone's non-null interface back-reference fields are pointed at the clone itself.
+		/// Only MixerSetup is cloned deeply, so the two copies do not share mixer state.
 		/// </summary>
 		public override object Clone()
 		{
 			Agilent.SAPhysics.AnalogDemod.AnalogDemodParameters ret = (MemberwiseClone() as Agilent.SAPhysics.AnalogDemod.AnalogDemodParameters);
+			ret.m_AnalogDemodParams = ret;
+			if (!((m_AnalogDemodParams2) == (null)))
+			{
+				ret.m_AnalogDemodParams2 = ret;
+			}
+			if (!((m_AnalogDemodParams3) == (null)))
+			{
+				ret.m_AnalogDemodParams3 = ret;
+			}
+			if (!((m_AnalogDemodParams4) == (null)))
+			{
+				ret.m_AnalogDemodParams4 = ret;
+			}
 			if (!((MixerSetup) == (null)))
 			{
 				ret.MixerSetup = (MixerSetup.Clone() as Agilent.SAPhysics.ExternalMixing.MixerSetup);
