@@ -19,9 +19,9 @@ namespace Agilent.SAPhysics.Apd
   {
     /// <summary>
     /// Writes every setting as one "Name=value" line, in a fixed order. Values come from each
-    /// member's own ToString, so numbers follow the current culture's formatting. Only CR/LF line
-    /// breaks inside a nested setup are escaped; a plain string value such as CaptureName is
-    /// written as it is.
+    /// member's own ToString, so numbers follow the current culture's formatting, except filter
+    /// taps, which use the invariant culture. Only CR/LF line breaks inside a nested setup are
+    /// escaped; a plain string value such as CaptureName is written as it is.
     /// </summary>
     public override string ToString()
     {
@@ -148,7 +148,7 @@ namespace Agilent.SAPhysics.Apd
         str.Append("ChannelFilterTaps=");
         for (int i = 0; i < this.ChannelFilterTaps.Length; i++)
         {
-          str.Append(((i > 0) ? "," : "") + this.ChannelFilterTaps[i].ToString());
+          str.Append(((i > 0) ? "," : "") + this.ChannelFilterTaps[i].ToString(System.Globalization.CultureInfo.InvariantCulture));
         }
         str.AppendLine("");
       }
@@ -319,9 +319,38 @@ namespace Agilent.SAPhysics.Apd
     /// </summary>
     public override Object Clone()
     {
-      // The m_ fields set in the constructor are copied as they are, so the copy's fields still
-      // point at this original object, not at the copy.
+      // The m_ fields set in the constructor are copied as they are, so those that are set are
+      // pointed at the copy below.
       ApdParameters apdCopy = (ApdParameters)this.MemberwiseClone();
+      apdCopy.m_IQPairsParams = apdCopy;
+      if (m_ApdParams1 != null) apdCopy.m_ApdParams1 = apdCopy;
+      if (m_IQPairsParams1 != null) apdCopy.m_IQPairsParams1 = apdCopy;
+      if (m_IQPairsParams2 != null) apdCopy.m_IQPairsParams2 = apdCopy;
+      if (m_IQPairsParams3 != null) apdCopy.m_IQPairsParams3 = apdCopy;
+      if (m_IQPairsParams4 != null) apdCopy.m_IQPairsParams4 = apdCopy;
+      if (m_IQPairsParams5 != null) apdCopy.m_IQPairsParams5 = apdCopy;
+      if (m_IQPairsParams6 != null) apdCopy.m_IQPairsParams6 = apdCopy;
+      if (m_IQPairsParams7 != null) apdCopy.m_IQPairsParams7 = apdCopy;
+      if (m_IQPairsParams8 != null) apdCopy.m_IQPairsParams8 = apdCopy;
+      if (m_IQPairsParams9 != null) apdCopy.m_IQPairsParams9 = apdCopy;
+      if (m_IQPairsParams10 != null) apdCopy.m_IQPairsParams10 = apdCopy;
+      if (m_IQPairsParams11 != null) apdCopy.m_IQPairsParams11 = apdCopy;
+      if (m_IQPairsParams12 != null) apdCopy.m_IQPairsParams12 = apdCopy;
+      if (m_IQPairsParams13 != null) apdCopy.m_IQPairsParams13 = apdCopy;
+      if (m_IQPairsParams14 != null) apdCopy.m_IQPairsParams14 = apdCopy;
+      if (m_IQPairsParams15 != null) apdCopy.m_IQPairsParams15 = apdCopy;
+      if (m_IQPairsParams16 != null) apdCopy.m_IQPairsParams16 = apdCopy;
+      if (m_IQPairsParams17 != null) apdCopy.m_IQPairsParams17 = apdCopy;
+      if (m_IQPairsParams18 != null) apdCopy.m_IQPairsParams18 = apdCopy;
+      if (m_IQPairsParams19 != null) apdCopy.m_IQPairsParams19 = apdCopy;
+      if (m_ApdParams2 != null) apdCopy.m_ApdParams2 = apdCopy;
+      if (m_IQPairsParams20 != null) apdCopy.m_IQPairsParams20 = apdCopy;
+      if (m_IQPairsParams21 != null) apdCopy.m_IQPairsParams21 = apdCopy;
+      if (m_IQPairsParams22 != null) apdCopy.m_IQPairsParams22 = apdCopy;
+      if (m_IQPairsParams23 != null) apdCopy.m_IQPairsParams23 = apdCopy;
+      if (m_IQPairsParams24 != null) apdCopy.m_IQPairsParams24 = apdCopy;
+      if (m_IQPairsParams25 != null) apdCopy.m_IQPairsParams25 = apdCopy;
+      if (m_ApdParams7 != null) apdCopy.m_ApdParams7 = apdCopy;
 
       if (this.DataSourceLocation != null)
         apdCopy.DataSourceLocation = (string)this.DataSourceLocation.Clone();
