@@ -569,8 +569,9 @@ namespace Agilent.SAPhysics.Apd
 		public override string ToString()
 		{
 			// One "Name=value" line is written per property. Numbers use the current culture's
-			// formatting, and the parser reads them with the current culture. So text should be
-			// read back under the same culture that wrote it.
+			// formatting, except filter taps, which use the invariant culture. The parser reads
+			// each number with the culture it was written in. So text should be read back under
+			// the same culture that wrote it.
 			StringBuilder sb = new StringBuilder();
 			sb.AppendLine("ADCDirect=" + this.ADCDirect.ToString());
 			sb.AppendLine("ADCDither=" + this.ADCDither.ToString());
@@ -681,7 +682,7 @@ namespace Agilent.SAPhysics.Apd
 				sb.Append("ChannelFilterTaps=");
 				for (int vv=0;vv<this.ChannelFilterTaps.Length;vv++)
 				{
-					sb.Append((vv>0?",":"")+this.ChannelFilterTaps[vv].ToString());
+					sb.Append((vv>0?",":"")+this.ChannelFilterTaps[vv].ToString(System.Globalization.CultureInfo.InvariantCulture));
 				}
 				sb.AppendLine("");
 			}
@@ -1036,7 +1037,7 @@ namespace Agilent.SAPhysics.Apd
 					{
 						// Every element must be a number. An empty entry, such as from "1,,2",
 						// throws here.
-						this.ChannelFilterTaps[i] = Double.Parse(strs[i]);
+						this.ChannelFilterTaps[i] = Double.Parse(strs[i], System.Globalization.CultureInfo.InvariantCulture);
 					}
 				}
 			}
