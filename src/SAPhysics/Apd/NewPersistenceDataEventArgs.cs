@@ -532,7 +532,14 @@ namespace Agilent.SAPhysics.Apd
         m_Agilent_SAPhysics_IQPairs_CompleteEventArgs = this;
         m_Data = (double[])info.GetValue("NewPersistenceDataEventArgs+m_Data", typeof(double[]));
 
-        m_DataFloat = (float[])info.GetValue("NewPersistenceDataEventArgs+m_DataFloat", typeof(float[]));
+        try
+        {
+          m_DataFloat = (float[])info.GetValue("NewPersistenceDataEventArgs+m_DataFloat", typeof(float[]));
+        }
+        catch
+        {
+          // Presence of DataFloat is reported through CompleteEventArgs2 by the block below.
+        }
 
         m_AcquisitionPoints = (System.Int32)info.GetValue("NewPersistenceDataEventArgs+m_AcquisitionPoints", typeof(System.Int32));
 
