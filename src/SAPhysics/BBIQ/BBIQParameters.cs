@@ -1543,7 +1543,7 @@ namespace Agilent.SAPhysics.BBIQ
                 }
                 for(int i = 0; i < ChannelFilterAlpha.Length;i++)
                 {
-                    ChannelFilterAlpha[i] = double.Parse(sval[i]);
+                    ChannelFilterAlpha[i] = double.Parse(sval[i], System.Globalization.CultureInfo.InvariantCulture);
                 }
             } else
             if (string.Compare(name,"ChannelFilterBandwidth")==0)
@@ -1557,7 +1557,7 @@ namespace Agilent.SAPhysics.BBIQ
                 }
                 for(int i = 0; i < ChannelFilterBandwidth.Length;i++)
                 {
-                    ChannelFilterBandwidth[i] = double.Parse(sval[i]);
+                    ChannelFilterBandwidth[i] = double.Parse(sval[i], System.Globalization.CultureInfo.InvariantCulture);
                 }
             } else
             if (string.Compare(name,"ChannelFilterDelay")==0)
@@ -2082,7 +2082,7 @@ namespace Agilent.SAPhysics.BBIQ
                 properties.Append("ChannelFilterAlpha=");
                 for (int i = 0; i < ChannelFilterAlpha.Length; i++)
                 {
-                    properties.Append((i > 0 ? "," : "") + ChannelFilterAlpha[i].ToString());
+                    properties.Append((i > 0 ? "," : "") + ChannelFilterAlpha[i].ToString(System.Globalization.CultureInfo.InvariantCulture));
                 }
                 properties.AppendLine("");
             }
@@ -2095,7 +2095,7 @@ namespace Agilent.SAPhysics.BBIQ
                 properties.Append("ChannelFilterBandwidth=");
                 for (int i = 0; i < ChannelFilterBandwidth.Length; i++)
                 {
-                    properties.Append((i > 0 ? "," : "") + ChannelFilterBandwidth[i].ToString());
+                    properties.Append((i > 0 ? "," : "") + ChannelFilterBandwidth[i].ToString(System.Globalization.CultureInfo.InvariantCulture));
                 }
                 properties.AppendLine("");
             }
@@ -2414,6 +2414,11 @@ namespace Agilent.SAPhysics.BBIQ
         {
             // MemberwiseClone keeps the runtime type, so the cast succeeds for derived types too.
             BBIQParameters obj = MemberwiseClone() as BBIQParameters;
+            // The views point at the copy itself. A view that is null stays null.
+            obj.m_BBIQParams = obj;
+            if (m_BBIQParams1 != null) obj.m_BBIQParams1 = obj;
+            if (m_BBIQParams2 != null) obj.m_BBIQParams2 = obj;
+            if (m_BBIQParams3 != null) obj.m_BBIQParams3 = obj;
             if (AccumulationMode != null)
             {
                 obj.AccumulationMode = new AccumulationModeEnum[AccumulationMode.Length];
