@@ -7,6 +7,7 @@ using Agilent.SAPhysics;
 using System.Runtime.Remoting;
 using Agilent.SAPhysics.DataMarshalling;
 using System.Text;
+using System.Globalization;
 
 namespace Agilent.SAPhysics.BBIQ
 {
@@ -1134,7 +1135,7 @@ namespace Agilent.SAPhysics.BBIQ
                 sb.Append("ChannelFilterAlpha=" );
                 for (int i=0; i < this.ChannelFilterAlpha.Length; i++)
                 {
-                    sb.Append((i > 0 ? "," : "") + this.ChannelFilterAlpha[i].ToString());
+                    sb.Append((i > 0 ? "," : "") + this.ChannelFilterAlpha[i].ToString(CultureInfo.InvariantCulture));
                 }
                 sb.AppendLine("" );
             }
@@ -1145,7 +1146,7 @@ namespace Agilent.SAPhysics.BBIQ
                 sb.Append("ChannelFilterBandwidth=" );
                 for (int i=0; i < this.ChannelFilterBandwidth.Length; i++)
                 {
-                    sb.Append((i > 0 ? "," : "") + this.ChannelFilterBandwidth[i].ToString());
+                    sb.Append((i > 0 ? "," : "") + this.ChannelFilterBandwidth[i].ToString(CultureInfo.InvariantCulture));
                 }
                 sb.AppendLine("" );
             }
@@ -1561,9 +1562,9 @@ namespace Agilent.SAPhysics.BBIQ
                         this.ChannelFilterAlpha = new double[values.Length];				
                      for (int i=0; i < this.ChannelFilterAlpha.Length ; i++)
                      {
-                        // The filter alpha values go through the same culture-dependent parse, so
-                        // a comma decimal separator would double the element count.
-                        this.ChannelFilterAlpha[i] = double.Parse(values[i]);
+                        // The filter alpha values are parsed with the invariant culture, matching
+                        // how ToString writes them.
+                        this.ChannelFilterAlpha[i] = double.Parse(values[i], CultureInfo.InvariantCulture);
                      }
                  }
                  return;
@@ -1579,7 +1580,7 @@ namespace Agilent.SAPhysics.BBIQ
                         this.ChannelFilterBandwidth = new double[values.Length];				
                      for (int i=0; i < this.ChannelFilterBandwidth.Length ; i++)
                      {
-                        this.ChannelFilterBandwidth[i] = double.Parse(values[i]);
+                        this.ChannelFilterBandwidth[i] = double.Parse(values[i], CultureInfo.InvariantCulture);
                      }
                  }
                  return;
