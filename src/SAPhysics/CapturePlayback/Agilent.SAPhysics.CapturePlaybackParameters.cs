@@ -278,6 +278,8 @@ namespace Agilent.SAPhysics.CapturePlayback
           CapturePlaybackParameters  x = base.MemberwiseClone() as CapturePlaybackParameters;
 		  if (CaptureName != null) x.CaptureName = CaptureName.Clone() as String;
           if (this.DataMarshallingObject != null) x.DataMarshallingObject = this.DataMarshallingObject.Clone() as DataMarshallingObject;
+          x.m_CapturePlaybackParams = x;
+          if (this.m_CapturePlaybackParams2 != null) x.m_CapturePlaybackParams2 = x;
 
           return x;
         }
