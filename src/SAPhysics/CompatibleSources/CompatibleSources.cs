@@ -312,6 +312,11 @@ namespace Agilent.SAPhysics.CompatibleSources
         public override Object Clone()
         {
             CompatibleSourcesParameters params0 = (CompatibleSourcesParameters)this.MemberwiseClone();
+            params0.m_CompatibleSourcesParams = params0;
+            if (m_CompatibleSourcesParams2 != null)
+            {
+                params0.m_CompatibleSourcesParams2 = params0;
+            }
 			if (VisaAddress != null)
 			{
 				params0.VisaAddress = (string)this.VisaAddress.Clone();
