@@ -505,6 +505,11 @@ namespace Agilent.SAPhysics.DRATARAArbMemoryConfigure
         public override Object Clone()
         {
             DRATARAArbMemoryConfigureParameters params0 = (DRATARAArbMemoryConfigureParameters)this.MemberwiseClone();
+			params0.m_DRATARAArbMemoryConfigureParams = params0;
+			if (m_DRATARAArbMemoryConfigureParams2 != null)
+			{
+				params0.m_DRATARAArbMemoryConfigureParams2 = params0;
+			}
 			if (ID != null)
 			{
 				params0.ID = (string)this.ID.Clone();
@@ -604,23 +609,25 @@ namespace Agilent.SAPhysics.DRATARAArbMemoryConfigure
 		{ 
 			add
 			{
-                Monitor.Enter(m_eventLock);
-				ICRFSArbMemoryConfigureEventsAlgorithm eventalgo = m_algorithm as ICRFSArbMemoryConfigureEventsAlgorithm;
-				if (eventalgo != null)
-				{
-					eventalgo.AddCompleteEventHandler(value, PhysicsParameters.Guid);
-				}
-                Monitor.Exit(m_eventLock);
+                lock (m_eventLock)
+                {
+					ICRFSArbMemoryConfigureEventsAlgorithm eventalgo = m_algorithm as ICRFSArbMemoryConfigureEventsAlgorithm;
+					if (eventalgo != null)
+					{
+						eventalgo.AddCompleteEventHandler(value, PhysicsParameters.Guid);
+					}
+                }
 			} 
 			remove
 			{
-                Monitor.Enter(m_eventLock);
-				ICRFSArbMemoryConfigureEventsAlgorithm eventalgo = m_algorithm as ICRFSArbMemoryConfigureEventsAlgorithm;
-				if (eventalgo != null)
-				{
-					eventalgo.RemoveCompleteEventHandler(value, PhysicsParameters.Guid);
-				}
-                Monitor.Exit(m_eventLock);
+                lock (m_eventLock)
+                {
+					ICRFSArbMemoryConfigureEventsAlgorithm eventalgo = m_algorithm as ICRFSArbMemoryConfigureEventsAlgorithm;
+					if (eventalgo != null)
+					{
+						eventalgo.RemoveCompleteEventHandler(value, PhysicsParameters.Guid);
+					}
+                }
 			}
 		}
 		
