@@ -408,11 +408,10 @@ namespace Agilent.SAPhysics.DRATARAPlay
          }
          else if (String.Compare(name, "TimeStepData")==0) 
          {
-            // A blank value sets the whole list to null, which Equals and GetHashCode cannot
-            // handle.
+            // A blank value is an empty list, as ToString writes it.
             if (val.Trim() == String.Empty)
             {
-               this.TimeStepData = null;
+               this.TimeStepData = new List<TimeStepData>();
             }
             else
             {
@@ -519,7 +518,7 @@ namespace Agilent.SAPhysics.DRATARAPlay
          {
             if (val.Trim() == String.Empty)
             {
-               AfGenerators = null;
+               AfGenerators = new List<AFGenParams>();
             }
             else
             {
@@ -669,14 +668,26 @@ namespace Agilent.SAPhysics.DRATARAPlay
 
       /// <summary>
       /// Lists and the module array are copied deeply so that edits on the clone do not reach this
-      /// object. Every other field is shared through MemberwiseClone. Null elements make v.Clone()
+      /// object. Every other field except the interface accessors is shared through MemberwiseClone. Null elements make v.Clone()
       /// throw.
       /// </summary>
       public override object Clone()
       {
          // MemberwiseClone also copies the m_DRATARAPlayParamsN references, so the clone's interface
-         // accessors still point at this original object and not at the clone.
+         // accessors are pointed at the clone below, keeping any that are null.
          DRATARAPlayParameters result=MemberwiseClone() as DRATARAPlayParameters;
+         result.m_DRATARAPlayParams = m_DRATARAPlayParams != null ? result : null;
+         result.m_DRATARAPlayParams1 = m_DRATARAPlayParams1 != null ? result : null;
+         result.m_DRATARAPlayParams2 = m_DRATARAPlayParams2 != null ? result : null;
+         result.m_DRATARAPlayParams3 = m_DRATARAPlayParams3 != null ? result : null;
+         result.m_DRATARAPlayParams4 = m_DRATARAPlayParams4 != null ? result : null;
+         result.m_DRATARAPlayParams5 = m_DRATARAPlayParams5 != null ? result : null;
+         result.m_DRATARAPlayParams6 = m_DRATARAPlayParams6 != null ? result : null;
+         result.m_DRATARAPlayParams7 = m_DRATARAPlayParams7 != null ? result : null;
+         result.m_DRATARAPlayParams8 = m_DRATARAPlayParams8 != null ? result : null;
+         result.m_DRATARAPlayParams9 = m_DRATARAPlayParams9 != null ? result : null;
+         result.m_DRATARAPlayParams10 = m_DRATARAPlayParams10 != null ? result : null;
+         result.m_DRATARAPlayParams11 = m_DRATARAPlayParams11 != null ? result : null;
          if (this.TimeStepData != null)
          {
             result.TimeStepData=new List<TimeStepData>();
