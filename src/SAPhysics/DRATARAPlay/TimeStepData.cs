@@ -691,7 +691,7 @@ namespace Agilent.SAPhysics.DRATARAPlay
             if (0 == System.String.Compare(name, "ID"))
             {
                 if (null == val || 0 == val.Length)
-                    ID = null;
+                    ID = "";
                 else
                     ID = val;
             }
@@ -794,7 +794,7 @@ namespace Agilent.SAPhysics.DRATARAPlay
             else if (0 == System.String.Compare(name, "ExternalTxOutOn"))
             {
                 if (val.Trim() == String.Empty)
-                    ExternalTxOutOn = null;
+                    ExternalTxOutOn = new bool[0];
                 else
                 {
                     string[] strs = val.Split(new char[] { ',' });
@@ -808,7 +808,7 @@ namespace Agilent.SAPhysics.DRATARAPlay
             else if (0 == System.String.Compare(name, "ExternalTxAmpCorrection"))
             {
                 if (val.Trim() == String.Empty)
-                    ExternalTxAmpCorrection = null;
+                    ExternalTxAmpCorrection = new double[0];
                 else
                 {
                     string[] strs = val.Split(new char[] { ',' });
@@ -816,7 +816,7 @@ namespace Agilent.SAPhysics.DRATARAPlay
                         ExternalTxAmpCorrection = new double[strs.Length];
 
                     for (int i = 0; i < ExternalTxAmpCorrection.Length; i++)
-                        ExternalTxAmpCorrection[i] = Double.Parse(strs[i]);
+                        ExternalTxAmpCorrection[i] = Double.Parse(strs[i], System.Globalization.CultureInfo.InvariantCulture);
                 }
             }
             else if (0 == System.String.Compare(name, "ExternalInputHint"))
@@ -878,7 +878,7 @@ namespace Agilent.SAPhysics.DRATARAPlay
             else if (0 == System.String.Compare(name, "ExtAmpCorIDs"))
             {
                 if (val.Trim() == String.Empty)
-                    ExtAmpCorIDs = null;
+                    ExtAmpCorIDs = new string[0];
                 else
                 {
                     string[] strs = val.Split(new char[] { ',' });
@@ -955,7 +955,7 @@ namespace Agilent.SAPhysics.DRATARAPlay
             {
                 result.Append("ExternalTxAmpCorrection=");
                 for (int i = 0; i < ExternalTxAmpCorrection.Length; i++)
-                    result.Append((i > 0 ? "," : "") + this.ExternalTxAmpCorrection[i].ToString());
+                    result.Append((i > 0 ? "," : "") + this.ExternalTxAmpCorrection[i].ToString(System.Globalization.CultureInfo.InvariantCulture));
                 result.AppendLine("");
             }
 
@@ -1015,6 +1015,15 @@ namespace Agilent.SAPhysics.DRATARAPlay
         public object Clone()
         {
             TimeStepData result = this.MemberwiseClone() as TimeStepData;
+            result.m_InterfaceChecker = new CheckForInterface(m_Algorithm, result, ClientVersion);
+            result.m_TimeStepDataInterface = result;
+            if (null != m_TimeStepDataInterface2) result.m_TimeStepDataInterface2 = result;
+            if (null != m_TimeStepDataInterface3) result.m_TimeStepDataInterface3 = result;
+            if (null != m_TimeStepDataInterface4) result.m_TimeStepDataInterface4 = result;
+            if (null != m_TimeStepDataInterface5) result.m_TimeStepDataInterface5 = result;
+            if (null != m_TimeStepDataInterface6) result.m_TimeStepDataInterface6 = result;
+            if (null != m_TimeStepDataInterface7) result.m_TimeStepDataInterface7 = result;
+            if (null != m_TimeStepDataInterface8) result.m_TimeStepDataInterface8 = result;
 
             if (null != this.ID)
                 result.ID = this.ID.Clone() as string;
