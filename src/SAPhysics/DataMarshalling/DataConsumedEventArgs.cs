@@ -22,21 +22,30 @@ namespace Agilent.SAPhysics.DataMarshalling
             m_DataConsumedEventArgs1 = this;
         }
         /// <summary>
-        /// Deserialization constructor; only base state is restored, so LatestAcqAvailable and
-        /// AdcOverrange revert to 0 and false after crossing a serialization boundary.
+        /// Deserialization constructor; restores base state together with LatestAcqAvailable and
+        /// AdcOverrange when they are present in info.
         /// </summary>
         public DataConsumedEventArgs(SerializationInfo info, StreamingContext context)
             : base(info, context)
         {
             m_DataConsumedEventArgs1 = this;
+            foreach (SerializationEntry entry in info)
+            {
+                if (entry.Name == "DataConsumedEventArgs+m_LatestAcqAvailable")
+                    m_LatestAcqAvailable = Convert.ToInt32(entry.Value);
+                else if (entry.Name == "DataConsumedEventArgs+m_AdcOverrange")
+                    m_AdcOverrange = Convert.ToBoolean(entry.Value);
+            }
         }
 
         /// <summary>
-        /// Writes only base-class data; the two fields below are not added to info.
+        /// Writes base-class data and the two fields below to info.
         /// </summary>
         public new void GetObjectData(SerializationInfo info, StreamingContext context)
         {
             base.GetObjectData(info, context);
+            info.AddValue("DataConsumedEventArgs+m_LatestAcqAvailable", m_LatestAcqAvailable);
+            info.AddValue("DataConsumedEventArgs+m_AdcOverrange", m_AdcOverrange);
         }
 
         public IDataConsumedEventArgs DataConsumedEventArgs1 { get { return m_DataConsumedEventArgs1; } }
