@@ -352,6 +352,7 @@ namespace Agilent.SAPhysics.DirectSourceControl
             // This is good for performance but will not protect against
             // changes made to data referenced in the original.  This will.
             DirectSourceControlParameters dscParams = (DirectSourceControlParameters)(this.MemberwiseClone() as DirectSourceControlParameters);
+            dscParams.m_DirectSourceControlParams = dscParams;
             // MemberwiseClone shares the references, so each non-null member is cloned to separate
             // the copy from the original. The nested setups' Clone is itself shallow, so list
             // arrays are still shared.
