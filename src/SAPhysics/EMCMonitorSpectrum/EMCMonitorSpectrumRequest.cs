@@ -2927,9 +2927,9 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
 			else
 			{
 				resultStr += "ChannelFilterTaps=";
-				// Doubles are written with the default ToString, which is current-culture and not
-				// guaranteed to round-trip every bit. Reloaded taps can therefore differ slightly.
-				for (int i = 0; i < ChannelFilterTaps.Length; i++) resultStr += (i > 0 ? "," : "") + ChannelFilterTaps[i].ToString();
+				// Doubles are written with the invariant culture and are not guaranteed to
+				// round-trip every bit. Reloaded taps can therefore differ slightly.
+				for (int i = 0; i < ChannelFilterTaps.Length; i++) resultStr += (i > 0 ? "," : "") + ChannelFilterTaps[i].ToString(System.Globalization.CultureInfo.InvariantCulture);
 				resultStr += Environment.NewLine;
 			}
 			resultStr += "ForceFrameTrigSync=" + this.ForceFrameTrigSync.ToString() + Environment.NewLine;
@@ -3059,7 +3059,8 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
 		/// This is the reverse of ToString. Names are compared by ordinal-style exact match,
 		/// case-sensitive, and an unknown name is silently ignored. bool, number and enum values
 		/// use the framework Parse methods, which throw on malformed text and may leave earlier
-		/// properties already set. Numbers use the current culture on both sides.
+		/// properties already set. Numbers use the current culture on both sides, except the
+		/// filter taps, which use the invariant culture.
 		/// </summary>
 		public override void ParsePropertyFromString(string name, string val)
 		{
@@ -3290,10 +3291,9 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
 				{
 					ChannelFilterTaps = new double[strnames.Length];
 				}
-				// double.Parse uses the current culture, as does the ToString that wrote the
-				// value. Text written under a culture that uses ',' as the decimal mark splits
-				// into the wrong number of taps.
-				for (int i=0; i<ChannelFilterTaps.Length; i++) ChannelFilterTaps[i] = double.Parse(strnames[i]);
+				// double.Parse uses the invariant culture, as does the ToString that wrote the
+				// value, so the ',' separator never appears inside a tap.
+				for (int i=0; i<ChannelFilterTaps.Length; i++) ChannelFilterTaps[i] = double.Parse(strnames[i], System.Globalization.CultureInfo.InvariantCulture);
 			}
 			else if (string.Compare(name, "ForceFrameTrigSync") == 0)
 				ForceFrameTrigSync = bool.Parse(val);
