@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Globalization;
 using System.Text;
 using System.Text.RegularExpressions;
 using Agilent.Physics;
@@ -2019,25 +2020,23 @@ namespace Agilent.SAPhysics.EMCTimeDomain
                 // tagged with the parameter Guid so the algorithm can route events to this
                 // request. If the algorithm does not implement IEMCTimeDomainEventsAlgorithm, the
                 // handler is dropped without any error.
-                System.Threading.Monitor.Enter(m_eventLock);
-
-                IEMCTimeDomainEventsAlgorithm alg = m_algorithm as IEMCTimeDomainEventsAlgorithm;
-                if (alg != null)
-                    alg.AddWaitingToArmTriggerEventHandler(value, PhysicsParameters.Guid);
-
-                System.Threading.Monitor.Exit(m_eventLock);
+                lock (m_eventLock)
+                {
+                    IEMCTimeDomainEventsAlgorithm alg = m_algorithm as IEMCTimeDomainEventsAlgorithm;
+                    if (alg != null)
+                        alg.AddWaitingToArmTriggerEventHandler(value, PhysicsParameters.Guid);
+                }
             }
 
             remove
             {
                 // Removal must pass the same Guid that was used when the handler was added.
-                System.Threading.Monitor.Enter(m_eventLock);
-
-                IEMCTimeDomainEventsAlgorithm alg = m_algorithm as IEMCTimeDomainEventsAlgorithm;
-                if (alg != null)
-                    alg.RemoveWaitingToArmTriggerEventHandler(value, PhysicsParameters.Guid);
-
-                System.Threading.Monitor.Exit(m_eventLock);
+                lock (m_eventLock)
+                {
+                    IEMCTimeDomainEventsAlgorithm alg = m_algorithm as IEMCTimeDomainEventsAlgorithm;
+                    if (alg != null)
+                        alg.RemoveWaitingToArmTriggerEventHandler(value, PhysicsParameters.Guid);
+                }
             }
         }
 
@@ -2050,24 +2049,22 @@ namespace Agilent.SAPhysics.EMCTimeDomain
             {
                 // This follows the same forwarding pattern as WaitingToArmTrigger. Registration is
                 // serialized on m_eventLock.
-                System.Threading.Monitor.Enter(m_eventLock);
-
-                IEMCTimeDomainEventsAlgorithm alg = m_algorithm as IEMCTimeDomainEventsAlgorithm;
-                if (alg != null)
-                    alg.AddWaitForTriggerEventHandler(value, PhysicsParameters.Guid);
-
-                System.Threading.Monitor.Exit(m_eventLock);
+                lock (m_eventLock)
+                {
+                    IEMCTimeDomainEventsAlgorithm alg = m_algorithm as IEMCTimeDomainEventsAlgorithm;
+                    if (alg != null)
+                        alg.AddWaitForTriggerEventHandler(value, PhysicsParameters.Guid);
+                }
             }
 
             remove
             {
-                System.Threading.Monitor.Enter(m_eventLock);
-
-                IEMCTimeDomainEventsAlgorithm alg = m_algorithm as IEMCTimeDomainEventsAlgorithm;
-                if (alg != null)
-                    alg.RemoveWaitForTriggerEventHandler(value, PhysicsParameters.Guid);
-
-                System.Threading.Monitor.Exit(m_eventLock);
+                lock (m_eventLock)
+                {
+                    IEMCTimeDomainEventsAlgorithm alg = m_algorithm as IEMCTimeDomainEventsAlgorithm;
+                    if (alg != null)
+                        alg.RemoveWaitForTriggerEventHandler(value, PhysicsParameters.Guid);
+                }
             }
         }
 
@@ -2080,24 +2077,22 @@ namespace Agilent.SAPhysics.EMCTimeDomain
             {
                 // This follows the same forwarding pattern. The handler is registered with the
                 // algorithm, not with this object.
-                System.Threading.Monitor.Enter(m_eventLock);
-
-                IEMCTimeDomainEventsAlgorithm alg = m_algorithm as IEMCTimeDomainEventsAlgorithm;
-                if (alg != null)
-                    alg.AddTriggeredEventHandler(value, PhysicsParameters.Guid);
-
-                System.Threading.Monitor.Exit(m_eventLock);
+                lock (m_eventLock)
+                {
+                    IEMCTimeDomainEventsAlgorithm alg = m_algorithm as IEMCTimeDomainEventsAlgorithm;
+                    if (alg != null)
+                        alg.AddTriggeredEventHandler(value, PhysicsParameters.Guid);
+                }
             }
 
             remove
             {
-                System.Threading.Monitor.Enter(m_eventLock);
-
-                IEMCTimeDomainEventsAlgorithm alg = m_algorithm as IEMCTimeDomainEventsAlgorithm;
-                if (alg != null)
-                    alg.RemoveTriggeredEventHandler(value, PhysicsParameters.Guid);
-
-                System.Threading.Monitor.Exit(m_eventLock);
+                lock (m_eventLock)
+                {
+                    IEMCTimeDomainEventsAlgorithm alg = m_algorithm as IEMCTimeDomainEventsAlgorithm;
+                    if (alg != null)
+                        alg.RemoveTriggeredEventHandler(value, PhysicsParameters.Guid);
+                }
             }
         }
 
@@ -2110,24 +2105,22 @@ namespace Agilent.SAPhysics.EMCTimeDomain
             {
                 // This follows the same forwarding pattern. The handler is registered with the
                 // algorithm and tagged with the parameter Guid.
-                System.Threading.Monitor.Enter(m_eventLock);
-
-                IEMCTimeDomainEventsAlgorithm alg = m_algorithm as IEMCTimeDomainEventsAlgorithm;
-                if (alg != null)
-                    alg.AddCompleteEventHandler(value, PhysicsParameters.Guid);
-
-                System.Threading.Monitor.Exit(m_eventLock);
+                lock (m_eventLock)
+                {
+                    IEMCTimeDomainEventsAlgorithm alg = m_algorithm as IEMCTimeDomainEventsAlgorithm;
+                    if (alg != null)
+                        alg.AddCompleteEventHandler(value, PhysicsParameters.Guid);
+                }
             }
 
             remove
             {
-                System.Threading.Monitor.Enter(m_eventLock);
-
-                IEMCTimeDomainEventsAlgorithm alg = m_algorithm as IEMCTimeDomainEventsAlgorithm;
-                if (alg != null)
-                    alg.RemoveCompleteEventHandler(value, PhysicsParameters.Guid);
-
-                System.Threading.Monitor.Exit(m_eventLock);
+                lock (m_eventLock)
+                {
+                    IEMCTimeDomainEventsAlgorithm alg = m_algorithm as IEMCTimeDomainEventsAlgorithm;
+                    if (alg != null)
+                        alg.RemoveCompleteEventHandler(value, PhysicsParameters.Guid);
+                }
             }
         }
         #endregion IEMCTimeDomainParams2
@@ -2147,8 +2140,8 @@ namespace Agilent.SAPhysics.EMCTimeDomain
         public override string ToString()
         {
             // Builds one "Name=Value" line per parameter, in the format that
-            // ParsePropertyFromString reads back. Values use the current culture's ToString, so
-            // parse the text under the same culture that wrote it.
+            // ParsePropertyFromString reads back. Values other than the filter taps use the
+            // current culture's ToString, so parse the text under the same culture that wrote it.
             StringBuilder sb = new StringBuilder();
             sb.AppendLine("ADCDirect=" + this.ADCDirect.ToString());
             sb.AppendLine("ADCDither=" + this.ADCDither.ToString());
@@ -2261,7 +2254,7 @@ namespace Agilent.SAPhysics.EMCTimeDomain
 	            for(int i=0;i<this.ChannelFilterTaps.Length;i++)
 	            {
 	                sb.Append((i>0?",":"") 
-	                    + this.ChannelFilterTaps[i].ToString());
+	                    + this.ChannelFilterTaps[i].ToString(CultureInfo.InvariantCulture));
 	            }
    	            sb.AppendLine("");
    	        }
@@ -2910,7 +2903,7 @@ namespace Agilent.SAPhysics.EMCTimeDomain
                 for(int i=0;i<this.ChannelFilterTaps.Length;i++)
                 {
                     this.ChannelFilterTaps[i] = 
-                         double.Parse(vals[i]);
+                         double.Parse(vals[i], CultureInfo.InvariantCulture);
                 }
                 return;
             }
