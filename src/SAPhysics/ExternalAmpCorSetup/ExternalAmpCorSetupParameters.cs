@@ -221,7 +221,7 @@ namespace Agilent.SAPhysics.ExternalAmpCorSetup
 					this.Frequency = new double[ss.Length];
 
 				for (int ix=0;ix<this.Frequency.Length;ix++)
-					this.Frequency[ix] = double.Parse(ss[ix]);
+					this.Frequency[ix] = double.Parse(ss[ix], System.Globalization.CultureInfo.InvariantCulture);
 				return;
 			}
 
@@ -238,7 +238,7 @@ namespace Agilent.SAPhysics.ExternalAmpCorSetup
 					this.Amplitude = new double[ss.Length];
 
 				for (int ix=0;ix<this.Amplitude.Length;ix++)
-					this.Amplitude[ix] = double.Parse(ss[ix]);
+					this.Amplitude[ix] = double.Parse(ss[ix], System.Globalization.CultureInfo.InvariantCulture);
 				return;
 			}
 
@@ -270,7 +270,7 @@ namespace Agilent.SAPhysics.ExternalAmpCorSetup
 					this.Phase = new double[ss.Length];
 
 				for (int ix=0;ix<this.Phase.Length;ix++)
-					this.Phase[ix] = double.Parse(ss[ix]);
+					this.Phase[ix] = double.Parse(ss[ix], System.Globalization.CultureInfo.InvariantCulture);
 				return;
 			}
 
@@ -289,14 +289,14 @@ namespace Agilent.SAPhysics.ExternalAmpCorSetup
 			{
 				sb.Append("Frequency=");
 				for (int ix=0;ix<this.Frequency.Length;ix++)
-					sb.Append((ix>0?",":"")+this.Frequency[ix].ToString());
+					sb.Append((ix>0?",":"")+this.Frequency[ix].ToString(System.Globalization.CultureInfo.InvariantCulture));
 				sb.AppendLine("");
 			}
 			if (this.Amplitude == null) sb.AppendLine("Amplitude="); else
 			{
 				sb.Append("Amplitude=");
 				for (int ix=0;ix<this.Amplitude.Length;ix++)
-					sb.Append((ix>0?",":"")+this.Amplitude[ix].ToString());
+					sb.Append((ix>0?",":"")+this.Amplitude[ix].ToString(System.Globalization.CultureInfo.InvariantCulture));
 				sb.AppendLine("");
 			}
 			sb.AppendLine("GUID=" + this.GUID.ToString()); 
@@ -305,7 +305,7 @@ namespace Agilent.SAPhysics.ExternalAmpCorSetup
 			{
 				sb.Append("Phase=");
 				for (int ix=0;ix<this.Phase.Length;ix++)
-					sb.Append((ix>0?",":"")+this.Phase[ix].ToString());
+					sb.Append((ix>0?",":"")+this.Phase[ix].ToString(System.Globalization.CultureInfo.InvariantCulture));
 				sb.AppendLine("");
 			}
 			return sb.ToString();
@@ -313,9 +313,11 @@ namespace Agilent.SAPhysics.ExternalAmpCorSetup
 
 		public override object Clone()
 		{
-			// MemberwiseClone also copies both interface fields, so the clone's interface
-			// properties still return the original object, not the clone.
+			// MemberwiseClone also copies both interface fields, so they are pointed back at the
+			// clone below.
 			ExternalAmpCorSetupParameters dRetVal = base.MemberwiseClone() as ExternalAmpCorSetupParameters;
+			dRetVal.m_ExternalAmpCorSetupParams = dRetVal;
+			if (this.m_ExternalAmpCorSetupParams2 != null) dRetVal.m_ExternalAmpCorSetupParams2 = dRetVal;
 			// shallow copy the reference types (copies only reference)
 			// so copy the deep reference types again on the cloned object
 			if (this.ID != null) dRetVal.ID = this.ID.Clone() as string;
