@@ -453,6 +453,8 @@ namespace Agilent.SAPhysics.FrequencyCount
                 // The lock serializes add and remove, so concurrent subscribers cannot interleave
                 // calls to the algorithm.
                 Monitor.Enter(m_eventLock);
+                try
+                {
                 IFrequencyCountEventsAlgorithm ifFrequencyCount = m_algorithm as IFrequencyCountEventsAlgorithm;
 
                 // If the algorithm does not implement IFrequencyCountEventsAlgorithm, the handler
@@ -463,12 +465,17 @@ namespace Agilent.SAPhysics.FrequencyCount
                     // algorithm can route completions to the request that asked for them.
                     ifFrequencyCount.AddCompleteEventHandler(value, PhysicsParameters.Guid);
                 }
-
+                }
+                finally
+                {
                 Monitor.Exit(m_eventLock);
+                }
             }
             remove
             {
                 Monitor.Enter(m_eventLock);
+                try
+                {
                 IFrequencyCountEventsAlgorithm ifFrequencyCount = m_algorithm as IFrequencyCountEventsAlgorithm;
 
                 if (ifFrequencyCount != null)
@@ -477,7 +484,11 @@ namespace Agilent.SAPhysics.FrequencyCount
                     // Guid will not be found here.
                     ifFrequencyCount.RemoveCompleteEventHandler(value, PhysicsParameters.Guid);
                 }
+                }
+                finally
+                {
                 Monitor.Exit(m_eventLock);
+                }
             }
         }
 
