@@ -353,6 +353,33 @@ namespace Agilent.SAPhysics.HardwareFFT
             // independent, but arrays and nested objects are still shared with the source until
             // they are replaced below. Fields that are null in the source stay null in the copy.
             HardwareFFTParameters r_params = base.MemberwiseClone() as HardwareFFTParameters;
+            r_params.m_IQPairsParams = r_params;
+            if (m_IQPairsParams1 != null) r_params.m_IQPairsParams1 = r_params;
+            if (m_IQPairsParams2 != null) r_params.m_IQPairsParams2 = r_params;
+            if (m_IQPairsParams3 != null) r_params.m_IQPairsParams3 = r_params;
+            if (m_IQPairsParams4 != null) r_params.m_IQPairsParams4 = r_params;
+            if (m_IQPairsParams5 != null) r_params.m_IQPairsParams5 = r_params;
+            if (m_IQPairsParams6 != null) r_params.m_IQPairsParams6 = r_params;
+            if (m_IQPairsParams7 != null) r_params.m_IQPairsParams7 = r_params;
+            if (m_IQPairsParams8 != null) r_params.m_IQPairsParams8 = r_params;
+            if (m_IQPairsParams9 != null) r_params.m_IQPairsParams9 = r_params;
+            if (m_IQPairsParams10 != null) r_params.m_IQPairsParams10 = r_params;
+            if (m_IQPairsParams11 != null) r_params.m_IQPairsParams11 = r_params;
+            if (m_IQPairsParams12 != null) r_params.m_IQPairsParams12 = r_params;
+            if (m_IQPairsParams13 != null) r_params.m_IQPairsParams13 = r_params;
+            if (m_IQPairsParams14 != null) r_params.m_IQPairsParams14 = r_params;
+            if (m_IQPairsParams15 != null) r_params.m_IQPairsParams15 = r_params;
+            if (m_IQPairsParams16 != null) r_params.m_IQPairsParams16 = r_params;
+            if (m_IQPairsParams17 != null) r_params.m_IQPairsParams17 = r_params;
+            if (m_IQPairsParams18 != null) r_params.m_IQPairsParams18 = r_params;
+            if (m_IQPairsParams19 != null) r_params.m_IQPairsParams19 = r_params;
+            if (m_IQPairsParams20 != null) r_params.m_IQPairsParams20 = r_params;
+            if (m_IQPairsParams21 != null) r_params.m_IQPairsParams21 = r_params;
+            if (m_IQPairsParams22 != null) r_params.m_IQPairsParams22 = r_params;
+            if (m_IQPairsParams23 != null) r_params.m_IQPairsParams23 = r_params;
+            if (m_IQPairsParams24 != null) r_params.m_IQPairsParams24 = r_params;
+            if (m_IQPairsParams25 != null) r_params.m_IQPairsParams25 = r_params;
+            if (m_HardwareFFTParams13 != null) r_params.m_HardwareFFTParams13 = r_params;
             if (this.DataSourceLocation != null)
             {
                 r_params.DataSourceLocation = DataSourceLocation.Clone() as string;
@@ -416,6 +443,12 @@ namespace Agilent.SAPhysics.HardwareFFT
                 // The elements are ints, so Array.Copy alone makes the copy fully independent of
                 // the source.
                 System.Array.Copy(SyncRouteConnectedModules, r_params.SyncRouteConnectedModules, SyncRouteConnectedModules.Length);
+            }
+            if (this.FrontEndSetup != null)
+            {
+                // The front-end setup is copied so that the copy and the source can change their
+                // front-end settings independently.
+                r_params.FrontEndSetup = this.FrontEndSetup.Clone() as Agilent.SAPhysics.PowerRanging.IFrontEndSetup;
             }
             return (Object)r_params;
       }
