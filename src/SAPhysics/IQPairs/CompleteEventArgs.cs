@@ -588,14 +588,15 @@ namespace Agilent.SAPhysics.IQPairs {
 		{
             // Must be ordered with respect to ICompleteEventArgs, then ICompleteEventArgs1, and etc.
 			try	{ m_CompleteEventArgs01		= this;
-					// If any of these five reads throws, the whole base level is marked
-					// unavailable. Fields already assigned before the failing read keep their
+					// If any of these reads other than DataFloat throws, the whole base level is
+					// marked unavailable. Fields already assigned before the failing read keep their
 					// values, and the rest stay at their type defaults.
 					m_Data						= (double[]) info.GetValue( @"CompleteEventArgs+m_Data", typeof(double[])			);
 					// DataFloat is read here as part of the base level and read again by the
 					// ICompleteEventArgs2 block. That later block decides both the final value and
 					// whether m_CompleteEventArgs2 is null.
-					m_DataFloat					= (float[])  info.GetValue( @"CompleteEventArgs+m_DataFloat", typeof(float[])			);
+					try { m_DataFloat			= (float[])  info.GetValue( @"CompleteEventArgs+m_DataFloat", typeof(float[])			); }
+					catch { m_DataFloat			= null; }
 					m_AcquisitionPoints			= (int)		 info.GetValue( @"CompleteEventArgs+m_AcquisitionPoints", typeof(int)			);
 					m_ChunkIndex				= (int)		 info.GetValue( @"CompleteEventArgs+m_ChunkIndex", typeof(int)					);
 					m_ChunkCount				= (int)		 info.GetValue( @"CompleteEventArgs+m_ChunkCount", typeof(int)					);
