@@ -2555,7 +2555,7 @@ namespace Agilent.SAPhysics.IQPairs
 			// same items in another order are unequal.
 			if (HWAccListIQConfig != null)
 				for (int i=0; i<HWAccListIQConfig.Length; i++)				
-					isequal &= HWAccListIQConfig[i].Equals(cmp.HWAccListIQConfig[i]);
+					isequal &= object.Equals(HWAccListIQConfig[i], cmp.HWAccListIQConfig[i]);
 			isequal &= this.GateHoldOffMode == cmp.GateHoldOffMode;
 			isequal &= this.GateHoldOff == cmp.GateHoldOff;
 			isequal &= this.GateRecoveryMode == cmp.GateRecoveryMode;
@@ -2786,7 +2786,7 @@ namespace Agilent.SAPhysics.IQPairs
 			// cancel out.
 			if (HWAccListIQConfig != null)
 				for (int i=0; i<HWAccListIQConfig.Length; i++)				
-					hash ^= HWAccListIQConfig[i].GetHashCode();
+					hash ^= HWAccListIQConfig[i] == null ? 0 : HWAccListIQConfig[i].GetHashCode();
 			hash ^= this.GateHoldOffMode.GetHashCode();
 			hash ^= this.GateHoldOff.GetHashCode();
 			hash ^= this.GateRecoveryMode.GetHashCode();
@@ -2843,7 +2843,7 @@ namespace Agilent.SAPhysics.IQPairs
 			hash ^= this.ExternalRxPreampOn.GetHashCode();
 			if (ExtAmpCorIDs != null)
 				for (int i=0; i<ExtAmpCorIDs.Length; i++)				
-					hash ^= ExtAmpCorIDs[i].GetHashCode();
+					hash ^= ExtAmpCorIDs[i] == null ? 0 : ExtAmpCorIDs[i].GetHashCode();
 			hash ^= this.ExtendIfFlatness.GetHashCode();
 			hash ^= this.SyncRoute.GetHashCode();
 			if (FrequencyMaskTriggerSetup != null)
@@ -3355,10 +3355,8 @@ namespace Agilent.SAPhysics.IQPairs
 						{
 						    // Every item must parse as a double. An empty item, as in "0.1,,0.2",
 						    // throws FormatException after the property already holds the array
-						    // with the earlier slots filled. Items are split on commas, so this
-						    // form reads back correctly only when the current culture's decimal
-						    // separator is not a comma.
-						    this.ChannelFilterTaps[i] = System.Double.Parse(items[i]);
+						    // with the earlier slots filled.
+						    this.ChannelFilterTaps[i] = System.Double.Parse(items[i], System.Globalization.CultureInfo.InvariantCulture);
 						}
 					}					
 					break;
@@ -3974,7 +3972,7 @@ namespace Agilent.SAPhysics.IQPairs
 			    // item, so the whole array stays on one line.
 			    builder.Append("HWAccListIQConfig=");
 				for (int i=0; i<this.HWAccListIQConfig.Length; i++)
-	    		    builder.Append((i>0 ? "," : "") + HWAccListIQConfig[i].ToString());
+	    		    builder.Append((i>0 ? "," : "") + (HWAccListIQConfig[i] == null ? "" : HWAccListIQConfig[i].ToString()));
 			    builder.AppendLine("");
 			}
 			builder.AppendLine("GateHoldOffMode="+this.GateHoldOffMode.ToString());
@@ -3998,10 +3996,9 @@ namespace Agilent.SAPhysics.IQPairs
 			else
 			{
 			    builder.Append("ChannelFilterTaps=");
-				// The parser splits on commas, so this list reads back correctly only when the
-				// current culture's decimal separator is not a comma.
+				// The parser splits on commas, so the taps are written in the invariant culture.
 				for (int i=0; i<this.ChannelFilterTaps.Length; i++)
-	    		    builder.Append((i>0 ? "," : "") + ChannelFilterTaps[i].ToString());
+	    		    builder.Append((i>0 ? "," : "") + ChannelFilterTaps[i].ToString(System.Globalization.CultureInfo.InvariantCulture));
 			    builder.AppendLine("");
 			}
 			builder.AppendLine("ForceFrameTrigSync="+this.ForceFrameTrigSync.ToString());
@@ -4047,7 +4044,7 @@ namespace Agilent.SAPhysics.IQPairs
 			{
 			    builder.Append("ExtAmpCorIDs=");
 				for (int i=0; i<this.ExtAmpCorIDs.Length; i++)
-	    		    builder.Append((i>0 ? "," : "") + ExtAmpCorIDs[i].ToString());
+	    		    builder.Append((i>0 ? "," : "") + (ExtAmpCorIDs[i] == null ? "" : ExtAmpCorIDs[i].ToString()));
 			    builder.AppendLine("");
 			}
 			builder.AppendLine("ExtendIfFlatness="+this.ExtendIfFlatness.ToString());
@@ -4136,9 +4133,36 @@ namespace Agilent.SAPhysics.IQPairs
 		{
 			// MemberwiseClone copies every field. Value fields are therefore independent at once,
 			// and reference fields start out shared with the original. The lines below replace the
-			// shared references this method takes care of. HardbopControl and FrontEndSetup are
-			// not replaced, so the copy and the original refer to the same two objects.
+			// shared references this method takes care of, and point the version markers that
+			// held this object at the copy. HardbopControl is not replaced, so the copy and the
+			// original refer to the same object.
 			IQPairsParameters copy = MemberwiseClone() as IQPairsParameters;
+			copy.m_IQPairsParams = copy;
+			copy.m_IQPairsParams1 = m_IQPairsParams1 == null ? null : copy;
+			copy.m_IQPairsParams2 = m_IQPairsParams2 == null ? null : copy;
+			copy.m_IQPairsParams3 = m_IQPairsParams3 == null ? null : copy;
+			copy.m_IQPairsParams4 = m_IQPairsParams4 == null ? null : copy;
+			copy.m_IQPairsParams5 = m_IQPairsParams5 == null ? null : copy;
+			copy.m_IQPairsParams6 = m_IQPairsParams6 == null ? null : copy;
+			copy.m_IQPairsParams7 = m_IQPairsParams7 == null ? null : copy;
+			copy.m_IQPairsParams8 = m_IQPairsParams8 == null ? null : copy;
+			copy.m_IQPairsParams9 = m_IQPairsParams9 == null ? null : copy;
+			copy.m_IQPairsParams10 = m_IQPairsParams10 == null ? null : copy;
+			copy.m_IQPairsParams11 = m_IQPairsParams11 == null ? null : copy;
+			copy.m_IQPairsParams12 = m_IQPairsParams12 == null ? null : copy;
+			copy.m_IQPairsParams13 = m_IQPairsParams13 == null ? null : copy;
+			copy.m_IQPairsParams14 = m_IQPairsParams14 == null ? null : copy;
+			copy.m_IQPairsParams15 = m_IQPairsParams15 == null ? null : copy;
+			copy.m_IQPairsParams16 = m_IQPairsParams16 == null ? null : copy;
+			copy.m_IQPairsParams17 = m_IQPairsParams17 == null ? null : copy;
+			copy.m_IQPairsParams18 = m_IQPairsParams18 == null ? null : copy;
+			copy.m_IQPairsParams19 = m_IQPairsParams19 == null ? null : copy;
+			copy.m_IQPairsParams20 = m_IQPairsParams20 == null ? null : copy;
+			copy.m_IQPairsParams21 = m_IQPairsParams21 == null ? null : copy;
+			copy.m_IQPairsParams22 = m_IQPairsParams22 == null ? null : copy;
+			copy.m_IQPairsParams23 = m_IQPairsParams23 == null ? null : copy;
+			copy.m_IQPairsParams24 = m_IQPairsParams24 == null ? null : copy;
+			copy.m_IQPairsParams25 = m_IQPairsParams25 == null ? null : copy;
 			// String.Clone returns the same instance. Strings cannot change, so sharing them is
 			// harmless, and this line leaves the reference as it was.
 			if(this.DataSourceLocation!=null)			copy.DataSourceLocation = this.DataSourceLocation.Clone() as System.String;
@@ -4149,7 +4173,7 @@ namespace Agilent.SAPhysics.IQPairs
 				// original.
 				copy.HWAccListIQConfig = new Agilent.Physics.HWAccListIQInfo[HWAccListIQConfig.Length];
 				for (int i=0; i<HWAccListIQConfig.Length; i++)				
-					copy.HWAccListIQConfig[i] = HWAccListIQConfig[i].Clone() as Agilent.Physics.HWAccListIQInfo;
+					copy.HWAccListIQConfig[i] = HWAccListIQConfig[i] == null ? null : HWAccListIQConfig[i].Clone() as Agilent.Physics.HWAccListIQInfo;
 			}
 			if(this.ChannelFilterTaps != null)
 			{
@@ -4167,9 +4191,10 @@ namespace Agilent.SAPhysics.IQPairs
 				// instances.
 				copy.ExtAmpCorIDs = new System.String[ExtAmpCorIDs.Length];
 		        for (int i=0; i<ExtAmpCorIDs.Length; i++)
-			        copy.ExtAmpCorIDs[i] = ExtAmpCorIDs[i].Clone() as System.String;
+			        copy.ExtAmpCorIDs[i] = ExtAmpCorIDs[i] == null ? null : ExtAmpCorIDs[i].Clone() as System.String;
 		    }
 			if(FrequencyMaskTriggerSetup!=null) copy.FrequencyMaskTriggerSetup = this.FrequencyMaskTriggerSetup.Clone() as Agilent.SAPhysics.FrequencyMaskTrigger.FrequencyMaskTriggerSetup;
+			if(FrontEndSetup!=null) copy.FrontEndSetup = this.FrontEndSetup.Clone() as Agilent.SAPhysics.PowerRanging.IFrontEndSetup;
 			if(this.SyncRouteConnectedModules!=null)
       {
 				copy.SyncRouteConnectedModules = new System.Int32[this.SyncRouteConnectedModules.Length];
