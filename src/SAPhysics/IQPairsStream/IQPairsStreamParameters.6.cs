@@ -47,9 +47,8 @@ namespace Agilent.SAPhysics.IQPairsStream
             this.m_IQPairsParams23 = this;
             this.m_IQPairsParams24 = this;
             this.m_IQPairsParams25 = this;
-            // These self-references are copied as they stand by MemberwiseClone in Clone, so a
-            // clone's view fields still point at the original; any view field added here must be
-            // considered there too.
+            // Clone points these self-references at the clone; any view field added here must be
+            // added there too.
             this.m_IQPairsStreamParams11 = this;
         }
 
@@ -147,7 +146,7 @@ namespace Agilent.SAPhysics.IQPairsStream
                     // Values are comma-separated with no trailing comma, so two entries print as
                     // "a,b". An empty array prints as "HWAccListIQConfig=" exactly like null, so
                     // the text cannot tell the two apart.
-                    a_sb.Append((i > 0 ? "," : "") + this.HWAccListIQConfig[i].ToString());
+                    a_sb.Append((i > 0 ? "," : "") + (this.HWAccListIQConfig[i] == null ? "" : this.HWAccListIQConfig[i].ToString()));
                 }
 
                 // Ends the line started by Append above, so the next setting begins on its own
@@ -180,10 +179,9 @@ namespace Agilent.SAPhysics.IQPairsStream
                 a_sb.Append("ChannelFilterTaps=");
                 for (int i = 0; i < this.ChannelFilterTaps.Length; i++)
                 {
-                    // Each tap uses the current culture's double formatting; where that culture
-                    // uses a decimal comma, the commas in a tap's value are indistinguishable from
-                    // the list separators.
-                    a_sb.Append((i > 0 ? "," : "") + this.ChannelFilterTaps[i].ToString());
+                    // Each tap uses the invariant culture, so no decimal comma is taken for a list
+                    // separator.
+                    a_sb.Append((i > 0 ? "," : "") + this.ChannelFilterTaps[i].ToString(System.Globalization.CultureInfo.InvariantCulture));
                 }
 
                 a_sb.AppendLine("");
@@ -251,9 +249,8 @@ namespace Agilent.SAPhysics.IQPairsStream
                 a_sb.Append("ExtAmpCorIDs=");
                 for (int i = 0; i < this.ExtAmpCorIDs.Length; i++)
                 {
-                    // A null entry in the array throws NullReferenceException here, because
-                    // ToString is called on each element without a check.
-                    a_sb.Append((i > 0 ? "," : "") + this.ExtAmpCorIDs[i].ToString());
+                    // A null entry is written as an empty item, which the parser reads back as null.
+                    a_sb.Append((i > 0 ? "," : "") + (this.ExtAmpCorIDs[i] == null ? "" : this.ExtAmpCorIDs[i].ToString()));
                 }
 
                 a_sb.AppendLine("");
@@ -370,8 +367,37 @@ namespace Agilent.SAPhysics.IQPairsStream
         {
             // MemberwiseClone copies every field, so value-type settings need no further work, but
             // arrays and objects would stay shared with the source; each reference field below is
-            // replaced so that changing the clone never changes this instance.
+            // replaced so that changing the clone never changes this instance. The view fields that
+            // held this instance point at the clone.
             IQPairsStreamParameters clone = this.MemberwiseClone() as IQPairsStreamParameters;
+            clone.m_IQPairsParams = clone;
+            clone.m_IQPairsStreamParams1 = this.m_IQPairsStreamParams1 == null ? null : clone;
+            clone.m_IQPairsParams1 = this.m_IQPairsParams1 == null ? null : clone;
+            clone.m_IQPairsParams2 = this.m_IQPairsParams2 == null ? null : clone;
+            clone.m_IQPairsParams3 = this.m_IQPairsParams3 == null ? null : clone;
+            clone.m_IQPairsParams4 = this.m_IQPairsParams4 == null ? null : clone;
+            clone.m_IQPairsParams5 = this.m_IQPairsParams5 == null ? null : clone;
+            clone.m_IQPairsParams6 = this.m_IQPairsParams6 == null ? null : clone;
+            clone.m_IQPairsParams7 = this.m_IQPairsParams7 == null ? null : clone;
+            clone.m_IQPairsParams8 = this.m_IQPairsParams8 == null ? null : clone;
+            clone.m_IQPairsParams9 = this.m_IQPairsParams9 == null ? null : clone;
+            clone.m_IQPairsParams10 = this.m_IQPairsParams10 == null ? null : clone;
+            clone.m_IQPairsParams11 = this.m_IQPairsParams11 == null ? null : clone;
+            clone.m_IQPairsParams12 = this.m_IQPairsParams12 == null ? null : clone;
+            clone.m_IQPairsParams13 = this.m_IQPairsParams13 == null ? null : clone;
+            clone.m_IQPairsParams14 = this.m_IQPairsParams14 == null ? null : clone;
+            clone.m_IQPairsParams15 = this.m_IQPairsParams15 == null ? null : clone;
+            clone.m_IQPairsParams16 = this.m_IQPairsParams16 == null ? null : clone;
+            clone.m_IQPairsParams17 = this.m_IQPairsParams17 == null ? null : clone;
+            clone.m_IQPairsParams18 = this.m_IQPairsParams18 == null ? null : clone;
+            clone.m_IQPairsParams19 = this.m_IQPairsParams19 == null ? null : clone;
+            clone.m_IQPairsParams20 = this.m_IQPairsParams20 == null ? null : clone;
+            clone.m_IQPairsParams21 = this.m_IQPairsParams21 == null ? null : clone;
+            clone.m_IQPairsParams22 = this.m_IQPairsParams22 == null ? null : clone;
+            clone.m_IQPairsParams23 = this.m_IQPairsParams23 == null ? null : clone;
+            clone.m_IQPairsParams24 = this.m_IQPairsParams24 == null ? null : clone;
+            clone.m_IQPairsParams25 = this.m_IQPairsParams25 == null ? null : clone;
+            clone.m_IQPairsStreamParams11 = this.m_IQPairsStreamParams11 == null ? null : clone;
 
             if (this.DataSourceLocation != null)
             {
@@ -386,9 +412,9 @@ namespace Agilent.SAPhysics.IQPairsStream
                 for (int i = 0; i < this.HWAccListIQConfig.Length; i++)
                 {
                     // Each element is cloned one by one, so the clone owns its own HWAccListIQInfo
-                    // objects. A null element throws here, and a Clone result of another type
+                    // objects. A null element stays null, and a Clone result of another type
                     // becomes null through "as".
-                    clone.HWAccListIQConfig[i] = this.HWAccListIQConfig[i].Clone() as HWAccListIQInfo;
+                    clone.HWAccListIQConfig[i] = this.HWAccListIQConfig[i] == null ? null : this.HWAccListIQConfig[i].Clone() as HWAccListIQInfo;
                 }
             }
 
@@ -422,16 +448,21 @@ namespace Agilent.SAPhysics.IQPairsStream
                 clone.ExtAmpCorIDs = new string[this.ExtAmpCorIDs.Length];
                 for (int i = 0; i < this.ExtAmpCorIDs.Length; i++)
                 {
-                    // A null entry throws here, as in ToString. Strings are immutable, so string
+                    // A null entry stays null. Strings are immutable, so string
                     // Clone gives back the same instance; this step only matters in that the array
                     // itself is new.
-                    clone.ExtAmpCorIDs[i] = this.ExtAmpCorIDs[i].Clone() as string;
+                    clone.ExtAmpCorIDs[i] = this.ExtAmpCorIDs[i] == null ? null : this.ExtAmpCorIDs[i].Clone() as string;
                 }
             }
 
             if (this.FrequencyMaskTriggerSetup != null)
             {
                 clone.FrequencyMaskTriggerSetup = this.FrequencyMaskTriggerSetup.Clone() as Agilent.SAPhysics.FrequencyMaskTrigger.FrequencyMaskTriggerSetup;
+            }
+
+            if (this.FrontEndSetup != null)
+            {
+                clone.FrontEndSetup = this.FrontEndSetup.Clone() as Agilent.SAPhysics.PowerRanging.IFrontEndSetup;
             }
 
             if (this.SyncRouteConnectedModules != null)
