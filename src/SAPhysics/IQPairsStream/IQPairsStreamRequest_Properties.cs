@@ -1156,25 +1156,25 @@ namespace Agilent.SAPhysics.IQPairsStream
 			// silently ignored.
 			add
 			{
-				// Enter and Exit are not in a try/finally, so if the algorithm call throws, the
-				// lock is never released and later adds and removes block.
-				System.Threading.Monitor.Enter(m_eventLock);
-				if (m_algorithm as IIQPairsStreamEventsAlgorithm != null)
+				lock (m_eventLock)
 				{
-					(m_algorithm as IIQPairsStreamEventsAlgorithm).AddWaitForTriggerEventHandler(value, PhysicsParameters.Guid);
+					if (m_algorithm as IIQPairsStreamEventsAlgorithm != null)
+					{
+						(m_algorithm as IIQPairsStreamEventsAlgorithm).AddWaitForTriggerEventHandler(value, PhysicsParameters.Guid);
+					}
 				}
-				System.Threading.Monitor.Exit(m_eventLock);
 			}
 			// Removal has to use the same Guid as the add so that the algorithm finds the matching
 			// registration.
 			remove
 			{
-				System.Threading.Monitor.Enter(m_eventLock);
-				if (m_algorithm as IIQPairsStreamEventsAlgorithm != null)
+				lock (m_eventLock)
 				{
-					(m_algorithm as IIQPairsStreamEventsAlgorithm).RemoveWaitForTriggerEventHandler(value, PhysicsParameters.Guid);
+					if (m_algorithm as IIQPairsStreamEventsAlgorithm != null)
+					{
+						(m_algorithm as IIQPairsStreamEventsAlgorithm).RemoveWaitForTriggerEventHandler(value, PhysicsParameters.Guid);
+					}
 				}
-				System.Threading.Monitor.Exit(m_eventLock);
 			}
 		}
 		/// <summary>
@@ -1184,21 +1184,23 @@ namespace Agilent.SAPhysics.IQPairsStream
 		{
 			add
 			{
-				System.Threading.Monitor.Enter(m_eventLock);
-				if (m_algorithm as IIQPairsStreamEventsAlgorithm != null)
+				lock (m_eventLock)
 				{
-					(m_algorithm as IIQPairsStreamEventsAlgorithm).AddTriggeredEventHandler(value, PhysicsParameters.Guid);
+					if (m_algorithm as IIQPairsStreamEventsAlgorithm != null)
+					{
+						(m_algorithm as IIQPairsStreamEventsAlgorithm).AddTriggeredEventHandler(value, PhysicsParameters.Guid);
+					}
 				}
-				System.Threading.Monitor.Exit(m_eventLock);
 			}
 			remove
 			{
-				System.Threading.Monitor.Enter(m_eventLock);
-				if (m_algorithm as IIQPairsStreamEventsAlgorithm != null)
+				lock (m_eventLock)
 				{
-					(m_algorithm as IIQPairsStreamEventsAlgorithm).RemoveTriggeredEventHandler(value, PhysicsParameters.Guid);
+					if (m_algorithm as IIQPairsStreamEventsAlgorithm != null)
+					{
+						(m_algorithm as IIQPairsStreamEventsAlgorithm).RemoveTriggeredEventHandler(value, PhysicsParameters.Guid);
+					}
 				}
-				System.Threading.Monitor.Exit(m_eventLock);
 			}
 		}
 		/// <summary>
@@ -1208,21 +1210,23 @@ namespace Agilent.SAPhysics.IQPairsStream
 		{
 			add
 			{
-				System.Threading.Monitor.Enter(m_eventLock);
-				if (m_algorithm as IIQPairsStreamEventsAlgorithm != null)
+				lock (m_eventLock)
 				{
-					(m_algorithm as IIQPairsStreamEventsAlgorithm).AddCompleteEventHandler(value, PhysicsParameters.Guid);
+					if (m_algorithm as IIQPairsStreamEventsAlgorithm != null)
+					{
+						(m_algorithm as IIQPairsStreamEventsAlgorithm).AddCompleteEventHandler(value, PhysicsParameters.Guid);
+					}
 				}
-				System.Threading.Monitor.Exit(m_eventLock);
 			}
 			remove
 			{
-				System.Threading.Monitor.Enter(m_eventLock);
-				if (m_algorithm as IIQPairsStreamEventsAlgorithm != null)
+				lock (m_eventLock)
 				{
-					(m_algorithm as IIQPairsStreamEventsAlgorithm).RemoveCompleteEventHandler(value, PhysicsParameters.Guid);
+					if (m_algorithm as IIQPairsStreamEventsAlgorithm != null)
+					{
+						(m_algorithm as IIQPairsStreamEventsAlgorithm).RemoveCompleteEventHandler(value, PhysicsParameters.Guid);
+					}
 				}
-				System.Threading.Monitor.Exit(m_eventLock);
 			}
 		}
 		/// <summary>
@@ -1232,21 +1236,23 @@ namespace Agilent.SAPhysics.IQPairsStream
 		{
 			add
 			{
-				System.Threading.Monitor.Enter(m_eventLock);
-				if (m_algorithm as IIQPairsStreamEventsAlgorithm != null)
+				lock (m_eventLock)
 				{
-					(m_algorithm as IIQPairsStreamEventsAlgorithm).AddNewDataEventHandler(value, PhysicsParameters.Guid);
+					if (m_algorithm as IIQPairsStreamEventsAlgorithm != null)
+					{
+						(m_algorithm as IIQPairsStreamEventsAlgorithm).AddNewDataEventHandler(value, PhysicsParameters.Guid);
+					}
 				}
-				System.Threading.Monitor.Exit(m_eventLock);
 			}
 			remove
 			{
-				System.Threading.Monitor.Enter(m_eventLock);
-				if (m_algorithm as IIQPairsStreamEventsAlgorithm != null)
+				lock (m_eventLock)
 				{
-					(m_algorithm as IIQPairsStreamEventsAlgorithm).RemoveNewDataEventHandler(value, PhysicsParameters.Guid);
+					if (m_algorithm as IIQPairsStreamEventsAlgorithm != null)
+					{
+						(m_algorithm as IIQPairsStreamEventsAlgorithm).RemoveNewDataEventHandler(value, PhysicsParameters.Guid);
+					}
 				}
-				System.Threading.Monitor.Exit(m_eventLock);
 			}
 		}
 		/// <summary>
@@ -1340,7 +1346,7 @@ namespace Agilent.SAPhysics.IQPairsStream
 				{
 					// Each element's own text must contain no comma, or the parser will split it
 					// into extra elements.
-					s.Append((iIdx > 0 ? "," : "") + this.HWAccListIQConfig[iIdx].ToString());
+					s.Append((iIdx > 0 ? "," : "") + (this.HWAccListIQConfig[iIdx] == null ? "" : this.HWAccListIQConfig[iIdx].ToString()));
 				}
 				s.AppendLine("");
 			}
@@ -1369,7 +1375,7 @@ namespace Agilent.SAPhysics.IQPairsStream
 				s.Append("ChannelFilterTaps=");
 				for (int iIdx = 0; iIdx < this.ChannelFilterTaps.Length; iIdx++)
 				{
-					s.Append((iIdx > 0 ? "," : "") + this.ChannelFilterTaps[iIdx].ToString());
+					s.Append((iIdx > 0 ? "," : "") + this.ChannelFilterTaps[iIdx].ToString(System.Globalization.CultureInfo.InvariantCulture));
 				}
 				s.AppendLine("");
 			}
@@ -1432,7 +1438,7 @@ namespace Agilent.SAPhysics.IQPairsStream
 				{
 					// An ID that contains a comma would come back as two IDs; an empty ID comes
 					// back as null.
-					s.Append((iIdx > 0 ? "," : "") + this.ExtAmpCorIDs[iIdx].ToString());
+					s.Append((iIdx > 0 ? "," : "") + (this.ExtAmpCorIDs[iIdx] == null ? "" : this.ExtAmpCorIDs[iIdx].ToString()));
 				}
 				s.AppendLine("");
 			}
@@ -1964,7 +1970,7 @@ namespace Agilent.SAPhysics.IQPairsStream
 				{
 					// Unlike the other array parsers, an empty piece here makes double.Parse
 					// throw.
-					this.ChannelFilterTaps[iIdx] = double.Parse(vals[iIdx]);
+					this.ChannelFilterTaps[iIdx] = double.Parse(vals[iIdx], System.Globalization.CultureInfo.InvariantCulture);
 				}
 				return;
 			}
