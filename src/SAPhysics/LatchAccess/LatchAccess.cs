@@ -228,6 +228,7 @@ namespace Agilent.SAPhysics.LatchAccess
 		}
 		public void ReadFile(string filename)
 		{
+			m_LatchAccessRequest.Clear();
 			Hashtable input = new Hashtable();
 			ArrayList priority = new ArrayList();
 
