@@ -103,13 +103,17 @@ namespace Agilent.SAPhysics.LatchAccess
 				return false;
 			}
 			Boolean isEqual = true;
-			if(SetValueTable.Count == _x.SetValueTable.Count)
+			if(SetValueTable == null || _x.SetValueTable == null)
+			{
+				isEqual &= (SetValueTable == _x.SetValueTable);
+			}
+			else if(SetValueTable.Count == _x.SetValueTable.Count)
 			{
 				foreach(DictionaryEntry item in SetValueTable)
 				{
 					if(_x.SetValueTable.Contains(item.Key) )
 					{
-						isEqual &= (item.Value == _x.SetValueTable[item.Key]);
+						isEqual &= Object.Equals(item.Value, _x.SetValueTable[item.Key]);
 					}
 					else
 					{
@@ -121,7 +125,11 @@ namespace Agilent.SAPhysics.LatchAccess
 			{
 				isEqual = false;	
 			}
-			if(ReadValueArrayList.Count == _x.ReadValueArrayList.Count)
+			if(ReadValueArrayList == null || _x.ReadValueArrayList == null)
+			{
+				isEqual &= (ReadValueArrayList == _x.ReadValueArrayList);
+			}
+			else if(ReadValueArrayList.Count == _x.ReadValueArrayList.Count)
 			{
 				IEnumerator obj1 = this.ReadValueArrayList.GetEnumerator();
 				IEnumerator obj2 = _x.ReadValueArrayList.GetEnumerator();
@@ -134,13 +142,17 @@ namespace Agilent.SAPhysics.LatchAccess
 			{
 				isEqual = false;	
 			}
-			if(SetLockStateTable.Count == _x.SetLockStateTable.Count)
+			if(SetLockStateTable == null || _x.SetLockStateTable == null)
+			{
+				isEqual &= (SetLockStateTable == _x.SetLockStateTable);
+			}
+			else if(SetLockStateTable.Count == _x.SetLockStateTable.Count)
 			{
 				foreach(DictionaryEntry item in SetLockStateTable)
 				{
 					if(_x.SetLockStateTable.Contains(item.Key) )
 					{
-						isEqual &= (item.Value == _x.SetLockStateTable[item.Key]);
+						isEqual &= Object.Equals(item.Value, _x.SetLockStateTable[item.Key]);
 					}
 					else
 					{
@@ -152,7 +164,11 @@ namespace Agilent.SAPhysics.LatchAccess
 			{
 				isEqual = false;	
 			}
-			if(ReadLockStateArrayList.Count == _x.ReadLockStateArrayList.Count)
+			if(ReadLockStateArrayList == null || _x.ReadLockStateArrayList == null)
+			{
+				isEqual &= (ReadLockStateArrayList == _x.ReadLockStateArrayList);
+			}
+			else if(ReadLockStateArrayList.Count == _x.ReadLockStateArrayList.Count)
 			{
 				IEnumerator obj1 = this.ReadLockStateArrayList.GetEnumerator();
 				IEnumerator obj2 = _x.ReadLockStateArrayList.GetEnumerator();
@@ -165,7 +181,11 @@ namespace Agilent.SAPhysics.LatchAccess
 			{
 				isEqual = false;	
 			}
-			if(SetValuePriority.Count == _x.SetValuePriority.Count)
+			if(SetValuePriority == null || _x.SetValuePriority == null)
+			{
+				isEqual &= (SetValuePriority == _x.SetValuePriority);
+			}
+			else if(SetValuePriority.Count == _x.SetValuePriority.Count)
 			{
 				IEnumerator obj1 = this.SetValuePriority.GetEnumerator();
 				IEnumerator obj2 = _x.SetValuePriority.GetEnumerator();
@@ -184,26 +204,31 @@ namespace Agilent.SAPhysics.LatchAccess
 		public override int GetHashCode()
 		{
 			int hashValue = 0; 
-			foreach(DictionaryEntry item in SetValueTable)
-			{
-				hashValue ^= item.Value.GetHashCode();
-			}
-			foreach(object item in ReadValueArrayList)
-			{
-				hashValue ^= item.GetHashCode();
-			}
-			foreach(DictionaryEntry item in SetLockStateTable)
-			{
-				hashValue ^= item.Value.GetHashCode();
-			}
-			foreach(object item in ReadLockStateArrayList)
-			{
-				hashValue ^= item.GetHashCode();
-			}
-			foreach(object item in SetValuePriority)
-			{
-				hashValue ^= item.GetHashCode();
-			}
+			if(SetValueTable != null)
+				foreach(DictionaryEntry item in SetValueTable)
+				{
+					hashValue ^= item.Value.GetHashCode();
+				}
+			if(ReadValueArrayList != null)
+				foreach(object item in ReadValueArrayList)
+				{
+					hashValue ^= item.GetHashCode();
+				}
+			if(SetLockStateTable != null)
+				foreach(DictionaryEntry item in SetLockStateTable)
+				{
+					hashValue ^= item.Value.GetHashCode();
+				}
+			if(ReadLockStateArrayList != null)
+				foreach(object item in ReadLockStateArrayList)
+				{
+					hashValue ^= item.GetHashCode();
+				}
+			if(SetValuePriority != null)
+				foreach(object item in SetValuePriority)
+				{
+					hashValue ^= item.GetHashCode();
+				}
 			return hashValue;
 		}
 
@@ -261,6 +286,7 @@ namespace Agilent.SAPhysics.LatchAccess
 		public override object Clone()
 		{
 			LatchAccessParameters cloned = this.MemberwiseClone() as LatchAccessParameters;
+			cloned.m_LatchAccessParams = cloned;
 			// deep copy types
 			if(SetValueTable != null)
 			{
