@@ -411,7 +411,7 @@ namespace Agilent.SAPhysics.ListSequence
 			if (this.ListSequenceAcquisitionInfo != null)
 			{
 				for (int i = 0; i < this.ListSequenceAcquisitionInfo.Length; i++)
-					bRetVal &= this.ListSequenceAcquisitionInfo[i].Equals(p.ListSequenceAcquisitionInfo[i]);
+					bRetVal &= ListSequenceParameters.Equals(this.ListSequenceAcquisitionInfo[i], p.ListSequenceAcquisitionInfo[i]);
 			}
 			bRetVal &= this.UseExternalSwitchBox == p.UseExternalSwitchBox;
 			bRetVal &= this.UsePreselector == p.UsePreselector;
@@ -447,7 +447,7 @@ namespace Agilent.SAPhysics.ListSequence
 			if (this.ListSequenceAcquisitionInfo != null)
 			{
 				for (int i = 0; i < this.ListSequenceAcquisitionInfo.Length; i++)
-					iHash ^= this.ListSequenceAcquisitionInfo[i].GetHashCode();
+					iHash ^= this.ListSequenceAcquisitionInfo[i] == null ? 0 : this.ListSequenceAcquisitionInfo[i].GetHashCode();
 			}
 			iHash ^= UseExternalSwitchBox.GetHashCode();
 			iHash ^= UsePreselector.GetHashCode();
@@ -630,7 +630,7 @@ namespace Agilent.SAPhysics.ListSequence
 			{
 				sb.Append("ListSequenceAcquisitionInfo=");
 				for (int i = 0; i < this.ListSequenceAcquisitionInfo.Length; i++)
-					sb.Append((i > 0 ? "," : "") + this.ListSequenceAcquisitionInfo[i].ToString());
+					sb.Append((i > 0 ? "," : "") + (this.ListSequenceAcquisitionInfo[i] == null ? "" : this.ListSequenceAcquisitionInfo[i].ToString()));
 				sb.AppendLine("");
 			}
 			sb.AppendLine("UseExternalSwitchBox=" + this.UseExternalSwitchBox.ToString());
@@ -645,6 +645,11 @@ namespace Agilent.SAPhysics.ListSequence
 			// and the acquisition array are copied afterwards so that changing the clone does not
 			// change the source.
 			ListSequenceParameters p = this.MemberwiseClone() as ListSequenceParameters;
+			p.m_ListSequenceParams = p;
+			p.m_ListSequenceParams2 = m_ListSequenceParams2 == null ? null : p;
+			p.m_ListSequenceParams3 = m_ListSequenceParams3 == null ? null : p;
+			p.m_ListSequenceParams4 = m_ListSequenceParams4 == null ? null : p;
+			p.m_ListSequenceParams5 = m_ListSequenceParams5 == null ? null : p;
 			if (DataMarshallingObject != null)
 				p.DataMarshallingObject = DataMarshallingObject.Clone() as DataMarshallingObject;
 			if (this.ListSequenceAcquisitionInfo != null)
@@ -653,7 +658,7 @@ namespace Agilent.SAPhysics.ListSequence
 				// Each element is cloned individually, so the new array holds no element shared
 				// with the source.
 				for (int i = 0; i < this.ListSequenceAcquisitionInfo.Length; i++)
-					p.ListSequenceAcquisitionInfo[i] = this.ListSequenceAcquisitionInfo[i].Clone() as ListSequenceAcquisitionInfo;
+					p.ListSequenceAcquisitionInfo[i] = this.ListSequenceAcquisitionInfo[i] == null ? null : this.ListSequenceAcquisitionInfo[i].Clone() as ListSequenceAcquisitionInfo;
 			}
 			return p;
 		}
