@@ -212,7 +212,7 @@ namespace Agilent.SAPhysics.LogicalHardwareAccess
 
 
       retVal &= (ReferenceEquals(this.Command, param.Command) || (this.Command==param.Command));
-          if (LogicalHardwareName != null)
+          if (LogicalHardwareName != null || param.LogicalHardwareName != null)
       retVal &= (ReferenceEquals(this.LogicalHardwareName, param.LogicalHardwareName) || this.LogicalHardwareName == param.LogicalHardwareName);
 
       return retVal;
@@ -278,6 +278,7 @@ namespace Agilent.SAPhysics.LogicalHardwareAccess
       public override  object Clone()
       {
       LogicalHardwareAccessParameters myClone = base.MemberwiseClone() as LogicalHardwareAccessParameters;
+      myClone.m_LogicalHardwareAccessParams = myClone;
       if (myClone.LogicalHardwareName != null)
       myClone.LogicalHardwareName = this.LogicalHardwareName.Clone() as string;
       return myClone;
@@ -335,15 +336,17 @@ namespace Agilent.SAPhysics.LogicalHardwareAccess
         {
           add
           {
-            System.Threading.Monitor.Enter(m_eventLock);
-            ((ILogicalHardwareAccessEventsAlgorithm)m_algorithm).AddCompleteEventHandler(value, PhysicsParameters.Guid);
-            System.Threading.Monitor.Exit(m_eventLock);
+            lock (m_eventLock)
+            {
+              ((ILogicalHardwareAccessEventsAlgorithm)m_algorithm).AddCompleteEventHandler(value, PhysicsParameters.Guid);
+            }
           }
           remove
           {
-            System.Threading.Monitor.Enter(m_eventLock);
-            ((ILogicalHardwareAccessEventsAlgorithm)m_algorithm).RemoveCompleteEventHandler(value, PhysicsParameters.Guid);
-            System.Threading.Monitor.Exit(m_eventLock);
+            lock (m_eventLock)
+            {
+              ((ILogicalHardwareAccessEventsAlgorithm)m_algorithm).RemoveCompleteEventHandler(value, PhysicsParameters.Guid);
+            }
           }
         }
 
