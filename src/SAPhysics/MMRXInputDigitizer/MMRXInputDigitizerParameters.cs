@@ -381,6 +381,7 @@ namespace Agilent.SAPhysics.MMRXInputDigitizer
 		public override object Clone()
 		{
 			MMRXInputDigitizerParameters mMRXInputDigitizerParameters = base.MemberwiseClone() as MMRXInputDigitizerParameters;
+			mMRXInputDigitizerParameters.m_MMRXInputDigitizerParams = mMRXInputDigitizerParameters;
 			if (DataSourceLocation != null)
 			{
 				// Copying a string gives back the same immutable instance, so the clone shares the
