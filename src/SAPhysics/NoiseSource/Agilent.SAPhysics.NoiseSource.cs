@@ -355,6 +355,8 @@ namespace Agilent.SAPhysics.NoiseSource
 			// MemberwiseClone shares the byte arrays, so each is copied to keep the clone's blocks
 			// independent of this object.
 			NoiseSourceParameters newOne = base.MemberwiseClone() as NoiseSourceParameters;
+			newOne.m_NoiseSourceParams = newOne;
+			newOne.m_NoiseSourceParams2 = m_NoiseSourceParams2 == null ? null : newOne;
 			if (EepromIndexBlock != null) {
 				newOne.EepromIndexBlock = new byte[EepromIndexBlock.Length];
 				Array.Copy(EepromIndexBlock, newOne.EepromIndexBlock, EepromIndexBlock.Length);
@@ -554,18 +556,30 @@ namespace Agilent.SAPhysics.NoiseSource
 			{
 				// Serialises adds and removes made through this request.
 				System.Threading.Monitor.Enter(m_eventLock);
-				INoiseSourceEventsAlgorithm algo = m_algorithm as INoiseSourceEventsAlgorithm;
-				if (algo != null)
-					algo.AddCompleteEventHandler(value, PhysicsParameters.Guid);
-				System.Threading.Monitor.Exit(m_eventLock);
+				try
+				{
+					INoiseSourceEventsAlgorithm algo = m_algorithm as INoiseSourceEventsAlgorithm;
+					if (algo != null)
+						algo.AddCompleteEventHandler(value, PhysicsParameters.Guid);
+				}
+				finally
+				{
+					System.Threading.Monitor.Exit(m_eventLock);
+				}
 			}
 			remove
 			{
 				System.Threading.Monitor.Enter(m_eventLock);
-				INoiseSourceEventsAlgorithm algo = m_algorithm as INoiseSourceEventsAlgorithm;
-				if (algo != null)
-					algo.RemoveCompleteEventHandler(value, PhysicsParameters.Guid);
-				System.Threading.Monitor.Exit(m_eventLock);
+				try
+				{
+					INoiseSourceEventsAlgorithm algo = m_algorithm as INoiseSourceEventsAlgorithm;
+					if (algo != null)
+						algo.RemoveCompleteEventHandler(value, PhysicsParameters.Guid);
+				}
+				finally
+				{
+					System.Threading.Monitor.Exit(m_eventLock);
+				}
 			}
 		}
 
