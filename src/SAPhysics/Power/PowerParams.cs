@@ -268,12 +268,17 @@ namespace Agilent.SAPhysics.Power
 
         #region Clone
         /// <summary>
-        /// Shallow copy: m_ChannelInfo1 and m_ChannelInfo2 in the clone still refer to the original
-        /// object, and Algorithm is shared.
+        /// Shallow copy: m_ChannelInfo1 and m_ChannelInfo2 in the clone refer to the clone where
+        /// they referred to the original, and Algorithm is shared.
         /// </summary>
         public object Clone()
         {
-            return MemberwiseClone() as ChannelInfo;
+            ChannelInfo clone = MemberwiseClone() as ChannelInfo;
+            if (clone.m_ChannelInfo1 == this)
+                clone.m_ChannelInfo1 = clone;
+            if (clone.m_ChannelInfo2 == this)
+                clone.m_ChannelInfo2 = clone;
+            return clone;
         }
 		#endregion
 		
