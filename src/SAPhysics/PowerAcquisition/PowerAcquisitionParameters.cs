@@ -1210,19 +1210,28 @@ namespace Agilent.SAPhysics.PowerAcquisition
 		public override object Clone()
 		{
 			// MemberwiseClone copies every field, including the four interface references. Those
-			// references still point at the source object, not the clone.
+			// references are pointed at the clone below; any that are null stay null.
 			PowerAcquisitionParameters newObject = base.MemberwiseClone () as PowerAcquisitionParameters;
+            if (m_PowerAcquisitionParams1 != null)
+                newObject.m_PowerAcquisitionParams1 = newObject;
+            if (m_PowerAcquisitionParams2 != null)
+                newObject.m_PowerAcquisitionParams2 = newObject;
+            if (m_PowerAcquisitionParams3 != null)
+                newObject.m_PowerAcquisitionParams3 = newObject;
+            if (m_PowerAcquisitionParams4 != null)
+                newObject.m_PowerAcquisitionParams4 = newObject;
 
             // Strings are immutable, so this copy gives the same result as keeping the shared
             // reference.
             if (DataSourceLocation != null)
                 newObject.DataSourceLocation = DataSourceLocation.Clone() as string;
-            // MixerSetup and DataMarshallingObject get their own copies. FrontEndSetup is not
-            // copied here, so the clone and the source share that object.
+            // MixerSetup, DataMarshallingObject and FrontEndSetup get their own copies.
             if (MixerSetup != null)
                 newObject.MixerSetup = MixerSetup.Clone() as Agilent.SAPhysics.ExternalMixing.MixerSetup;
             if (DataMarshallingObject != null)
                 newObject.DataMarshallingObject = DataMarshallingObject.Clone() as DataMarshallingObject;
+            if (FrontEndSetup != null)
+                newObject.FrontEndSetup = FrontEndSetup.Clone() as IFrontEndSetup;
 
 			return newObject;
 		}
