@@ -215,9 +215,10 @@ public class LossData : ILossDataInterface, ISerializable, ICloneable
     }
     public Object Clone()
     {
-        // MemberwiseClone shares m_Algorithm, and also m_LossDataInterface, which still points at
-        // the original object; only the ID array is copied.
+        // MemberwiseClone shares m_Algorithm; m_LossDataInterface is pointed at the clone and
+        // the ID array is copied.
         LossData n = MemberwiseClone() as LossData;
+        n.m_LossDataInterface = n;
         if (ExtAmpCorIDs != null) {
             n.ExtAmpCorIDs = new string[ExtAmpCorIDs.Length];
             for (int i = 0; i < ExtAmpCorIDs.Length; ++i){
