@@ -448,10 +448,10 @@ namespace Agilent.SAPhysics.PowerRanging
 				}
 				for (int i = 0; i < PeakPower.Length; ++i)
 				{
-					// Double.Parse uses the current culture, the same as the ToString calls that
-					// write these values. Text written under one culture may therefore fail to
-					// parse, or split differently on ',', under another.
-					PeakPower[i] = Double.Parse(str[i]);
+					// Double.Parse uses the invariant culture, the same as the ToString calls that
+					// write these values, so the text reads back the same under any culture and
+					// a decimal separator never splits a value on ','.
+					PeakPower[i] = Double.Parse(str[i], System.Globalization.CultureInfo.InvariantCulture);
 				}
 				return;
 			}
@@ -469,7 +469,7 @@ namespace Agilent.SAPhysics.PowerRanging
 				}
 				for (int i = 0; i < PeakToAveragePowerRatio.Length; ++i)
 				{
-					PeakToAveragePowerRatio[i] = Double.Parse(str[i]);
+					PeakToAveragePowerRatio[i] = Double.Parse(str[i], System.Globalization.CultureInfo.InvariantCulture);
 				}
 				return;
 			}
@@ -487,7 +487,7 @@ namespace Agilent.SAPhysics.PowerRanging
 				}
 				for (int i = 0; i < MixerLevelOffset.Length; ++i)
 				{
-					MixerLevelOffset[i] = Double.Parse(str[i]);
+					MixerLevelOffset[i] = Double.Parse(str[i], System.Globalization.CultureInfo.InvariantCulture);
 				}
 				return;
 			}
@@ -505,7 +505,7 @@ namespace Agilent.SAPhysics.PowerRanging
 				}
 				for (int i = 0; i < CenterFrequency.Length; ++i)
 				{
-					CenterFrequency[i] = Double.Parse(str[i]);
+					CenterFrequency[i] = Double.Parse(str[i], System.Globalization.CultureInfo.InvariantCulture);
 				}
 				return;
 			}
@@ -529,7 +529,7 @@ namespace Agilent.SAPhysics.PowerRanging
 				}
 				for (int i = 0; i < FrontEndGain.Length; ++i)
 				{
-					FrontEndGain[i] = Double.Parse(str[i]);
+					FrontEndGain[i] = Double.Parse(str[i], System.Globalization.CultureInfo.InvariantCulture);
 				}
 				return;
 			}
@@ -626,7 +626,7 @@ namespace Agilent.SAPhysics.PowerRanging
 				retVal.Append("PeakPower=");
 				for (i = 0; i < PeakPower.Length; ++i)
 				{
-					retVal.Append((i > 0 ? "," : "") + PeakPower[i].ToString());
+					retVal.Append((i > 0 ? "," : "") + PeakPower[i].ToString(System.Globalization.CultureInfo.InvariantCulture));
 				}
 				retVal.AppendLine("");
 			}
@@ -639,7 +639,7 @@ namespace Agilent.SAPhysics.PowerRanging
 				retVal.Append("PeakToAveragePowerRatio=");
 				for (i = 0; i < PeakToAveragePowerRatio.Length; ++i)
 				{
-					retVal.Append((i > 0 ? "," : "") + PeakToAveragePowerRatio[i].ToString());
+					retVal.Append((i > 0 ? "," : "") + PeakToAveragePowerRatio[i].ToString(System.Globalization.CultureInfo.InvariantCulture));
 				}
 				retVal.AppendLine("");
 			}
@@ -652,7 +652,7 @@ namespace Agilent.SAPhysics.PowerRanging
 				retVal.Append("MixerLevelOffset=");
 				for (i = 0; i < MixerLevelOffset.Length; ++i)
 				{
-					retVal.Append((i > 0 ? "," : "") + MixerLevelOffset[i].ToString());
+					retVal.Append((i > 0 ? "," : "") + MixerLevelOffset[i].ToString(System.Globalization.CultureInfo.InvariantCulture));
 				}
 				retVal.AppendLine("");
 			}
@@ -665,7 +665,7 @@ namespace Agilent.SAPhysics.PowerRanging
 				retVal.Append("CenterFrequency=");
 				for (i = 0; i < CenterFrequency.Length; ++i)
 				{
-					retVal.Append((i > 0 ? "," : "") + CenterFrequency[i].ToString());
+					retVal.Append((i > 0 ? "," : "") + CenterFrequency[i].ToString(System.Globalization.CultureInfo.InvariantCulture));
 				}
 				retVal.AppendLine("");
 			}
@@ -679,7 +679,7 @@ namespace Agilent.SAPhysics.PowerRanging
 				retVal.Append("FrontEndGain=");
 				for (i = 0; i < FrontEndGain.Length; ++i)
 				{
-					retVal.Append((i > 0 ? "," : "") + FrontEndGain[i].ToString());
+					retVal.Append((i > 0 ? "," : "") + FrontEndGain[i].ToString(System.Globalization.CultureInfo.InvariantCulture));
 				}
 				retVal.AppendLine("");
 			}
@@ -773,6 +773,10 @@ namespace Agilent.SAPhysics.PowerRanging
 				retVal.SignalInput = new Physics.SignalInput[SignalInput.Length];
 				Array.Copy(SignalInput, retVal.SignalInput, SignalInput.Length);
 			}
+			retVal.m_PowerRangingParams = m_PowerRangingParams == null ? null : retVal;
+			retVal.m_PowerRangingParams2 = m_PowerRangingParams2 == null ? null : retVal;
+			retVal.m_PowerRangingParams3 = m_PowerRangingParams3 == null ? null : retVal;
+			retVal.m_PowerRangingParams4 = m_PowerRangingParams4 == null ? null : retVal;
 			return retVal;
 		}
 
