@@ -216,8 +216,8 @@ namespace Agilent.SAPhysics.PowerRanging
         /// <summary>
         /// Writes one "Name=value" line per setting, and ParsePropertyFromString reads these lines
         /// back. An array is written as comma-joined values, and a null array as an empty value.
-        /// Doubles use the current culture, so a culture with a comma decimal separator would
-        /// produce extra comma items when the text is parsed.
+        /// Doubles use the invariant culture, so a decimal separator never adds comma items
+        /// when the text is parsed.
         /// </summary>
         public override string ToString()
         {
@@ -248,7 +248,7 @@ namespace Agilent.SAPhysics.PowerRanging
                 str.Append("PeakPower=");
                 for (int i = 0; i < this.PeakPower.Length; i++)
                 {
-                    str.Append(((i > 0) ? "," : "") + this.PeakPower[i].ToString());
+                    str.Append(((i > 0) ? "," : "") + this.PeakPower[i].ToString(System.Globalization.CultureInfo.InvariantCulture));
                 }
                 str.AppendLine("");
             }
@@ -263,7 +263,7 @@ namespace Agilent.SAPhysics.PowerRanging
                 str.Append("PeakToAveragePowerRatio=");
                 for (int i = 0; i < this.PeakToAveragePowerRatio.Length; i++)
                 {
-                    str.Append(((i > 0) ? "," : "") + this.PeakToAveragePowerRatio[i].ToString());
+                    str.Append(((i > 0) ? "," : "") + this.PeakToAveragePowerRatio[i].ToString(System.Globalization.CultureInfo.InvariantCulture));
                 }
                 str.AppendLine("");
             }
@@ -278,7 +278,7 @@ namespace Agilent.SAPhysics.PowerRanging
                 str.Append("MixerLevelOffset=");
                 for (int i = 0; i < this.MixerLevelOffset.Length; i++)
                 {
-                    str.Append(((i > 0) ? "," : "") + this.MixerLevelOffset[i].ToString());
+                    str.Append(((i > 0) ? "," : "") + this.MixerLevelOffset[i].ToString(System.Globalization.CultureInfo.InvariantCulture));
                 }
                 str.AppendLine("");
             }
@@ -293,7 +293,7 @@ namespace Agilent.SAPhysics.PowerRanging
                 str.Append("CenterFrequency=");
                 for (int i = 0; i < this.CenterFrequency.Length; i++)
                 {
-                    str.Append(((i > 0) ? "," : "") + this.CenterFrequency[i].ToString());
+                    str.Append(((i > 0) ? "," : "") + this.CenterFrequency[i].ToString(System.Globalization.CultureInfo.InvariantCulture));
                 }
                 str.AppendLine("");
             }
@@ -311,7 +311,7 @@ namespace Agilent.SAPhysics.PowerRanging
                 str.Append("FrontEndGain=");
                 for (int i = 0; i < this.FrontEndGain.Length; i++)
                 {
-                    str.Append(((i > 0) ? "," : "") + this.FrontEndGain[i].ToString());
+                    str.Append(((i > 0) ? "," : "") + this.FrontEndGain[i].ToString(System.Globalization.CultureInfo.InvariantCulture));
                 }
                 str.AppendLine("");
             }
@@ -413,7 +413,7 @@ namespace Agilent.SAPhysics.PowerRanging
                 }
                 for (int i = 0; i < this.PeakPower.Length; i++)
                 {
-                    this.PeakPower[i] = double.Parse(items[i]);
+                    this.PeakPower[i] = double.Parse(items[i], System.Globalization.CultureInfo.InvariantCulture);
                 }
             }
             #endregion
@@ -432,7 +432,7 @@ namespace Agilent.SAPhysics.PowerRanging
                 }
                 for (int i = 0; i < this.PeakToAveragePowerRatio.Length; i++)
                 {
-                    this.PeakToAveragePowerRatio[i] = double.Parse(items[i]);
+                    this.PeakToAveragePowerRatio[i] = double.Parse(items[i], System.Globalization.CultureInfo.InvariantCulture);
                 }
             }
             #endregion
@@ -451,7 +451,7 @@ namespace Agilent.SAPhysics.PowerRanging
                 }
                 for (int i = 0; i < this.MixerLevelOffset.Length; i++)
                 {
-                    this.MixerLevelOffset[i] = double.Parse(items[i]);
+                    this.MixerLevelOffset[i] = double.Parse(items[i], System.Globalization.CultureInfo.InvariantCulture);
                 }
             }
             #endregion
@@ -470,7 +470,7 @@ namespace Agilent.SAPhysics.PowerRanging
                 }
                 for (int i = 0; i < this.CenterFrequency.Length; i++)
                 {
-                    this.CenterFrequency[i] = double.Parse(items[i]);
+                    this.CenterFrequency[i] = double.Parse(items[i], System.Globalization.CultureInfo.InvariantCulture);
                 }
             }
             #endregion
@@ -496,7 +496,7 @@ namespace Agilent.SAPhysics.PowerRanging
                 }
                 for (int i = 0; i < this.FrontEndGain.Length; i++)
                 {
-                    this.FrontEndGain[i] = double.Parse(items[i]);
+                    this.FrontEndGain[i] = double.Parse(items[i], System.Globalization.CultureInfo.InvariantCulture);
                 }
             }
             #endregion
