@@ -394,7 +394,7 @@ namespace Agilent.SAPhysics.PowerServo
 				result ^= AcquisitionMode.GetHashCode();
 				result ^= NumChannels.GetHashCode();
 				if (Channels != null)
-					result ^= Channels.GetHashCode();
+					result ^= Channels.Length.GetHashCode();
 				result ^= FftLength.GetHashCode();
 				result ^= IqUnits.GetHashCode();
 				result ^= FFTWindowShape.GetHashCode();
@@ -436,7 +436,7 @@ namespace Agilent.SAPhysics.PowerServo
 			/// </summary>
 			public AcquisitionInfo(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
 			{
-				AcquisitionMode = (AcquisitionMode)info.GetValue("AcquisitionInfo+Measurement", typeof(AcquisitionMode));
+				AcquisitionMode = (AcquisitionMode)info.GetValue("AcquisitionInfo+AcquisitionMode", typeof(AcquisitionMode));
 				NumChannels = (int)info.GetValue("AcquisitionInfo+NumChannels", typeof(int));
 				Channels = (ChannelInfo[])info.GetValue("AcquisitionInfo+Channels", typeof(ChannelInfo[]));
 				FftLength = (FFTAcquisitionLength)info.GetValue("AcquisitionInfo+FftLength", typeof(FFTAcquisitionLength));
@@ -580,12 +580,12 @@ namespace Agilent.SAPhysics.PowerServo
 
 			public ChannelInfo(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
 			{
-				AcquistionTime = (double)info.GetValue("ChannelInfo+AcquistionTime", typeof(double));
-				IFBW = (double)info.GetValue("ChannelInfo+IFBW", typeof(double));
-				OffsetFrequency = (double)info.GetValue("ChannelInfo+OffsetFrequency", typeof(double));
-				FilterBw = (double)info.GetValue("ChannelInfo+FilterBw", typeof(double));
-				FilterType = (ChannelFilterShapeEnum)info.GetValue("ChannelInfo+FilterType", typeof(ChannelFilterShapeEnum));
-				FilterAlpha = (double)info.GetValue("ChannelInfo+FilterAlpha", typeof(double));
+				AcquistionTime = (double)info.GetValue("PowerAccumulationInfo+AcquistionTime", typeof(double));
+				IFBW = (double)info.GetValue("PowerAccumulationInfo+IFBW", typeof(double));
+				OffsetFrequency = (double)info.GetValue("PowerAccumulationInfo+OffsetFrequency", typeof(double));
+				FilterBw = (double)info.GetValue("PowerAccumulationInfo+FilterBw", typeof(double));
+				FilterType = (ChannelFilterShapeEnum)info.GetValue("PowerAccumulationInfo+FilterType", typeof(ChannelFilterShapeEnum));
+				FilterAlpha = (double)info.GetValue("PowerAccumulationInfo+FilterAlpha", typeof(double));
 			}
 			#endregion
 
@@ -844,7 +844,7 @@ namespace Agilent.SAPhysics.PowerServo
 				sb.Append(":");
 				sb.Append(TriggerOutPolarity.ToString());
 				sb.Append(":");
-				sb.Append(TriggerOutPulseWidth.ToString());
+				sb.Append(TriggerOutPulseWidth.ToString(System.Globalization.CultureInfo.InvariantCulture));
 				sb.Append(":");
 				sb.Append(TriggerOutMode.ToString());
 				return sb.ToString();
@@ -863,7 +863,7 @@ namespace Agilent.SAPhysics.PowerServo
 				TriggerOutRoute = (TriggerOutRoute)Enum.Parse(typeof(TriggerOutRoute), fields[i++]);
 				TriggerOutEnable = bool.Parse(fields[i++]);
 				TriggerOutPolarity = (TriggerOutPolarity)Enum.Parse(typeof(TriggerOutPolarity), fields[i++]);
-				TriggerOutPulseWidth = double.Parse(fields[i++]);
+				TriggerOutPulseWidth = double.Parse(fields[i++], System.Globalization.CultureInfo.InvariantCulture);
 				TriggerOutMode = (TriggerMode)Enum.Parse(typeof(TriggerMode), fields[i++]);
 			}
 
