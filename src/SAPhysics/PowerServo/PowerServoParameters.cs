@@ -776,7 +776,8 @@ namespace Agilent.SAPhysics.PowerServo
 		/// throws FormatException, OverflowException or ArgumentException. Apart from the in-place
 		/// array case, the property then keeps its old value, because the assignment only happens
 		/// after the parse succeeds. Numbers are read with the current culture, as ToString writes
-		/// them, so the text has to be read under the culture it was written in.
+		/// them, so the text has to be read under the culture it was written in; array elements
+		/// use the invariant culture on both sides.
 		/// </summary>
 		public override void ParsePropertyFromString(string name, string val)
 		{
@@ -800,12 +801,11 @@ namespace Agilent.SAPhysics.PowerServo
 				case "ArbRmsValue": ArbRmsValue = double.Parse(val); break;
 				case "ArbScaleFactor": ArbScaleFactor = double.Parse(val); break;
 				case "ArbSampleRate": ArbSampleRate = double.Parse(val); break;
-				// Elements are split on ',' only. The list reads back as written only where the
-				// current culture does not use ',' as its decimal separator. Under such a culture,
-				// 1.5 is written as "1,5" and reads back as the two elements 1 and 5.
-				case "ArbDoubles": ArbDoubles = ParseArray<double>(val, ArbDoubles, s => double.Parse(s)); break;
-				case "ArbFloats": ArbFloats = ParseArray<float>(val, ArbFloats, s => float.Parse(s)); break;
-				case "ArbShorts": ArbShorts = ParseArray<short>(val, ArbShorts, s => short.Parse(s)); break;
+				// Elements are split on ','. Numbers are written and read with the invariant
+				// culture, so a decimal separator never splits an element.
+				case "ArbDoubles": ArbDoubles = ParseArray<double>(val, ArbDoubles, s => double.Parse(s, System.Globalization.CultureInfo.InvariantCulture)); break;
+				case "ArbFloats": ArbFloats = ParseArray<float>(val, ArbFloats, s => float.Parse(s, System.Globalization.CultureInfo.InvariantCulture)); break;
+				case "ArbShorts": ArbShorts = ParseArray<short>(val, ArbShorts, s => short.Parse(s, System.Globalization.CultureInfo.InvariantCulture)); break;
 				case "ArbRfBlankingMarker": ArbRfBlankingMarker = ParseEnum<SigGenMarker>(val); break;
 				case "ArbMarkers": ArbMarkers = ParseArray<byte>(val, ArbMarkers, s => byte.Parse(s)); break;
 				case "ArbPlayType": ArbPlayType = ParseEnum<ArbPlayType>(val); break;
@@ -937,7 +937,7 @@ namespace Agilent.SAPhysics.PowerServo
 		}
 
 		/// <summary>
-		/// Writes name=v1,v2,... on one line, using each element's ToString with the current
+		/// Writes name=v1,v2,... on one line, using each element's ToString with the invariant
 		/// culture. A null array and an empty array both produce a bare "name=", and ParseArray
 		/// reads either back as null.
 		/// </summary>
@@ -950,7 +950,7 @@ namespace Agilent.SAPhysics.PowerServo
 			}
 			text.Append(name + "=");
 			for (int k = 0; k < values.Length; k++)
-				text.Append((k > 0 ? "," : "") + values[k].ToString());
+				text.Append((k > 0 ? "," : "") + Convert.ToString(values[k], System.Globalization.CultureInfo.InvariantCulture));
 			text.AppendLine("");
 		}
 
@@ -969,8 +969,8 @@ namespace Agilent.SAPhysics.PowerServo
 		/// <summary>
 		/// Writes one name=value line per field, in declaration order, using the same names the
 		/// ParsePropertyFromString switch expects, so feeding each line back in rebuilds the
-		/// values. Enums are written by name, numbers with the current culture, and strings exactly
-		/// as they are.
+		/// values. Enums are written by name, numbers with the current culture (array elements with
+		/// the invariant culture), and strings exactly as they are.
 		/// </summary>
 		public override string ToString()
 		{
@@ -1138,6 +1138,7 @@ namespace Agilent.SAPhysics.PowerServo
 		public override object Clone()
 		{
 			PowerServoParameters copy = base.MemberwiseClone() as PowerServoParameters;
+			copy.m_PowerServoParams = copy;
 			if (WaveformFilePath != null) copy.WaveformFilePath = CloneText(WaveformFilePath);
 			if (WaveformId != null) copy.WaveformId = CloneText(WaveformId);
 			if (WaveformReferenceName != null) copy.WaveformReferenceName = CloneText(WaveformReferenceName);
@@ -1161,6 +1162,7 @@ namespace Agilent.SAPhysics.PowerServo
 			if (UsbDisConnectDevs != null) copy.UsbDisConnectDevs = CloneText(UsbDisConnectDevs);
 			if (SetGetValueKey != null) copy.SetGetValueKey = CloneText(SetGetValueKey);
 			if (SetValue != null) copy.SetValue = CloneText(SetValue);
+			if (FrontEndSetup != null) copy.FrontEndSetup = FrontEndSetup.Clone() as IFrontEndSetup;
 			return copy;
 		}
 
