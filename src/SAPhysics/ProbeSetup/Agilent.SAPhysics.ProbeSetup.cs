@@ -1,5 +1,6 @@
 using System;
 using System.Text;
+using System.Globalization;
 using Agilent.Physics;
 
 namespace Agilent.SAPhysics.ProbeSetup
@@ -209,7 +210,7 @@ namespace Agilent.SAPhysics.ProbeSetup
                 strName.Append("Attenuation=");
                 for (int i = 0; i < Attenuation.Length; i++)
                 {
-                    strName.Append((i > 0 ? "," : "") + Attenuation[i].ToString());
+                    strName.Append((i > 0 ? "," : "") + Attenuation[i].ToString(CultureInfo.InvariantCulture));
                 }
                 strName.Append(System.Environment.NewLine);
             }
@@ -235,7 +236,7 @@ namespace Agilent.SAPhysics.ProbeSetup
                 strName.Append("Offset=");
                 for (int i = 0; i < Offset.Length; i++)
                 {
-                    strName.Append((i > 0 ? "," : "") + Offset[i].ToString());
+                    strName.Append((i > 0 ? "," : "") + Offset[i].ToString(CultureInfo.InvariantCulture));
                 }
                 strName.Append(System.Environment.NewLine);
             }
@@ -290,7 +291,7 @@ namespace Agilent.SAPhysics.ProbeSetup
                         Attenuation = new double[arrAttenuation.Length];
                     for (int i = 0; i < Attenuation.Length; i++)
                     {
-                        Attenuation[i] = double.Parse(arrAttenuation[i]);
+                        Attenuation[i] = double.Parse(arrAttenuation[i], CultureInfo.InvariantCulture);
                     }
                 }
             }
@@ -324,7 +325,7 @@ namespace Agilent.SAPhysics.ProbeSetup
                         Offset = new double[arrOffset.Length];
                     for (int i = 0; i < Offset.Length; i++)
                     {
-                        Offset[i] = double.Parse(arrOffset[i]);
+                        Offset[i] = double.Parse(arrOffset[i], CultureInfo.InvariantCulture);
                     }
                 }
             }
