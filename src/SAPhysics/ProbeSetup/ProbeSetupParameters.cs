@@ -1,5 +1,6 @@
 using System;
 using System.Text;
+using System.Globalization;
 using System.Runtime.Serialization;
 using Agilent.Physics;
 using Agilent.SAPhysics;
@@ -294,7 +295,7 @@ namespace Agilent.SAPhysics.ProbeSetup
 				}
 				for (int i = 0; i < Attenuation.Length; i++)
 				{
-					Attenuation[i] = Double.Parse(ts[i]);
+					Attenuation[i] = Double.Parse(ts[i], CultureInfo.InvariantCulture);
 				}
 				return;
 			}
@@ -334,7 +335,7 @@ namespace Agilent.SAPhysics.ProbeSetup
 				}
 				for (int i = 0; i < Offset.Length; i++)
 				{
-					Offset[i] = Double.Parse(ts[i]);
+					Offset[i] = Double.Parse(ts[i], CultureInfo.InvariantCulture);
 				}
 				return;
 			}
@@ -395,8 +396,8 @@ namespace Agilent.SAPhysics.ProbeSetup
 		public override string ToString()
 		{
 			// Writes one "Name=v1,v2" line per property, and a null array becomes an empty value.
-			// This round-trips through ParsePropertyFromString as long as both use the same
-			// culture.
+			// This round-trips through ParsePropertyFromString, as both use the invariant
+			// culture for numbers.
 			StringBuilder psp = new StringBuilder();
 
 
@@ -409,7 +410,7 @@ namespace Agilent.SAPhysics.ProbeSetup
 				psp.Append("Attenuation=");
 				for (int i = 0; i < Attenuation.Length; i++)
 				{
-					psp.Append((i > 0 ? "," : "") + Attenuation[i].ToString());
+					psp.Append((i > 0 ? "," : "") + Attenuation[i].ToString(CultureInfo.InvariantCulture));
 				}
 				psp.Append(Environment.NewLine);
 			}
@@ -437,7 +438,7 @@ namespace Agilent.SAPhysics.ProbeSetup
 				psp.Append("Offset=");
 				for (int i = 0; i < Offset.Length; i++)
 				{
-					psp.Append((i > 0 ? "," : "") + Offset[i].ToString());
+					psp.Append((i > 0 ? "," : "") + Offset[i].ToString(CultureInfo.InvariantCulture));
 				}
 				psp.Append(Environment.NewLine);
 			}
@@ -513,8 +514,8 @@ namespace Agilent.SAPhysics.ProbeSetup
 				Array.Copy(ClearCalibratioData, psp.ClearCalibratioData, ClearCalibratioData.Length);
 			}
 
-			// m_ProbeSetupParams is not reset, so in the clone it still points at the original
-			// object.
+			// m_ProbeSetupParams is reset so that in the clone it points at the clone itself.
+			psp.m_ProbeSetupParams = psp;
 			return psp;
 		}
 		#endregion
