@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Runtime.Serialization;
 
 using Agilent.Physics;
@@ -205,7 +206,7 @@ namespace Agilent.SAPhysics.RFAutoRanging
                 }
                 for (int i = 0; i < PeakPower.Length; i++)
                 {
-                    PeakPower[i] = double.Parse(valparts[i]);
+                    PeakPower[i] = double.Parse(valparts[i], CultureInfo.InvariantCulture);
                 }
                 return;
             }
@@ -225,7 +226,7 @@ namespace Agilent.SAPhysics.RFAutoRanging
                 }
                 for (int i = 0; i < CenterFrequency.Length; i++)
                 {
-                    CenterFrequency[i] = double.Parse(valparts[i]);
+                    CenterFrequency[i] = double.Parse(valparts[i], CultureInfo.InvariantCulture);
                 }
                 return;
             }
@@ -250,7 +251,7 @@ namespace Agilent.SAPhysics.RFAutoRanging
                 sb.Append("PeakPower=");
                 for (int ii = 0; ii < PeakPower.Length; ii++)
                 {
-                    sb.Append((ii > 0 ? "," : "") + PeakPower[ii].ToString());
+                    sb.Append((ii > 0 ? "," : "") + PeakPower[ii].ToString(CultureInfo.InvariantCulture));
                 }
                 sb.AppendLine("");
             }
@@ -263,7 +264,7 @@ namespace Agilent.SAPhysics.RFAutoRanging
                 sb.Append("CenterFrequency=");
                 for (int ii = 0; ii < CenterFrequency.Length; ii++)
                 {
-                    sb.Append((ii > 0 ? "," : "") + CenterFrequency[ii].ToString());
+                    sb.Append((ii > 0 ? "," : "") + CenterFrequency[ii].ToString(CultureInfo.InvariantCulture));
                 }
                 sb.AppendLine("");
             }
@@ -278,6 +279,7 @@ namespace Agilent.SAPhysics.RFAutoRanging
         public override object Clone()
         {
             RFAutoRangingParameters clone = MemberwiseClone() as RFAutoRangingParameters;
+            clone.m_RFAutoRangingParams = clone;
             if (PeakPower != null)
             {
                 clone.PeakPower = new double[PeakPower.Length];
