@@ -156,7 +156,7 @@ namespace Agilent.SAPhysics.RealTimeSA
 		
 	
 		/// <summary>
-		/// This has no setter in this class. It is set only by deserialization and is otherwise 0.
+		/// This is set by setAcquisitionPoints or by deserialization, and is otherwise 0.
 		/// </summary>
 		private int m_AcquisitionPoints;
 		public int AcquisitionPoints
@@ -421,6 +421,11 @@ namespace Agilent.SAPhysics.RealTimeSA
 		public void setDataFloat(float[] arg)
 		{
 			m_DataFloat = arg;
+		
+		}
+		public void setAcquisitionPoints(int arg)
+		{
+			m_AcquisitionPoints = arg;
 		
 		}
 		public void setChunkIndex(int arg)
