@@ -180,7 +180,7 @@ namespace Agilent.SAPhysics.RealTimeSA
                 // "ResultsUpdateRate=0.5,2".
                 sb.Append("ResultsUpdateRate=");
                 for (int i = 0; i < ResultsUpdateRate.Length; i++)
-                    sb.Append((i > 0 ? "," : "") + ResultsUpdateRate[i]);
+                    sb.Append((i > 0 ? "," : "") + ResultsUpdateRate[i].ToString(System.Globalization.CultureInfo.InvariantCulture));
                 sb.AppendLine("");
             }
             sb.AppendLine("AmplitudeScale=" + AmplitudeScale);
@@ -224,7 +224,7 @@ namespace Agilent.SAPhysics.RealTimeSA
             {
                 sb.Append("ChannelFilterTaps=");
                 for (int i = 0; i < ChannelFilterTaps.Length; i++)
-                    sb.Append((i > 0 ? "," : "") + ChannelFilterTaps[i]);
+                    sb.Append((i > 0 ? "," : "") + ChannelFilterTaps[i].ToString(System.Globalization.CultureInfo.InvariantCulture));
                 sb.AppendLine("");
             }
             sb.AppendLine("ForceFrameTrigSync=" + ForceFrameTrigSync);
@@ -392,6 +392,42 @@ namespace Agilent.SAPhysics.RealTimeSA
             // reference field added later stays shared between the copies unless it gets its own
             // line here.
             RealTimeSAParameters x = base.MemberwiseClone() as RealTimeSAParameters;
+            // Interface fields pointing at this object are pointed at the copy; null ones stay null.
+            if (m_IQPairsParams != null) x.m_IQPairsParams = x;
+            if (m_RealTimeSAParams1 != null) x.m_RealTimeSAParams1 = x;
+            if (m_IQPairsParams1 != null) x.m_IQPairsParams1 = x;
+            if (m_IQPairsParams2 != null) x.m_IQPairsParams2 = x;
+            if (m_RealTimeSAParams3 != null) x.m_RealTimeSAParams3 = x;
+            if (m_IQPairsParams3 != null) x.m_IQPairsParams3 = x;
+            if (m_IQPairsParams4 != null) x.m_IQPairsParams4 = x;
+            if (m_RealTimeSAParams5 != null) x.m_RealTimeSAParams5 = x;
+            if (m_IQPairsParams5 != null) x.m_IQPairsParams5 = x;
+            if (m_RealTimeSAParams6 != null) x.m_RealTimeSAParams6 = x;
+            if (m_IQPairsParams6 != null) x.m_IQPairsParams6 = x;
+            if (m_RealTimeSAParams7 != null) x.m_RealTimeSAParams7 = x;
+            if (m_IQPairsParams7 != null) x.m_IQPairsParams7 = x;
+            if (m_RealTimeSAParams8 != null) x.m_RealTimeSAParams8 = x;
+            if (m_IQPairsParams8 != null) x.m_IQPairsParams8 = x;
+            if (m_RealTimeSAParams2 != null) x.m_RealTimeSAParams2 = x;
+            if (m_RealTimeSAParams4 != null) x.m_RealTimeSAParams4 = x;
+            if (m_IQPairsParams9 != null) x.m_IQPairsParams9 = x;
+            if (m_IQPairsParams10 != null) x.m_IQPairsParams10 = x;
+            if (m_IQPairsParams11 != null) x.m_IQPairsParams11 = x;
+            if (m_IQPairsParams20 != null) x.m_IQPairsParams20 = x;
+            if (m_IQPairsParams21 != null) x.m_IQPairsParams21 = x;
+            if (m_IQPairsParams22 != null) x.m_IQPairsParams22 = x;
+            if (m_IQPairsParams23 != null) x.m_IQPairsParams23 = x;
+            if (m_IQPairsParams24 != null) x.m_IQPairsParams24 = x;
+            if (m_IQPairsParams25 != null) x.m_IQPairsParams25 = x;
+            if (m_RealTimeSAParams11 != null) x.m_RealTimeSAParams11 = x;
+            if (m_IQPairsParams12 != null) x.m_IQPairsParams12 = x;
+            if (m_IQPairsParams13 != null) x.m_IQPairsParams13 = x;
+            if (m_IQPairsParams14 != null) x.m_IQPairsParams14 = x;
+            if (m_IQPairsParams15 != null) x.m_IQPairsParams15 = x;
+            if (m_IQPairsParams16 != null) x.m_IQPairsParams16 = x;
+            if (m_IQPairsParams17 != null) x.m_IQPairsParams17 = x;
+            if (m_IQPairsParams18 != null) x.m_IQPairsParams18 = x;
+            if (m_IQPairsParams19 != null) x.m_IQPairsParams19 = x;
             // Strings are immutable, so this copy and the one for CaptureName give a separate
             // reference that holds the same text.
             if (DataSourceLocation != null) x.DataSourceLocation = DataSourceLocation.Clone() as string;
@@ -433,6 +469,7 @@ namespace Agilent.SAPhysics.RealTimeSA
                 }
             }
             if (FrequencyMaskTriggerSetup != null) x.FrequencyMaskTriggerSetup = FrequencyMaskTriggerSetup.Clone() as Agilent.SAPhysics.FrequencyMaskTrigger.FrequencyMaskTriggerSetup;
+            if (FrontEndSetup != null) x.FrontEndSetup = FrontEndSetup.Clone() as Agilent.SAPhysics.PowerRanging.IFrontEndSetup;
             if (SyncRouteConnectedModules != null)
             {
                 x.SyncRouteConnectedModules = new int[SyncRouteConnectedModules.Length];
