@@ -1005,9 +1005,9 @@ namespace Agilent.SAPhysics.RealTimeSA
         /// <summary>
         /// Writes one "name=value" line per setting. Each name matches a branch in
         /// ParsePropertyFromString, so adding a setting means adding it in both places and in the
-        /// constructor defaults. Numbers use the current culture, and the parser reads them with
-        /// the current culture too, so the text round-trips when it is written and read under the
-        /// same culture.
+        /// constructor defaults. Single numbers use the current culture, and the parser reads them
+        /// with the current culture too, so the text round-trips when it is written and read under
+        /// the same culture. Elements of double arrays use the invariant culture on both sides.
         /// </summary>
         public override string ToString()
         {
@@ -1081,7 +1081,7 @@ namespace Agilent.SAPhysics.RealTimeSA
             {
                 line.Append("ResultsUpdateRate" + "=");
                 for (int i = 0; i < ResultsUpdateRate.Length; i++)
-                    line.Append(((i > 0) ? "," : "") + ResultsUpdateRate[i].ToString());
+                    line.Append(((i > 0) ? "," : "") + ResultsUpdateRate[i].ToString(System.Globalization.CultureInfo.InvariantCulture));
                 line.AppendLine("");
             }
             else
@@ -1125,7 +1125,7 @@ namespace Agilent.SAPhysics.RealTimeSA
             {
                 line.Append("ChannelFilterTaps" + "=");
                 for (int i = 0; i < ChannelFilterTaps.Length; i++)
-                    line.Append(((i > 0) ? "," : "") + ChannelFilterTaps[i].ToString());
+                    line.Append(((i > 0) ? "," : "") + ChannelFilterTaps[i].ToString(System.Globalization.CultureInfo.InvariantCulture));
                 line.AppendLine("");
             }
             else
@@ -1615,7 +1615,7 @@ namespace Agilent.SAPhysics.RealTimeSA
                     }
                     for (int i = 0; i < ResultsUpdateRate.Length; i++)
                     {
-                        ResultsUpdateRate[i] = Double.Parse(line[i]);
+                        ResultsUpdateRate[i] = Double.Parse(line[i], System.Globalization.CultureInfo.InvariantCulture);
                     }
                 }
                 return;
@@ -1788,7 +1788,7 @@ namespace Agilent.SAPhysics.RealTimeSA
                     }
                     for (int i = 0; i < ChannelFilterTaps.Length; i++)
                     {
-                        ChannelFilterTaps[i] = Double.Parse(line[i]);
+                        ChannelFilterTaps[i] = Double.Parse(line[i], System.Globalization.CultureInfo.InvariantCulture);
                     }
                 }
                 return;
