@@ -4,6 +4,7 @@ using Agilent.Physics;
 using Agilent.SAPhysics;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
+using System.Globalization;
 
 namespace Agilent.SAPhysics.RealTimeSA
 {	
@@ -286,9 +287,8 @@ namespace Agilent.SAPhysics.RealTimeSA
 				}
 				for (int i = 0; i < SliceData.Length; i++ )
 				{
-					// Parsing uses the current culture, so a culture whose decimal separator is a
-					// comma would split a single number into several tokens.
-					SliceData[i] = Double.Parse(ts[i]);
+					// Parsing uses the invariant culture, matching the format ToString writes.
+					SliceData[i] = Double.Parse(ts[i], CultureInfo.InvariantCulture);
 				}
 				return;
 			}
@@ -333,7 +333,7 @@ namespace Agilent.SAPhysics.RealTimeSA
 				}
 				for (int i = 0; i < SliceDurations.Length; i++ )
 				{
-					SliceDurations[i] = Double.Parse(ts[i]);
+					SliceDurations[i] = Double.Parse(ts[i], CultureInfo.InvariantCulture);
 				}
 				return;
 			}
@@ -359,7 +359,7 @@ namespace Agilent.SAPhysics.RealTimeSA
 				vp.Append("SliceData=");
 				for (int i = 0; i < SliceData.Length; i++ )
 				{
-					vp.Append((i > 0 ? "," : "") + SliceData[i].ToString());
+					vp.Append((i > 0 ? "," : "") + SliceData[i].ToString(CultureInfo.InvariantCulture));
 				}
 				vp.AppendLine("");
 			}
@@ -389,7 +389,7 @@ namespace Agilent.SAPhysics.RealTimeSA
 				vp.Append("SliceDurations=");
 				for (int i = 0; i < SliceDurations.Length; i++ )
 				{
-					vp.Append((i > 0 ? "," : "") + SliceDurations[i].ToString());
+					vp.Append((i > 0 ? "," : "") + SliceDurations[i].ToString(CultureInfo.InvariantCulture));
 				}
 				vp.AppendLine("");
 			}
@@ -404,8 +404,12 @@ namespace Agilent.SAPhysics.RealTimeSA
 		public object Clone()
 		{
 			// The shallow copy shares the arrays and also copies the two provider references,
-			// which still point at the original object.
+			// which are then pointed at the copy.
 			SpectrogramPlaybackBuffer temp = (MemberwiseClone() as SpectrogramPlaybackBuffer);
+			if (Object.ReferenceEquals(m_SpectrogramPlaybackBuffer1, this))
+				temp.m_SpectrogramPlaybackBuffer1 = temp;
+			if (Object.ReferenceEquals(m_SpectrogramPlaybackBuffer2, this))
+				temp.m_SpectrogramPlaybackBuffer2 = temp;
 
 			if (SliceData != null)
 			{
