@@ -287,14 +287,11 @@ namespace Agilent.SAPhysics.SourceControl
             bool retVal = true;
             retVal &= this.RfOutputOn == setupListSweepData2.RfOutputOn;
             retVal &= this.Preset == setupListSweepData2.Preset;
-            // Arrays are compared with ==, which for double[] means the same array instance, not
-            // equal contents. Two separately built arrays with identical values make the objects
+            // Arrays are compared by contents. Two null arrays are equal; null against non-null is
             // unequal.
-            if (this.Frequency != null)
-                retVal &= this.Frequency == setupListSweepData2.Frequency;
-            // The same one-sided null rule applies to Amplitude.
-            if (this.Amplitude != null)
-                retVal &= this.Amplitude == setupListSweepData2.Amplitude;
+            retVal &= ArraysEqual(this.Frequency, setupListSweepData2.Frequency);
+            // The same rule applies to Amplitude.
+            retVal &= ArraysEqual(this.Amplitude, setupListSweepData2.Amplitude);
             retVal &= this.TriggerSource == setupListSweepData2.TriggerSource;
             retVal &= this.TriggerSlope == setupListSweepData2.TriggerSlope;
             retVal &= this.TriggerOutPolarity == setupListSweepData2.TriggerOutPolarity;
@@ -323,16 +320,28 @@ namespace Agilent.SAPhysics.SourceControl
 
             hash ^= this.RfOutputOn.GetHashCode();
             hash ^= this.Preset.GetHashCode();
-            // Array hashes come from the instance, matching the reference comparison in Equals. A
-            // null array adds nothing to the hash.
+            // Array hashes come from the array length, which agrees with the content comparison in
+            // Equals. A null array adds nothing to the hash.
             if (this.Frequency != null)
-                hash ^= this.Frequency.GetHashCode();
+                hash ^= this.Frequency.Length.GetHashCode();
             if (this.Amplitude != null)
-                hash ^= this.Amplitude.GetHashCode();
+                hash ^= this.Amplitude.Length.GetHashCode();
             hash ^= this.TriggerSource.GetHashCode();
             hash ^= this.TriggerSlope.GetHashCode();
             hash ^= this.TriggerOutPolarity.GetHashCode();
             return hash;
+        }
+
+        private static bool ArraysEqual(double[] a, double[] b)
+        {
+            if (a == null || b == null)
+                return a == b;
+            if (a.Length != b.Length)
+                return false;
+            for (int i = 0; i < a.Length; i++)
+                if (!a[i].Equals(b[i]))
+                    return false;
+            return true;
         }
         #endregion
 
@@ -374,10 +383,11 @@ namespace Agilent.SAPhysics.SourceControl
         #endregion //API Documentation
         public object Clone()
         {
-            // MemberwiseClone copies the m_SetupListSweepData1 reference, so the clone's
-            // SetupListSweepData1 still points at the original object. The Frequency and Amplitude
-            // arrays are shared, not copied.
-            return this.MemberwiseClone();
+            // The clone's SetupListSweepData1 is pointed at the clone itself. The Frequency and
+            // Amplitude arrays are shared, not copied.
+            SetupListSweepData clone = (SetupListSweepData)this.MemberwiseClone();
+            clone.m_SetupListSweepData1 = clone;
+            return clone;
         }
 
 
