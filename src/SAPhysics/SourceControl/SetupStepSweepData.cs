@@ -422,8 +422,10 @@ namespace Agilent.SAPhysics.SourceControl
         public object Clone()
         {
             // Every field here is a value type apart from the self-reference. The clone's
-            // SetupStepSweepData1 still refers to the original object.
-            return this.MemberwiseClone();
+            // SetupStepSweepData1 is pointed at the clone itself.
+            SetupStepSweepData clone = (SetupStepSweepData)this.MemberwiseClone();
+            clone.m_SetupStepSweepData1 = clone;
+            return clone;
         }
 
 
