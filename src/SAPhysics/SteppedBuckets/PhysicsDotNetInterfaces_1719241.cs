@@ -2,6 +2,7 @@ using System;
 using Agilent.Physics;
 using System.Threading;
 using System.Runtime.Serialization;
+using System.Globalization;
 
 #pragma warning disable 0618
 namespace Agilent.SAPhysics.SteppedBuckets
@@ -293,9 +294,9 @@ namespace Agilent.SAPhysics.DRATARASelfTest
 					}
 					for (int count = 0; count < Parameters.Length; ++count)
 					{
-						// Current-culture parse. It throws on bad text, leaving earlier elements
+						// Invariant-culture parse. It throws on bad text, leaving earlier elements
 						// already replaced.
-						Parameters[count] = Double.Parse(params_temp[count]);
+						Parameters[count] = Double.Parse(params_temp[count], CultureInfo.InvariantCulture);
 					}
 				}
             	return;
@@ -319,7 +320,7 @@ namespace Agilent.SAPhysics.DRATARASelfTest
 				buffer.Append("Parameters=");
 				for (int count = 0; count < Parameters.Length; ++count)
 				{
-					buffer.Append( (count > 0 ? "," : "") + Parameters[count].ToString() );
+					buffer.Append( (count > 0 ? "," : "") + Parameters[count].ToString(CultureInfo.InvariantCulture) );
 				}
 				buffer.AppendLine("");
 			}
@@ -334,6 +335,7 @@ namespace Agilent.SAPhysics.DRATARASelfTest
 		{
 			// The array is duplicated so the clone and the original do not share element storage.
 			DRATARASelfTestParameters retVal = MemberwiseClone() as DRATARASelfTestParameters;
+			retVal.m_DRATARASelfTestParams = retVal;
 			if (Parameters != null)
 			{
 				retVal.Parameters = new double[Parameters.Length];
@@ -468,7 +470,7 @@ namespace Agilent.SAPhysics.DRATARASelfTest
 					buffer.Append("Parameters=");
 					for (int count = 0; count < Parameters.Length; ++count)
 					{
-						buffer.Append( (count > 0 ? "," : "") + Parameters[count].ToString() );
+						buffer.Append( (count > 0 ? "," : "") + Parameters[count].ToString(CultureInfo.InvariantCulture) );
 					}
 					buffer.AppendLine("");
 				}
@@ -499,7 +501,7 @@ namespace Agilent.SAPhysics.DRATARASelfTest
 					}
 					for (int count = 0; count < Parameters.Length; ++count)
 					{
-						Parameters[count] = Double.Parse(params_temp[count]);
+						Parameters[count] = Double.Parse(params_temp[count], CultureInfo.InvariantCulture);
 					}
 				}
             	return;
@@ -992,11 +994,15 @@ namespace Agilent.SAPhysics.SourceCapability
 			if (!(obj is SourceCapabilityParameters)) return false;
 			
 			bool equal = true;
-			// When this side's SelectedSource is null, any other instance counts as equal whatever
-			// its source. When it is set, equality follows CompatibleSource's == operator.
+			// When this side's SelectedSource is null, only an instance with a null source counts
+			// as equal. When it is set, equality follows CompatibleSource's == operator.
 			if (SelectedSource != null)
 			{
 				equal &= SelectedSource == cmp.SelectedSource;
+			}
+			else
+			{
+				equal &= (object)cmp.SelectedSource == null;
 			}
 			return equal;
 		}
@@ -1042,6 +1048,7 @@ namespace Agilent.SAPhysics.SourceCapability
 		public override Object Clone()
 		{
 			SourceCapabilityParameters retVal = MemberwiseClone() as SourceCapabilityParameters;
+			retVal.m_SourceCapabilityParams = retVal;
 			// The source is cloned, so the copy can be changed without touching the original's
 			// source.
 			if (retVal.SelectedSource != null)
@@ -1537,9 +1544,9 @@ namespace Agilent.SAPhysics.RFIOSelfTest
 					}
 					for (int count = 0; count < Parameters.Length; ++count)
 					{
-						// Double.Parse uses the current culture and throws on bad text. Elements
+						// Double.Parse uses the invariant culture and throws on bad text. Elements
 						// before the bad one have already been overwritten by then.
-						Parameters[count] = Double.Parse(params_temp[count]);
+						Parameters[count] = Double.Parse(params_temp[count], CultureInfo.InvariantCulture);
 					}
 				}
             	return;
@@ -1563,9 +1570,9 @@ namespace Agilent.SAPhysics.RFIOSelfTest
 				buffer.Append("Parameters=");
 				for (int count = 0; count < Parameters.Length; ++count)
 				{
-					// Double.ToString uses the current culture, and the parser splits on commas,
-					// so the parse side must run under the same culture.
-					buffer.Append( (count > 0 ? "," : "") + Parameters[count].ToString() );
+					// The invariant culture keeps commas out of the values, since the parser
+					// splits on them.
+					buffer.Append( (count > 0 ? "," : "") + Parameters[count].ToString(CultureInfo.InvariantCulture) );
 				}
 				buffer.AppendLine("");
 			}
@@ -1581,6 +1588,7 @@ namespace Agilent.SAPhysics.RFIOSelfTest
 			// MemberwiseClone copies the enum and the array reference. A fresh array is then made
 			// so edits to the copy's values do not reach the original.
 			RFIOSelfTestParameters retVal = MemberwiseClone() as RFIOSelfTestParameters;
+			retVal.m_RFIOSelfTestParams = retVal;
 			if (Parameters != null)
 			{
 				retVal.Parameters = new double[Parameters.Length];
