@@ -1522,6 +1522,7 @@ namespace Agilent.SAPhysics.SteppedBuckets
                 foreach (Keysight.SAPhysics.SweptBuckets.SoftwareImageSuppressionInfo member in this.SoftwareImageSuppressionInfo)
                 {
                     if (!firstEntry) objString.Append(","); else firstEntry = false;
+                    objString.Append(member.ToString().Replace("=", "&").Replace(System.Environment.NewLine, "|").Replace(",", "%"));
                 }
             }
             // This line break is written even when the list is null. In that case an empty line
@@ -1572,6 +1573,11 @@ namespace Agilent.SAPhysics.SteppedBuckets
             // MemberwiseClone copies every field first. Value fields and any reference not
             // replaced below, such as FrontEndSetup, end up shared with the source.
             SteppedBucketsParameters member = this.MemberwiseClone() as SteppedBucketsParameters;
+            member.m_SteppedBucketsParams = member;
+            if (this.m_SteppedBucketsParams1 != null) member.m_SteppedBucketsParams1 = member;
+            if (this.m_SteppedBucketsParams2 != null) member.m_SteppedBucketsParams2 = member;
+            if (this.m_SteppedBucketsParams3 != null) member.m_SteppedBucketsParams3 = member;
+            if (this.m_SteppedBucketsParams4 != null) member.m_SteppedBucketsParams4 = member;
             if (this.DataSourceLocation != null)
                 member.DataSourceLocation = this.DataSourceLocation.Clone() as string;
             // DataMarshallingObject and MixerSetup are replaced by their own Clone results. How
