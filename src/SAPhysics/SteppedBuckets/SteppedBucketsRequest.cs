@@ -1474,6 +1474,7 @@ namespace Agilent.SAPhysics.SteppedBuckets
                     {
                         tagSepVal = false;
                     }
+                    retVal.Append(infoIt.ToString().Replace("=", "&").Replace(Environment.NewLine, "|").Replace(",", "%"));
                 }
             }
             // This always ends the current line, whether or not SoftwareImageSuppressionInfo is
