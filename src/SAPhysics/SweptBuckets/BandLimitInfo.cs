@@ -3,6 +3,7 @@ namespace Agilent.SAPhysics.SweptBuckets
     using Agilent.Physics;
     using Agilent.SAPhysics.Interfaces;
     using System;
+    using System.Globalization;
     using System.Runtime.Serialization;
     using System.Text;
     using System.Xml.Serialization;
@@ -265,9 +266,9 @@ namespace Agilent.SAPhysics.SweptBuckets
 
                 for(int i=0; i<StartFrequency.Length; i++)
                 {
-                    // Uses the current culture, so a locale with a comma decimal separator cannot
-                    // round-trip these values, because the comma is also the list separator.
-                    StartFrequency[i] = double.Parse( parts[i] );
+                    // Uses the invariant culture, matching ToString, so the comma stays a list
+                    // separator in every locale.
+                    StartFrequency[i] = double.Parse( parts[i], CultureInfo.InvariantCulture );
                 }
             }   
             else if ( string.Compare(name, "StopFrequency", false) == 0 )
@@ -284,7 +285,7 @@ namespace Agilent.SAPhysics.SweptBuckets
 
                 for(int i=0; i<StopFrequency.Length; i++)
                 {
-                    StopFrequency[i] = double.Parse( parts[i] );
+                    StopFrequency[i] = double.Parse( parts[i], CultureInfo.InvariantCulture );
                 }
             }   
             else if ( string.Compare(name, "MinimumFrequency", false) == 0 )
@@ -301,7 +302,7 @@ namespace Agilent.SAPhysics.SweptBuckets
 
                 for(int i=0; i<MinimumFrequency.Length; i++)
                 {
-                    MinimumFrequency[i] = double.Parse( parts[i] );
+                    MinimumFrequency[i] = double.Parse( parts[i], CultureInfo.InvariantCulture );
                 }
             }   
             else if ( string.Compare(name, "MaximumFrequency", false) == 0 )
@@ -318,7 +319,7 @@ namespace Agilent.SAPhysics.SweptBuckets
 
                 for(int i=0; i<MaximumFrequency.Length; i++)
                 {
-                    MaximumFrequency[i] = double.Parse( parts[i] );
+                    MaximumFrequency[i] = double.Parse( parts[i], CultureInfo.InvariantCulture );
                 }
             }   
         }
@@ -348,9 +349,8 @@ namespace Agilent.SAPhysics.SweptBuckets
                 sb.Append( "StartFrequency=" );
                 for(int i=0;i<StartFrequency.Length;i++)
                 {
-                    // Default double formatting follows the current culture and may not keep full
-                    // round-trip precision.
-                    sb.Append( ( i>0?",":"")+StartFrequency[i]);
+                    // Invariant double formatting may not keep full round-trip precision.
+                    sb.Append( ( i>0?",":"")+StartFrequency[i].ToString( CultureInfo.InvariantCulture ));
                 }
                 sb.AppendLine("");
             }
@@ -361,7 +361,7 @@ namespace Agilent.SAPhysics.SweptBuckets
                 sb.Append( "StopFrequency=" );
                 for(int i=0;i<StopFrequency.Length;i++)
                 {
-                    sb.Append( ( i>0?",":"")+StopFrequency[i]);
+                    sb.Append( ( i>0?",":"")+StopFrequency[i].ToString( CultureInfo.InvariantCulture ));
                 }
                 sb.AppendLine("");
             }
@@ -372,7 +372,7 @@ namespace Agilent.SAPhysics.SweptBuckets
                 sb.Append( "MinimumFrequency=" );
                 for(int i=0;i<MinimumFrequency.Length;i++)
                 {
-                    sb.Append( ( i>0?",":"")+MinimumFrequency[i]);
+                    sb.Append( ( i>0?",":"")+MinimumFrequency[i].ToString( CultureInfo.InvariantCulture ));
                 }
                 sb.AppendLine("");
             }
@@ -383,7 +383,7 @@ namespace Agilent.SAPhysics.SweptBuckets
                 sb.Append( "MaximumFrequency=" );
                 for(int i=0;i<MaximumFrequency.Length;i++)
                 {
-                    sb.Append( ( i>0?",":"")+MaximumFrequency[i]);
+                    sb.Append( ( i>0?",":"")+MaximumFrequency[i].ToString( CultureInfo.InvariantCulture ));
                 }
                 sb.AppendLine("");
             }
@@ -392,10 +392,10 @@ namespace Agilent.SAPhysics.SweptBuckets
         public object Clone()
         {
             // The memberwise copy shares every reference. The arrays are replaced below so that
-            // edits to the clone do not reach this instance. m_Algorithm and
-            // m_BandLimitInfoInterface stay shared, so the clone's interface view points at the
-            // original.
+            // edits to the clone do not reach this instance. m_Algorithm stays shared, and
+            // m_BandLimitInfoInterface is pointed at the clone itself.
             BandLimitInfo retVal = this.MemberwiseClone() as BandLimitInfo;
+            retVal.m_BandLimitInfoInterface = retVal;
             if( BandNumber != null )
             {
                 retVal.BandNumber = new int[BandNumber.Length];
