@@ -1453,7 +1453,11 @@ namespace Agilent.SAPhysics.SweptBuckets
             ret &= (this.ImageProtect == bObj.ImageProtect);
             // Both lists must have the same count, and entries are compared pairwise in list
             // order.
-            if (this.SoftwareImageSuppressionInfo.Count == bObj.SoftwareImageSuppressionInfo.Count)
+            if (this.SoftwareImageSuppressionInfo == null || bObj.SoftwareImageSuppressionInfo == null)
+            {
+                ret &= (this.SoftwareImageSuppressionInfo == null && bObj.SoftwareImageSuppressionInfo == null);
+            }
+            else if (this.SoftwareImageSuppressionInfo.Count == bObj.SoftwareImageSuppressionInfo.Count)
             {
                 System.Collections.IEnumerator enum1 = this.SoftwareImageSuppressionInfo.GetEnumerator();
                 System.Collections.IEnumerator enum2 = bObj.SoftwareImageSuppressionInfo.GetEnumerator();
@@ -1683,9 +1687,12 @@ namespace Agilent.SAPhysics.SweptBuckets
 
             code ^= this.ImageProtect.GetHashCode();
             // Entries are visited in list order, but XOR makes the order irrelevant to the result.
-            foreach (Keysight.SAPhysics.SweptBuckets.SoftwareImageSuppressionInfo info in this.SoftwareImageSuppressionInfo)
+            if (this.SoftwareImageSuppressionInfo != null)
             {
-                code ^= info.GetHashCode();
+                foreach (Keysight.SAPhysics.SweptBuckets.SoftwareImageSuppressionInfo info in this.SoftwareImageSuppressionInfo)
+                {
+                    code ^= info.GetHashCode();
+                }
             }
             code ^= this.SecondInputAttenuation.GetHashCode();
 
@@ -3003,6 +3010,7 @@ namespace Agilent.SAPhysics.SweptBuckets
                     {
                         first = false;
                     }
+                    retStr.Append(info.ToString().Replace("=", "&").Replace(Environment.NewLine, "|").Replace(",", "%"));
                 }
             }
             retStr.AppendLine("");
@@ -3029,6 +3037,28 @@ namespace Agilent.SAPhysics.SweptBuckets
             // references stay shared until they are replaced below. FrontEndSetup is not replaced,
             // so the copy refers to the same FrontEndSetup instance.
             SweptBucketsParameters ret = base.MemberwiseClone() as SweptBucketsParameters;
+            ret.m_SweptBucketsParams = ret;
+            if (this.m_SweptBucketsParams1 != null) ret.m_SweptBucketsParams1 = ret;
+            if (this.m_SweptBucketsParams2 != null) ret.m_SweptBucketsParams2 = ret;
+            if (this.m_SweptBucketsParams3 != null) ret.m_SweptBucketsParams3 = ret;
+            if (this.m_SweptBucketsParams4 != null) ret.m_SweptBucketsParams4 = ret;
+            if (this.m_SweptBucketsParams5 != null) ret.m_SweptBucketsParams5 = ret;
+            if (this.m_SweptBucketsParams6 != null) ret.m_SweptBucketsParams6 = ret;
+            if (this.m_SweptBucketsParams7 != null) ret.m_SweptBucketsParams7 = ret;
+            if (this.m_SweptBucketsParams8 != null) ret.m_SweptBucketsParams8 = ret;
+            if (this.m_SweptBucketsParams9 != null) ret.m_SweptBucketsParams9 = ret;
+            if (this.m_SweptBucketsParams10 != null) ret.m_SweptBucketsParams10 = ret;
+            if (this.m_SweptBucketsParams11 != null) ret.m_SweptBucketsParams11 = ret;
+            if (this.m_SweptBucketsParams12 != null) ret.m_SweptBucketsParams12 = ret;
+            if (this.m_SweptBucketsParams13 != null) ret.m_SweptBucketsParams13 = ret;
+            if (this.m_SweptBucketsParams14 != null) ret.m_SweptBucketsParams14 = ret;
+            if (this.m_SweptBucketsParams15 != null) ret.m_SweptBucketsParams15 = ret;
+            if (this.m_SweptBucketsParams16 != null) ret.m_SweptBucketsParams16 = ret;
+            if (this.m_SweptBucketsParams17 != null) ret.m_SweptBucketsParams17 = ret;
+            if (this.m_SweptBucketsParams18 != null) ret.m_SweptBucketsParams18 = ret;
+            if (this.m_SweptBucketsParams19 != null) ret.m_SweptBucketsParams19 = ret;
+            if (this.m_SweptBucketsParams20 != null) ret.m_SweptBucketsParams20 = ret;
+            if (this.m_SweptBucketsParams21 != null) ret.m_SweptBucketsParams21 = ret;
             if (this.DataSourceLocation != null)
             {
                 // String.Clone returns the same instance. Strings cannot change, so sharing them
