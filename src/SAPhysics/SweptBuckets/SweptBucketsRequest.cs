@@ -1499,6 +1499,7 @@ namespace Agilent.SAPhysics.SweptBuckets
                         sb.Append(",");
                     else
                         first = false;
+                    sb.Append(c.ToString().Replace("=", "&").Replace(System.Environment.NewLine, "|").Replace(",", "%"));
                 }
 			}
 			// Ends the SoftwareImageSuppressionInfo line. It also runs when the list is null,
