@@ -57,6 +57,8 @@ namespace SAPhysics.Tests
 			SweptSpectrogramRequest request = (SweptSpectrogramRequest)m_Server.Factory.ConstructRequest("SweptSpectrogram");
 			request.ChannelFilterTaps = new double[] { 0.25, 0.5, 0.25 };
 			request.CenterFrequency = 900e6;
+			// An empty setup text reads back as a new setup, so the text round trip starts from one.
+			request.FrequencyMaskTriggerSetup = new Agilent.SAPhysics.FrequencyMaskTrigger.FrequencyMaskTriggerSetup();
 			SweptSpectrogramRequest parsed = (SweptSpectrogramRequest)m_Server.Factory.ConstructRequest("SweptSpectrogram");
 			ParameterTrips.ReadText(request.ToString(), parsed.ParsePropertyFromString);
 			Assert.Equal(request.PhysicsParameters, parsed.PhysicsParameters);

@@ -729,6 +729,8 @@ namespace Agilent.SAPhysics.SweptSpectrogram
  			Equal &= this.BandLock == obj2.BandLock;
 			if (this.MixerSetup != null)
  				Equal &= this.MixerSetup.Equals(obj2.MixerSetup);
+			else
+ 				Equal &= obj2.MixerSetup == null;
  			Equal &= this.IFGain == obj2.IFGain;
  			Equal &= this.ExternalReferenceLockBWType == obj2.ExternalReferenceLockBWType;
  			Equal &= this.ParkPreselector == obj2.ParkPreselector;
@@ -778,6 +780,8 @@ namespace Agilent.SAPhysics.SweptSpectrogram
  			Equal &= this.RelativeWBBurstTriggerPeakHoldTime == obj2.RelativeWBBurstTriggerPeakHoldTime;
 			if (this.FrequencyMaskTriggerSetup != null)
  				Equal &= this.FrequencyMaskTriggerSetup.Equals(obj2.FrequencyMaskTriggerSetup);
+			else
+ 				Equal &= obj2.FrequencyMaskTriggerSetup == null;
  			Equal &= this.TriggerDelayPoints == obj2.TriggerDelayPoints;
  			Equal &= this.TriggerTimeQualificationCriterion == obj2.TriggerTimeQualificationCriterion;
  			Equal &= this.TriggerTimeQualifyDuration1 == obj2.TriggerTimeQualifyDuration1;
@@ -907,7 +911,7 @@ namespace Agilent.SAPhysics.SweptSpectrogram
 		{
 			// Names are matched case-sensitively, and the first match sets its property and
 			// returns at once. A name that matches none of the tests falls through and changes
-			// nothing. Numbers are parsed with the current culture, and malformed text throws from
+			// nothing. Numbers other than the taps are parsed with the current culture, and malformed text throws from
 			// the Parse call.
 			if (string.Compare(name, "CenterFrequency")==0)
 			{
@@ -1238,7 +1242,7 @@ namespace Agilent.SAPhysics.SweptSpectrogram
 					ChannelFilterTaps = null;
 					return;
 				}
-				// The text is comma-separated doubles, each parsed with the current culture.
+				// The text is comma-separated doubles, each parsed with the invariant culture.
 				// Example: "0.25,0.5,0.25" gives a three-element array.
 				string[] val_array = val.Split(',');
 				// An existing array of matching length is overwritten in place instead of being
@@ -1249,7 +1253,7 @@ namespace Agilent.SAPhysics.SweptSpectrogram
 				// comma-separated entries after the reallocation check above.
 				for (int i = 0; i < ChannelFilterTaps.Length; i++)
 				{
-					ChannelFilterTaps[i] = Double.Parse(val_array[i]);
+					ChannelFilterTaps[i] = Double.Parse(val_array[i], System.Globalization.CultureInfo.InvariantCulture);
 				}
 				return;
 			}
@@ -1396,7 +1400,7 @@ namespace Agilent.SAPhysics.SweptSpectrogram
 
 		/// <summary>
 		/// Writes one "Name=value" line per property, using the names ParsePropertyFromString
-		/// accepts. Numbers are formatted with the current culture, so the text reads back
+		/// accepts. Numbers other than the taps are formatted with the current culture, so the text reads back
 		/// correctly only under the same culture.
 		/// </summary>
 		public override string ToString()
@@ -1487,7 +1491,7 @@ namespace Agilent.SAPhysics.SweptSpectrogram
 				// "ChannelFilterTaps=0.25,0.5".
 				for (int i = 0; i < ChannelFilterTaps.Length; i++)
 				{
-					sb.Append((i>0 ? "," : "") + ChannelFilterTaps[i].ToString());
+					sb.Append((i>0 ? "," : "") + ChannelFilterTaps[i].ToString(System.Globalization.CultureInfo.InvariantCulture));
 				}
 				sb.AppendLine("");
 			}
@@ -1532,6 +1536,7 @@ namespace Agilent.SAPhysics.SweptSpectrogram
 			// members below are then replaced with copies, so later edits to the clone's nested
 			// setups or taps do not reach this instance.
 			SweptSpectrogramParameters hdrs = MemberwiseClone() as SweptSpectrogramParameters;
+			hdrs.m_SweptSpectrogramParams = hdrs;
 			if (this.DataSourceLocation != null)
 				hdrs.DataSourceLocation = this.DataSourceLocation.Clone() as string;
 			if (MixerSetup != null)
