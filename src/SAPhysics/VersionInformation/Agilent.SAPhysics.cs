@@ -271,7 +271,7 @@ public interface ISoftwareImageSuppressionInfoInterface1
 
 namespace Keysight.SAPhysics.SweptBuckets
 {
-[Agilent.Physics.AutoGenerateClassFromInterface("SoftwareImageSuppressionInfo")]
+[Agilent.Physics.AutoGenerateClassFromInterface("SoftwareImageSuppressionList")]
 public interface ISoftwareImageSuppresionListInterface1
 {
     Keysight.SAPhysics.SweptBuckets.SoftwareImageSuppressionInfo this[int index] { get; }
