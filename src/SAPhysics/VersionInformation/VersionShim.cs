@@ -100,9 +100,14 @@ namespace Agilent.SAPhysics.VersionInformation
 
         /// <summary>
         /// Shallow copy: the header, location and sub-assembly are shared, and HardwareAssembly1
-        /// still refers to the original.
+        /// refers to the copy.
         /// </summary>
-        public object Clone() { return this.MemberwiseClone() as HardwareAssembly; }
+        public object Clone()
+        {
+            HardwareAssembly clone = this.MemberwiseClone() as HardwareAssembly;
+            clone.m_HardwareAssembly1 = clone;
+            return clone;
+        }
     }
 
     /// <summary>
