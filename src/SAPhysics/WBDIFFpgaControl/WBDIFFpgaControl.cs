@@ -215,12 +215,18 @@ namespace Agilent.SAPhysics.WBDIFFpgaControl
         }
 
         /// <summary>
-        /// The member-wise copy shares the self-reference fields with the original, so they still
-        /// point at the source object after cloning.
+        /// The self-reference fields of the member-wise copy are redirected to the copy; a null one
+        /// stays null.
         /// </summary>
         public override object Clone()
         {
             WBDIFFpgaControlParameters newClone = (base.MemberwiseClone() as WBDIFFpgaControlParameters);
+            if (this.m_WBDIFFpgaControlParams != null)
+                newClone.m_WBDIFFpgaControlParams = newClone;
+            if (this.m_WBDIFFpgaControlParams2 != null)
+                newClone.m_WBDIFFpgaControlParams2 = newClone;
+            if (this.m_WBDIFFpgaControlParams3 != null)
+                newClone.m_WBDIFFpgaControlParams3 = newClone;
             if (this.FileName != null) 
                 newClone.FileName = FileName.Clone() as string;
             if (this.ImageName != null) 
