@@ -44,6 +44,7 @@ namespace SAPhysics.Tests
 			AnalogDemodParameters clone = (AnalogDemodParameters)parameters.Clone();
 			Assert.Equal(parameters, clone);
 			Assert.NotSame(parameters.MixerSetup, clone.MixerSetup);
+			Assert.Same(clone, clone.AnalogDemodParams2);
 			clone.ScaleFactor = 2;
 			Assert.NotEqual(parameters, clone);
 

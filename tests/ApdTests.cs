@@ -64,6 +64,7 @@ namespace SAPhysics.Tests
 			Assert.True(parameters.Equals(parsed), "parsed");
 			ApdParameters clone = (ApdParameters)parameters.Clone();
 			Assert.True(parameters == clone, "clone");
+			Assert.Same(clone, clone.ApdParams7);
 			clone.HistogramSize = 7;
 			Assert.True(parameters != clone);
 

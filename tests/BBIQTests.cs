@@ -66,6 +66,7 @@ namespace SAPhysics.Tests
 			Assert.Equal(parameters, parsed);
 			BBIQParameters clone = (BBIQParameters)parameters.Clone();
 			Assert.Equal(parameters, clone);
+			Assert.Same(clone, clone.BBIQParams3);
 			clone.SampleRate[1] = 1;
 			Assert.NotEqual(parameters, clone);
 
