@@ -45,6 +45,8 @@ namespace SAPhysics.Tests
 			Assert.Equal(parameters, clone);
 			Assert.NotSame(parameters.MixerSetup, clone.MixerSetup);
 			Assert.Same(clone, clone.AnalogDemodParams2);
+			clone.MixerSetup = null;
+			Assert.False(clone.Equals(parameters));
 			clone.ScaleFactor = 2;
 			Assert.NotEqual(parameters, clone);
 
