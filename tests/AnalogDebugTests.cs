@@ -31,6 +31,8 @@ namespace SAPhysics.Tests
 			request.Process();
 			Assert.True(done.WaitOne(10000));
 			Assert.Contains("TP1", result.TestpointList);
+			request.ParsePropertyFromString("SelectedTestpoint", "TP2");
+			Assert.Equal("TP2", request.SelectedTestpoint);
 		}
 	}
 }
