@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Threading;
 using Agilent.Physics;
 using Agilent.SAPhysics.BBIQ;
@@ -72,6 +73,27 @@ namespace SAPhysics.Tests
 
 			BBIQParameters copy = ParameterTrips.ByValue(parameters);
 			Assert.Equal(parameters, copy);
+		}
+
+		[Fact]
+		public void DefaultFilterValuesRoundTripUnderADecimalComma()
+		{
+			BBIQRequest request = (BBIQRequest)m_Server.Factory.ConstructRequest("BBIQ");
+			BBIQParameters parameters = (BBIQParameters)request.PhysicsParameters.Clone();
+			CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+			Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+			try
+			{
+				ParameterTrips.ReadText(request.ToString(), request.ParsePropertyFromString);
+				ParameterTrips.ReadText(parameters.ToString(), parameters.ParsePropertyFromString);
+			}
+			finally
+			{
+				Thread.CurrentThread.CurrentCulture = culture;
+			}
+			Assert.Equal(new[] { 0.2, 0.2 }, request.ChannelFilterAlpha);
+			Assert.Equal(new[] { 0.8, 0.8 }, request.ChannelFilterBandwidth);
+			Assert.Equal(request.PhysicsParameters, parameters);
 		}
 	}
 }
