@@ -35,5 +35,25 @@ namespace SAPhysics.Tests
 			Assert.True(done.WaitOne(10000));
 			Assert.Equal(2, result.SourceSettleTime.Length);
 		}
+
+		[Fact]
+		public void EmptyListsReadBackFromTextAndClonesSeeThemselves()
+		{
+			DRATARAPlayParameters play = new DRATARAPlayParameters();
+			play.TimeStepData = new List<TimeStepData>();
+			play.AfGenerators = new List<Keysight.SAPhysics.AudioGenerator.AFGenParams>();
+			DRATARAPlayParameters read = new DRATARAPlayParameters();
+			ParameterTrips.ReadText(play.ToString(), read.ParsePropertyFromString);
+			Assert.True(play.Equals(read));
+			DRATARAPlayParameters clone = (DRATARAPlayParameters)play.Clone();
+			Assert.Same(clone, clone.DRATARAPlayParams11);
+
+			TimeStepData step = new TimeStepData();
+			TimeStepData stepRead = new TimeStepData();
+			ParameterTrips.ReadText(step.ToString(), stepRead.ParsePropertyFromString);
+			Assert.True(step.Equals(stepRead));
+			TimeStepData stepClone = (TimeStepData)step.Clone();
+			Assert.Same(stepClone, stepClone.TimeStepDataInterface);
+		}
 	}
 }
