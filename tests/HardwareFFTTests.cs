@@ -50,8 +50,12 @@ namespace SAPhysics.Tests
 			ParameterTrips.ReadText(parameters.ToString(), parsed.ParsePropertyFromString);
 			Assert.Equal(parameters.ToString(), parsed.ToString());
 
+			parameters.FrontEndSetup = Agilent.SAPhysics.PowerRanging.IFrontEndSetup.Parse("Atten&10");
 			HardwareFFTParameters clone = (HardwareFFTParameters)parameters.Clone();
 			Assert.Equal(parameters, clone);
+			Assert.Same(clone, clone.IQPairsParams25);
+			clone.FrontEndSetup.ParsePropertyFromString("Atten", "20");
+			Assert.Equal("Atten=10" + Environment.NewLine, parameters.FrontEndSetup.ToString());
 			clone.ExtAmpCorIDs[1] = "c";
 			Assert.Equal("b", parameters.ExtAmpCorIDs[1]);
 			Assert.NotEqual(parameters, clone);
