@@ -68,6 +68,21 @@ namespace SAPhysics.Tests
 			iq.CenterFrequency = 1.5e8;
 			Assert.Equal(1.5e8, ((EMCTimeDomainParameters)converter.ConvertFrom(iq)).CenterFrequency);
 			Assert.Equal(EMIDetector.QPD, parsed.DetectorMode3);
+
+			// Taps written and read under a culture whose decimal mark is the list separator.
+			System.Globalization.CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+			EMCTimeDomainRequest copy = (EMCTimeDomainRequest)m_Server.Factory.ConstructRequest("EMCTimeDomain");
+			request.ChannelFilterTaps = new double[] { 0.5, 1.5 };
+			try
+			{
+				Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+				ParameterTrips.ReadText(request.ToString(), copy.ParsePropertyFromString);
+			}
+			finally
+			{
+				Thread.CurrentThread.CurrentCulture = culture;
+			}
+			Assert.Equal(request.ChannelFilterTaps, copy.ChannelFilterTaps);
 		}
 	}
 }
