@@ -60,6 +60,12 @@ namespace SAPhysics.Tests
 			Assert.Null(older.CompleteEventArgs3);
 			Assert.Same(older, older.CompleteEventArgs1);
 			Assert.Equal(4, older.DataLength);
+
+			Agilent.SAPhysics.DataMarshalling.DataConsumedEventArgs consumed = new Agilent.SAPhysics.DataMarshalling.DataConsumedEventArgs();
+			consumed.SetLatestAcqAvailable(3);
+			consumed.SetAdcOverrange(true);
+			Assert.Equal(3, ParameterTrips.ByValue(consumed).LatestAcqAvailable);
+			Assert.True(ParameterTrips.ByValue(consumed).AdcOverrange);
 		}
 
 		[Fact]
@@ -69,6 +75,7 @@ namespace SAPhysics.Tests
 			arb.SequenceData = new List<Agilent.SAPhysics.DRATARAArbMemoryConfigure.SequenceRecord> { new Agilent.SAPhysics.DRATARAArbMemoryConfigure.SequenceRecord { ID = "a", Repetitions = 1 } };
 			Agilent.SAPhysics.DRATARAArbMemoryConfigure.DRATARAArbMemoryConfigureParameters arbClone = (Agilent.SAPhysics.DRATARAArbMemoryConfigure.DRATARAArbMemoryConfigureParameters)arb.Clone();
 			Assert.True(arb == arbClone);
+			Assert.Same(arbClone, arbClone.DRATARAArbMemoryConfigureParams2);
 			Assert.NotSame(arb.SequenceData, arbClone.SequenceData);
 			arbClone.SequenceData[0] = new Agilent.SAPhysics.DRATARAArbMemoryConfigure.SequenceRecord { ID = "a", Repetitions = 2 };
 			Assert.False(arb == arbClone);
