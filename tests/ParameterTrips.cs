@@ -1,6 +1,8 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Runtime.Serialization.Formatters.Binary;
+using System.Threading;
 
 namespace SAPhysics.Tests
 {
@@ -17,6 +19,15 @@ namespace SAPhysics.Tests
 				int split = line.IndexOf('=');
 				parse(line.Substring(0, split), line.Substring(split + 1));
 			}
+		}
+
+		// The text trip with both sides under one culture, e.g. one whose decimal separator is ','.
+		public static void ReadTextUnder(string culture, Func<string> write, Action<string, string> parse)
+		{
+			CultureInfo was = Thread.CurrentThread.CurrentCulture;
+			Thread.CurrentThread.CurrentCulture = new CultureInfo(culture);
+			try { ReadText(write(), parse); }
+			finally { Thread.CurrentThread.CurrentCulture = was; }
 		}
 
 		public static T ByValue<T>(T o)

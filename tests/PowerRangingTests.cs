@@ -54,12 +54,18 @@ namespace SAPhysics.Tests
 
 			PowerRangingParameters clone = (PowerRangingParameters)parameters.Clone();
 			Assert.Equal(parameters, clone);
+			Assert.Same(clone, clone.PowerRangingParams);
 			clone.ExternalLossData[1].ExternalAtten = 7;
 			Assert.NotEqual(parameters, clone);
 
 			PowerRangingParameters copy = ParameterTrips.ByValue(parameters);
 			Assert.Equal(parameters, copy);
 			Assert.Same(copy, copy.PowerRangingParams4);
+
+			parameters.PeakPower = new double[] { 1.5, -2 };
+			PowerRangingParameters german = new PowerRangingParameters();
+			ParameterTrips.ReadTextUnder("de-DE", parameters.ToString, german.ParsePropertyFromString);
+			Assert.Equal(new double[] { 1.5, -2 }, german.PeakPower);
 		}
 	}
 }
