@@ -100,10 +100,14 @@ namespace SAPhysics.Tests
 			Assert.Equal(parameters.ToString(), parsed.ToString());
 			Assert.Equal(FFTWindowType.Kaiser, parsed.FFTWindow);
 
+			parameters.FrontEndSetup = new Agilent.SAPhysics.PowerRanging.AttenuationFrontEndSetup();
 			RealTimeSAParameters clone = (RealTimeSAParameters)parameters.Clone();
 			Assert.Equal(parameters, clone);
+			Assert.Same(clone, clone.RealTimeSAParams1);
 			clone.ResultsUpdateRate[1] = 1;
+			clone.FrontEndSetup.ParsePropertyFromString("MechAtten", "20");
 			Assert.Equal(0.02, parameters.ResultsUpdateRate[1]);
+			Assert.Equal("", parameters.FrontEndSetup.ToString());
 			Assert.NotEqual(parameters, clone);
 
 			TypeConverter converter = TypeDescriptor.GetConverter(typeof(RealTimeSAParameters));
