@@ -49,12 +49,15 @@ namespace SAPhysics.Tests
 			request.DetectorMode2 = Agilent.Physics.DetectorMode.Peak;
 			// An empty list is written as an empty value, which reads back as null.
 			request.HWAccListSweepConfig = null;
-			// The image suppression list has no text form: a request built by the factory starts
-			// with the same list, and the text carries the rest.
+			// The image suppression list is written but not read back: a request built by the
+			// factory starts with the same list, and the text carries the rest.
 			SweptBucketsRequest parsed = (SweptBucketsRequest)m_Server.Factory.ConstructRequest("SweptBuckets");
 			ParameterTrips.ReadText(request.ToString(), parsed.ParsePropertyFromString);
 			SweptBucketsParameters parameters = request.PhysicsParameters;
 			Assert.Equal(parameters, parsed.PhysicsParameters);
+			Assert.Contains("SoftwareImageSuppressionInfo=ImageProtectedTraceType&ClearWrite|ImageProtectedTraceCount&1|", request.ToString());
+			Assert.Equal(new SweptBucketsParameters().GetHashCode(), new SweptBucketsParameters().GetHashCode());
+			Assert.Equal(new SweptBucketsParameters(), new SweptBucketsParameters());
 			SweptBucketsParameters clone = (SweptBucketsParameters)parameters.Clone();
 			Assert.Equal(parameters, clone);
 			clone.Span = 3;
