@@ -52,7 +52,9 @@ namespace SAPhysics.Tests
 			SteppedBucketsRequest parsed = (SteppedBucketsRequest)m_Server.Factory.ConstructRequest("SteppedBuckets");
 			ParameterTrips.ReadText(request.ToString(), parsed.ParsePropertyFromString);
 			Assert.Equal(request.PhysicsParameters, parsed.PhysicsParameters);
+			Assert.Contains("SoftwareImageSuppressionInfo=ImageProtectedTraceType&ClearWrite|ImageProtectedTraceCount&1|", request.ToString());
 			SteppedBucketsParameters clone = (SteppedBucketsParameters)request.PhysicsParameters.Clone();
+			Assert.Same(clone, clone.SteppedBucketsParams1);
 			Assert.Equal(request.PhysicsParameters, clone);
 			clone.Span = 5;
 			Assert.NotEqual(request.PhysicsParameters, clone);
