@@ -62,6 +62,8 @@ namespace SAPhysics.Tests
 			SweptSpectrogramRequest parsed = (SweptSpectrogramRequest)m_Server.Factory.ConstructRequest("SweptSpectrogram");
 			ParameterTrips.ReadText(request.ToString(), parsed.ParsePropertyFromString);
 			Assert.Equal(request.PhysicsParameters, parsed.PhysicsParameters);
+			parsed.FrequencyMaskTriggerSetup = null;
+			Assert.NotEqual(parsed.PhysicsParameters, request.PhysicsParameters);
 			SweptSpectrogramParameters clone = (SweptSpectrogramParameters)request.PhysicsParameters.Clone();
 			clone.ChannelFilterTaps[1] = 1;
 			Assert.Equal(0.5, request.ChannelFilterTaps[1]);
