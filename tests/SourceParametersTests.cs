@@ -87,6 +87,11 @@ namespace SAPhysics.Tests
 			serviceClone.Parameters[1] = 3;
 			Assert.Equal(2, service.Parameters[1]);
 			Assert.False(service == serviceClone);
+
+			Agilent.SAPhysics.SourceControl.SetupListSweepData list = new Agilent.SAPhysics.SourceControl.SetupListSweepData { Frequency = new double[] { 1e9 } };
+			Assert.Equal(list, new Agilent.SAPhysics.SourceControl.SetupListSweepData { Frequency = new double[] { 1e9 } });
+			Agilent.SAPhysics.SourceControl.SetupListSweepData listClone = (Agilent.SAPhysics.SourceControl.SetupListSweepData)list.Clone();
+			Assert.Same(listClone, listClone.SetupListSweepData1);
 		}
 
 		[Fact]
