@@ -1,3 +1,4 @@
+using System.Globalization;
 using System.Threading;
 using Xunit;
 
@@ -24,6 +25,25 @@ namespace SAPhysics.Tests
 			request.Process();
 			Assert.True(done.WaitOne(10000));
 			Assert.True(result.IsTestFail);
+		}
+
+		// The values' text is the same whatever the current culture, so it reads back.
+		[Fact]
+		public void ParametersReadBackUnderADecimalCommaCulture()
+		{
+			CultureInfo culture = CultureInfo.CurrentCulture;
+			CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+			try
+			{
+				Agilent.SAPhysics.DRATARASelfTest.DRATARASelfTestParameters parameters = new Agilent.SAPhysics.DRATARASelfTest.DRATARASelfTestParameters { Parameters = new double[] { 1.5, 2 } };
+				Agilent.SAPhysics.DRATARASelfTest.DRATARASelfTestParameters parsed = new Agilent.SAPhysics.DRATARASelfTest.DRATARASelfTestParameters();
+				ParameterTrips.ReadText(parameters.ToString(), parsed.ParsePropertyFromString);
+				Assert.Equal(parameters.Parameters, parsed.Parameters);
+			}
+			finally
+			{
+				CultureInfo.CurrentCulture = culture;
+			}
 		}
 	}
 }
