@@ -60,6 +60,7 @@ namespace SAPhysics.Tests
 			Assert.Equal(new SweptBucketsParameters(), new SweptBucketsParameters());
 			SweptBucketsParameters clone = (SweptBucketsParameters)parameters.Clone();
 			Assert.Equal(parameters, clone);
+			Assert.Same(clone, clone.SweptBucketsParams21);
 			clone.Span = 3;
 			Assert.NotEqual(parameters, clone);
 		}
