@@ -86,18 +86,30 @@ namespace Agilent.SAPhysics.Aif255PacketNetwork
 		{
 			add
 			{
-				// No try/finally, so an exception from the algorithm leaves m_eventLock held.
+				// Monitor.Exit runs in finally, so the lock is released even if the algorithm throws.
 				System.Threading.Monitor.Enter(m_eventLock);
+				try
+				{
 				IAif255PacketNetworkEventsAlgorithm properAlg = m_algorithm as IAif255PacketNetworkEventsAlgorithm;
 				if (properAlg != null) properAlg.AddCompleteEventHandler(value, PhysicsParameters.Guid);
-				System.Threading.Monitor.Exit(m_eventLock);
+				}
+				finally
+				{
+					System.Threading.Monitor.Exit(m_eventLock);
+				}
 			}
 			remove
 			{
 				System.Threading.Monitor.Enter(m_eventLock);
+				try
+				{
 				IAif255PacketNetworkEventsAlgorithm properAlg = m_algorithm as IAif255PacketNetworkEventsAlgorithm;
 				if (properAlg != null) properAlg.RemoveCompleteEventHandler(value, PhysicsParameters.Guid);
-				System.Threading.Monitor.Exit(m_eventLock);
+				}
+				finally
+				{
+					System.Threading.Monitor.Exit(m_eventLock);
+				}
 			}
 		}
 		#endregion

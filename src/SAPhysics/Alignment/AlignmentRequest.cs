@@ -122,14 +122,26 @@ namespace Agilent.SAPhysics.Alignment
 			add
 			{
 				Monitor.Enter(this.m_eventLock);
+				try
+				{
 				(this.m_algorithm as IAlignmentEventsAlgorithm).AddBeginEventHandler(value, this.PhysicsParameters.Guid);
-				Monitor.Exit(this.m_eventLock);
+				}
+				finally
+				{
+					Monitor.Exit(this.m_eventLock);
+				}
 			}
 			remove
 			{
 				Monitor.Enter(this.m_eventLock);
+				try
+				{
 				(this.m_algorithm as IAlignmentEventsAlgorithm).RemoveBeginEventHandler(value, this.PhysicsParameters.Guid);
-				Monitor.Exit(this.m_eventLock);
+				}
+				finally
+				{
+					Monitor.Exit(this.m_eventLock);
+				}
 			}
 		}
 		public event System.EventHandler End
@@ -137,14 +149,26 @@ namespace Agilent.SAPhysics.Alignment
 			add
 			{
 				Monitor.Enter(this.m_eventLock);
+				try
+				{
 				(this.m_algorithm as IAlignmentEventsAlgorithm).AddEndEventHandler(value, this.PhysicsParameters.Guid);
-				Monitor.Exit(this.m_eventLock);
+				}
+				finally
+				{
+					Monitor.Exit(this.m_eventLock);
+				}
 			}
 			remove
 			{
 				Monitor.Enter(this.m_eventLock);
+				try
+				{
 				(this.m_algorithm as IAlignmentEventsAlgorithm).RemoveEndEventHandler(value, this.PhysicsParameters.Guid);
-				Monitor.Exit(this.m_eventLock);
+				}
+				finally
+				{
+					Monitor.Exit(this.m_eventLock);
+				}
 			}
 		}
 		public event CompleteEventHandler Complete
@@ -152,14 +176,26 @@ namespace Agilent.SAPhysics.Alignment
 			add
 			{
 				Monitor.Enter(this.m_eventLock);
+				try
+				{
 				(this.m_algorithm as IAlignmentEventsAlgorithm).AddCompleteEventHandler(value, this.PhysicsParameters.Guid);
-				Monitor.Exit(this.m_eventLock);
+				}
+				finally
+				{
+					Monitor.Exit(this.m_eventLock);
+				}
 			}
 			remove
 			{
 				Monitor.Enter(this.m_eventLock);
+				try
+				{
 				(this.m_algorithm as IAlignmentEventsAlgorithm).RemoveCompleteEventHandler(value, this.PhysicsParameters.Guid);
-				Monitor.Exit(this.m_eventLock);
+				}
+				finally
+				{
+					Monitor.Exit(this.m_eventLock);
+				}
 			}
 		}
 

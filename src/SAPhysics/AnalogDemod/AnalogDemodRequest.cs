@@ -352,25 +352,36 @@ namespace Agilent.SAPhysics.AnalogDemod
 		{
 			add
 			{
-				// Monitor.Exit is not in a finally block, so an exception from the algorithm call
-				// leaves the lock held.
+				// Monitor.Exit runs in finally, so the lock is released even if the algorithm throws.
 				System.Threading.Monitor.Enter(m_eventLock);
+				try
+				{
 				Agilent.SAPhysics.AnalogDemod.IAnalogDemodEventsAlgorithm c = (m_algorithm as Agilent.SAPhysics.AnalogDemod.IAnalogDemodEventsAlgorithm);
 				if (((c) != (null)))
 				{
 					c.AddCompleteEventHandler(value, PhysicsParameters.Guid);
 				}
-				System.Threading.Monitor.Exit(m_eventLock);
+				}
+				finally
+				{
+					System.Threading.Monitor.Exit(m_eventLock);
+				}
 			}
 			remove
 			{
 				System.Threading.Monitor.Enter(m_eventLock);
+				try
+				{
 				Agilent.SAPhysics.AnalogDemod.IAnalogDemodEventsAlgorithm c = (m_algorithm as Agilent.SAPhysics.AnalogDemod.IAnalogDemodEventsAlgorithm);
 				if (((c) != (null)))
 				{
 					c.RemoveCompleteEventHandler(value, PhysicsParameters.Guid);
 				}
-				System.Threading.Monitor.Exit(m_eventLock);
+				}
+				finally
+				{
+					System.Threading.Monitor.Exit(m_eventLock);
+				}
 			}
 		}
 	} 

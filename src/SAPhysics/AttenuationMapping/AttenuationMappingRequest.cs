@@ -159,19 +159,31 @@ namespace Agilent.SAPhysics.AttenuationMapping
         {
             add
             {
-                // If the algorithm call throws, the lock stays held. If the algorithm lacks the
-                // events interface, the handler is dropped without error.
+                // The lock is released in finally, even if the algorithm throws. If the algorithm
+                // lacks the events interface, the handler is dropped without error.
                 Monitor.Enter(m_eventLock);
+                try
+                {
                  if (m_algorithm as IAttenuationMappingEventsAlgorithm != null)
                     (m_algorithm as IAttenuationMappingEventsAlgorithm).AddCompleteEventHandler(value, PhysicsParameters.Guid);
-                Monitor.Exit(m_eventLock);
+                }
+                finally
+                {
+                    Monitor.Exit(m_eventLock);
+                }
             }
             remove
             {
                 Monitor.Enter(m_eventLock);
+                try
+                {
                 if (m_algorithm as IAttenuationMappingEventsAlgorithm != null)
                     (m_algorithm as IAttenuationMappingEventsAlgorithm).RemoveCompleteEventHandler(value, PhysicsParameters.Guid);
-                Monitor.Exit(m_eventLock);
+                }
+                finally
+                {
+                    Monitor.Exit(m_eventLock);
+                }
             }
         }
 

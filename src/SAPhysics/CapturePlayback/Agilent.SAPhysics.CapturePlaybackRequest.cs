@@ -122,6 +122,8 @@ namespace Agilent.SAPhysics.CapturePlayback
               // even if the algorithm has ICapturePlaybackEventsAlgorithm2, because that interface
               // is only tried inside this check.
               System.Threading.Monitor.Enter(m_eventLock);
+              try
+              {
               ICapturePlaybackEventsAlgorithm eventInterface = m_algorithm as ICapturePlaybackEventsAlgorithm;
               if (eventInterface != null)
               {
@@ -135,11 +137,17 @@ namespace Agilent.SAPhysics.CapturePlayback
                       eventInterface.AddCompleteEventHandler(value, PhysicsParameters.Guid);
                   }
               }
-              System.Threading.Monitor.Exit(m_eventLock);
+              }
+              finally
+              {
+                  System.Threading.Monitor.Exit(m_eventLock);
+              }
           }
           remove
           {
               System.Threading.Monitor.Enter(m_eventLock);
+              try
+              {
               // Remove always uses the Guid-based call of ICapturePlaybackEventsAlgorithm, even
               // when add went through the event client.
               ICapturePlaybackEventsAlgorithm eventInterface = m_algorithm as ICapturePlaybackEventsAlgorithm;
@@ -147,7 +155,11 @@ namespace Agilent.SAPhysics.CapturePlayback
               {
                   eventInterface.RemoveCompleteEventHandler(value, PhysicsParameters.Guid);
               }
-              System.Threading.Monitor.Exit(m_eventLock);
+              }
+              finally
+              {
+                  System.Threading.Monitor.Exit(m_eventLock);
+              }
           }
       }
 

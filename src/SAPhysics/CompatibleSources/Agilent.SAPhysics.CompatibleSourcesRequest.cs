@@ -64,22 +64,34 @@ namespace Agilent.SAPhysics.CompatibleSources
               // The lock orders concurrent add and remove calls. If the algorithm does not
               // implement ICompatibleSourcesEventsAlgorithm, the handler is dropped without error.
               System.Threading.Monitor.Enter(m_eventLock);
+              try
+              {
               ICompatibleSourcesEventsAlgorithm eventInterface = m_algorithm as ICompatibleSourcesEventsAlgorithm;
               if (eventInterface != null)
               {
                   eventInterface.AddCompleteEventHandler(value, PhysicsParameters.Guid);
               }
-              System.Threading.Monitor.Exit(m_eventLock);
+              }
+              finally
+              {
+                  System.Threading.Monitor.Exit(m_eventLock);
+              }
           }
           remove
           {
               System.Threading.Monitor.Enter(m_eventLock);
+              try
+              {
               ICompatibleSourcesEventsAlgorithm eventInterface = m_algorithm as ICompatibleSourcesEventsAlgorithm;
               if (eventInterface != null)
               {
                   eventInterface.RemoveCompleteEventHandler(value, PhysicsParameters.Guid);
               }
-              System.Threading.Monitor.Exit(m_eventLock);
+              }
+              finally
+              {
+                  System.Threading.Monitor.Exit(m_eventLock);
+              }
           }
       }
 

@@ -425,19 +425,31 @@ namespace Agilent.SAPhysics.DANLBuckets
             add
             {
                 System.Threading.Monitor.Enter(m_eventLock);
+                try
+                {
                 IDANLBucketsEventsAlgorithm ee = m_algorithm as IDANLBucketsEventsAlgorithm;
                 // If the algorithm does not implement the events interface, the subscription is
                 // silently dropped and Complete never fires.
                 if (ee != null) ee.AddCompleteEventHandler(value,PhysicsParameters.Guid);
-                System.Threading.Monitor.Exit(m_eventLock);
+                }
+                finally
+                {
+                    System.Threading.Monitor.Exit(m_eventLock);
+                }
 
             }
             remove
             {
                 System.Threading.Monitor.Enter(m_eventLock);
+                try
+                {
                 IDANLBucketsEventsAlgorithm ee = m_algorithm as IDANLBucketsEventsAlgorithm;
                 if (ee != null) ee.RemoveCompleteEventHandler(value,PhysicsParameters.Guid);
-                System.Threading.Monitor.Exit(m_eventLock);
+                }
+                finally
+                {
+                    System.Threading.Monitor.Exit(m_eventLock);
+                }
 
             }
 

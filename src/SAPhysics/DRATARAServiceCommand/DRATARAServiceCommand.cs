@@ -451,15 +451,27 @@ namespace Agilent.SAPhysics.DRATARAServiceCommand
 			add
 			{
 				System.Threading.Monitor.Enter(m_eventLock);
+				try
+				{
 				((ICRFSServiceCommandEventsAlgorithm) m_algorithm).AddCompleteEventHandler(value,PhysicsParameters.Guid);
-				System.Threading.Monitor.Exit(m_eventLock);
+				}
+				finally
+				{
+					System.Threading.Monitor.Exit(m_eventLock);
+				}
 
 			}
 			remove
 			{
 				System.Threading.Monitor.Enter(m_eventLock);
+				try
+				{
 				((ICRFSServiceCommandEventsAlgorithm) m_algorithm).RemoveCompleteEventHandler(value,PhysicsParameters.Guid);
-				System.Threading.Monitor.Exit(m_eventLock);
+				}
+				finally
+				{
+					System.Threading.Monitor.Exit(m_eventLock);
+				}
 
 			}
 

@@ -27,25 +27,36 @@ namespace Agilent.SAPhysics.DebugInformation
 		{
 			add
 			{
-				// If AddCompleteEventHandler throws, the lock is not released, because Exit is not
-				// in a finally block.
+				// Monitor.Exit runs in finally, so the lock is released even if the algorithm throws.
 				System.Threading.Monitor.Enter(this.m_eventLock);
+				try
+				{
 				IDebugInformationEventsAlgorithm idebugInformationEventsAlgorithm = this.m_algorithm as IDebugInformationEventsAlgorithm;
 				if (idebugInformationEventsAlgorithm != null)
 				{
 					idebugInformationEventsAlgorithm.AddCompleteEventHandler(value, this.PhysicsParameters.Guid);
 				}
-				System.Threading.Monitor.Exit(this.m_eventLock);
+				}
+				finally
+				{
+					System.Threading.Monitor.Exit(this.m_eventLock);
+				}
 			}
 			remove
 			{
 				System.Threading.Monitor.Enter(this.m_eventLock);
+				try
+				{
 				IDebugInformationEventsAlgorithm idebugInformationEventsAlgorithm = this.m_algorithm as IDebugInformationEventsAlgorithm;
 				if (idebugInformationEventsAlgorithm != null)
 				{
 					idebugInformationEventsAlgorithm.RemoveCompleteEventHandler(value, this.PhysicsParameters.Guid);
 				}
-				System.Threading.Monitor.Exit(this.m_eventLock);
+				}
+				finally
+				{
+					System.Threading.Monitor.Exit(this.m_eventLock);
+				}
 			}
 		}
 		public override string ToString()

@@ -159,17 +159,29 @@ namespace Agilent.SAPhysics.DirectSourceControl
                 // parameters' Guid, so the algorithm can deliver only the events that belong to
                 // this request.
                 System.Threading.Monitor.Enter(m_eventLock);
+                try
+                {
                 // This request must be able to determine the data from this event is about itself.
                 // The Guid in the Parameters is used by the Algorithm to compare "this object" and
                 // by the Request to compare "within the event".
                 ((IDirectSourceControlEventsAlgorithm)m_algorithm).AddCompleteEventHandler(value, PhysicsParameters.Guid);
-                System.Threading.Monitor.Exit(m_eventLock);
+                }
+                finally
+                {
+                    System.Threading.Monitor.Exit(m_eventLock);
+                }
             }
             remove
             {
                 System.Threading.Monitor.Enter(m_eventLock);
+                try
+                {
                 ((IDirectSourceControlEventsAlgorithm)m_algorithm).RemoveCompleteEventHandler(value, PhysicsParameters.Guid);
-                System.Threading.Monitor.Exit(m_eventLock);
+                }
+                finally
+                {
+                    System.Threading.Monitor.Exit(m_eventLock);
+                }
             }
         }
 

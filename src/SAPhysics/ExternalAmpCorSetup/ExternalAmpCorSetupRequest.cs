@@ -96,25 +96,36 @@ namespace Agilent.SAPhysics.ExternalAmpCorSetup
 		{
 			add
 			{
-				// Enter and Exit are not in a try/finally, so an exception from the algorithm
-				// leaves the lock held.
+				// Monitor.Exit runs in finally, so the lock is released even if the algorithm throws.
 				System.Threading.Monitor.Enter(this.m_eventLock);
+				try
+				{
 				
 				IExternalAmpCorSetupEventsAlgorithm eventsAlgorithm = this.m_algorithm as IExternalAmpCorSetupEventsAlgorithm;
 				if (eventsAlgorithm != null)
 					eventsAlgorithm.AddCompleteEventHandler(value, this.PhysicsParameters.Guid);
 				
-				System.Threading.Monitor.Exit(this.m_eventLock);
+				}
+				finally
+				{
+					System.Threading.Monitor.Exit(this.m_eventLock);
+				}
 			}
 			remove
 			{
 				System.Threading.Monitor.Enter(this.m_eventLock);
+				try
+				{
 				
 				IExternalAmpCorSetupEventsAlgorithm eventsAlgorithm = this.m_algorithm as IExternalAmpCorSetupEventsAlgorithm;
 				if (eventsAlgorithm != null)
 					eventsAlgorithm.RemoveCompleteEventHandler(value, this.PhysicsParameters.Guid);
 				
-				System.Threading.Monitor.Exit(this.m_eventLock);
+				}
+				finally
+				{
+					System.Threading.Monitor.Exit(this.m_eventLock);
+				}
 			}
 		}
 

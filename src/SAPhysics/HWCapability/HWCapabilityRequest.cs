@@ -50,27 +50,38 @@ namespace Agilent.SAPhysics.HWCapability
 		{
 				add
 				{	
-					// Enter and Exit are not in a try/finally, so an exception from the algorithm
-					// leaves the lock held.
+					// Monitor.Exit runs in finally, so the lock is released even if the algorithm throws.
 					System.Threading.Monitor.Enter(m_eventLock);
+					try
+					{
 					// When the algorithm lacks the events interface, the handler is silently
 					// dropped.
 					IHWCapabilityEventsAlgorithm algorithm = m_algorithm as IHWCapabilityEventsAlgorithm;
 					//always register the client.
 					if(algorithm != null)
 						algorithm.AddCompleteEventHandler(value, PhysicsParameters.Guid);	
-					System.Threading.Monitor.Exit(m_eventLock);
+					}
+					finally
+					{
+						System.Threading.Monitor.Exit(m_eventLock);
+					}
 				}
 					
 				remove
 				{
 					System.Threading.Monitor.Enter(m_eventLock);
+					try
+					{
 					IHWCapabilityEventsAlgorithm  algorithm = m_algorithm as IHWCapabilityEventsAlgorithm;
 					// A handler never added is passed through as is; what happens then is up to
 					// the algorithm.
 					if(algorithm != null)
 						algorithm.RemoveCompleteEventHandler(value, PhysicsParameters.Guid);	
-					System.Threading.Monitor.Exit(m_eventLock);
+					}
+					finally
+					{
+						System.Threading.Monitor.Exit(m_eventLock);
+					}
 				}
 			}
         #endregion

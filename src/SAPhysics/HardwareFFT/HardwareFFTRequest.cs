@@ -1336,24 +1336,36 @@ namespace Agilent.SAPhysics.HardwareFFT
             add
             {
                 System.Threading.Monitor.Enter(m_eventLock);
+                try
+                {
                 IHardwareFFTEventsAlgorithm algo = m_algorithm as IHardwareFFTEventsAlgorithm;
                 if( algo != null )
                 {
                     algo.AddWaitForTriggerEventHandler(value, PhysicsParameters.Guid);
                 }
-                System.Threading.Monitor.Exit(m_eventLock);
+                }
+                finally
+                {
+                    System.Threading.Monitor.Exit(m_eventLock);
+                }
             }
             // Removal goes through the same Guid, so it only takes effect for the same delegate
             // that was added for this request.
             remove
             {
                 System.Threading.Monitor.Enter(m_eventLock);
+                try
+                {
                 IHardwareFFTEventsAlgorithm algo = m_algorithm as IHardwareFFTEventsAlgorithm;
                 if (algo != null)
                 {
                     algo.RemoveWaitForTriggerEventHandler(value, PhysicsParameters.Guid);
                 }
-                System.Threading.Monitor.Exit(m_eventLock);
+                }
+                finally
+                {
+                    System.Threading.Monitor.Exit(m_eventLock);
+                }
             }
         }
 
@@ -1367,22 +1379,34 @@ namespace Agilent.SAPhysics.HardwareFFT
             add
             {
                 System.Threading.Monitor.Enter(m_eventLock);
+                try
+                {
                 IHardwareFFTEventsAlgorithm algo = m_algorithm as IHardwareFFTEventsAlgorithm;
                 if (algo != null)
                 {
                     algo.AddTriggeredEventHandler(value, PhysicsParameters.Guid);
                 }
-                System.Threading.Monitor.Exit(m_eventLock);
+                }
+                finally
+                {
+                    System.Threading.Monitor.Exit(m_eventLock);
+                }
             }
             remove
             {
                 System.Threading.Monitor.Enter(m_eventLock);
+                try
+                {
                 IHardwareFFTEventsAlgorithm algo = m_algorithm as IHardwareFFTEventsAlgorithm;
                 if (algo != null)
                 {
                     algo.RemoveTriggeredEventHandler(value, PhysicsParameters.Guid);
                 }
-                System.Threading.Monitor.Exit(m_eventLock);
+                }
+                finally
+                {
+                    System.Threading.Monitor.Exit(m_eventLock);
+                }
             }
         }
 
@@ -1395,22 +1419,34 @@ namespace Agilent.SAPhysics.HardwareFFT
             add
             {
                 System.Threading.Monitor.Enter(m_eventLock);
+                try
+                {
                 IHardwareFFTEventsAlgorithm algo = m_algorithm as IHardwareFFTEventsAlgorithm;
                 if (algo != null)
                 {
                     algo.AddCompleteEventHandler(value, PhysicsParameters.Guid);
                 }
-                System.Threading.Monitor.Exit(m_eventLock);
+                }
+                finally
+                {
+                    System.Threading.Monitor.Exit(m_eventLock);
+                }
             }
             remove
             {
                 System.Threading.Monitor.Enter(m_eventLock);
+                try
+                {
                 IHardwareFFTEventsAlgorithm algo = m_algorithm as IHardwareFFTEventsAlgorithm;
                 if (algo != null)
                 {
                     algo.RemoveCompleteEventHandler(value, PhysicsParameters.Guid);
                 }
-                System.Threading.Monitor.Exit(m_eventLock);
+                }
+                finally
+                {
+                    System.Threading.Monitor.Exit(m_eventLock);
+                }
             }
         }
         #endregion Interface IHardwareFFTEvents

@@ -1234,6 +1234,8 @@ namespace Agilent.SAPhysics.IQPairs
                 // m_eventLock serializes add and remove across all four events, so calls from
                 // different threads reach the algorithm one at a time.
                 System.Threading.Monitor.Enter(m_eventLock);
+                try
+                {
 
                 // An as cast yields null for algorithms without the contract, which is what the
                 // null check below relies on.
@@ -1243,11 +1245,17 @@ namespace Agilent.SAPhysics.IQPairs
                     iEventAlgorithmContract.AddWaitForTriggerEventHandler(value, this.PhysicsParameters.Guid);
                 }
 
-                System.Threading.Monitor.Exit(m_eventLock);
+                }
+                finally
+                {
+                    System.Threading.Monitor.Exit(m_eventLock);
+                }
             }
             remove
             {
                 System.Threading.Monitor.Enter(m_eventLock);
+                try
+                {
 
                 IIQPairsEventsAlgorithm iEventAlgorithmContract = m_algorithm as IIQPairsEventsAlgorithm;
                 if (iEventAlgorithmContract != null)
@@ -1255,7 +1263,11 @@ namespace Agilent.SAPhysics.IQPairs
                     iEventAlgorithmContract.RemoveWaitForTriggerEventHandler(value, this.PhysicsParameters.Guid);
                 }
 
-                System.Threading.Monitor.Exit(m_eventLock);
+                }
+                finally
+                {
+                    System.Threading.Monitor.Exit(m_eventLock);
+                }
             }
         }
 
@@ -1268,6 +1280,8 @@ namespace Agilent.SAPhysics.IQPairs
             add
             {
                 System.Threading.Monitor.Enter(m_eventLock);
+                try
+                {
 
                 IIQPairsEventsAlgorithm iEventAlgorithmContract = m_algorithm as IIQPairsEventsAlgorithm;
                 if (iEventAlgorithmContract != null)
@@ -1275,11 +1289,17 @@ namespace Agilent.SAPhysics.IQPairs
                     iEventAlgorithmContract.AddTriggeredEventHandler(value, this.PhysicsParameters.Guid);
                 }
 
-                System.Threading.Monitor.Exit(m_eventLock);
+                }
+                finally
+                {
+                    System.Threading.Monitor.Exit(m_eventLock);
+                }
             }
             remove
             {
                 System.Threading.Monitor.Enter(m_eventLock);
+                try
+                {
 
                 IIQPairsEventsAlgorithm iEventAlgorithmContract = m_algorithm as IIQPairsEventsAlgorithm;
                 if (iEventAlgorithmContract != null)
@@ -1287,7 +1307,11 @@ namespace Agilent.SAPhysics.IQPairs
                     iEventAlgorithmContract.RemoveTriggeredEventHandler(value, this.PhysicsParameters.Guid);
                 }
 
-                System.Threading.Monitor.Exit(m_eventLock);
+                }
+                finally
+                {
+                    System.Threading.Monitor.Exit(m_eventLock);
+                }
             }
         }
 
@@ -1300,6 +1324,8 @@ namespace Agilent.SAPhysics.IQPairs
 			add
 			{
 				System.Threading.Monitor.Enter( m_eventLock );
+				try
+				{
 
 				// Let algorithm object handle adding of event handler.
 				IIQPairsEventsAlgorithm iEventAlgorithmContract = m_algorithm as IIQPairsEventsAlgorithm;
@@ -1308,11 +1334,17 @@ namespace Agilent.SAPhysics.IQPairs
 					iEventAlgorithmContract.AddCompleteEventHandler(value, PhysicsParameters.Guid);
 				}
 
-				System.Threading.Monitor.Exit( m_eventLock );
+				}
+				finally
+				{
+					System.Threading.Monitor.Exit( m_eventLock );
+				}
 			}
 			remove
 			{
 				System.Threading.Monitor.Enter( m_eventLock );
+				try
+				{
 
 				// Let algorithm object handle removing of event handler.
 				IIQPairsEventsAlgorithm iEventAlgorithmContract = m_algorithm as IIQPairsEventsAlgorithm;
@@ -1321,7 +1353,11 @@ namespace Agilent.SAPhysics.IQPairs
 					iEventAlgorithmContract.RemoveCompleteEventHandler(value, PhysicsParameters.Guid);
 				}
 
-				System.Threading.Monitor.Exit( m_eventLock );
+				}
+				finally
+				{
+					System.Threading.Monitor.Exit( m_eventLock );
+				}
 			}
 		}
 
@@ -1334,6 +1370,8 @@ namespace Agilent.SAPhysics.IQPairs
             add
             {
                 System.Threading.Monitor.Enter(m_eventLock);
+                try
+                {
 
                 // Let algorithm object handle adding of event handler.
                 IIQPairsEventsAlgorithm2 iEventAlgorithmContract = m_algorithm as IIQPairsEventsAlgorithm2;
@@ -1342,11 +1380,17 @@ namespace Agilent.SAPhysics.IQPairs
                     iEventAlgorithmContract.AddWaitingToArmTriggerEventHandler(value, PhysicsParameters.Guid);
                 }
 
-                System.Threading.Monitor.Exit(m_eventLock);
+                }
+                finally
+                {
+                    System.Threading.Monitor.Exit(m_eventLock);
+                }
             }
             remove
             {
                 System.Threading.Monitor.Enter(m_eventLock);
+                try
+                {
 
                 // Let algorithm object handle removing of event handler.
                 IIQPairsEventsAlgorithm2 iEventAlgorithmContract = m_algorithm as IIQPairsEventsAlgorithm2;
@@ -1355,7 +1399,11 @@ namespace Agilent.SAPhysics.IQPairs
                     iEventAlgorithmContract.RemoveWaitingToArmTriggerEventHandler(value, PhysicsParameters.Guid);
                 }
 
-                System.Threading.Monitor.Exit(m_eventLock);
+                }
+                finally
+                {
+                    System.Threading.Monitor.Exit(m_eventLock);
+                }
             }
         }
 

@@ -86,14 +86,26 @@ namespace Agilent.SAPhysics.LatchAccess
 			add
 			{
 				System.Threading.Monitor.Enter(m_eventLock);
+				try
+				{
 				((ILatchAccessEventsAlgorithm)((object)m_algorithm)).AddCompleteEventHandler(value, PhysicsParameters.Guid);
-				System.Threading.Monitor.Exit(m_eventLock);
+				}
+				finally
+				{
+					System.Threading.Monitor.Exit(m_eventLock);
+				}
 			}
 			remove
 			{
 				System.Threading.Monitor.Enter(m_eventLock);
+				try
+				{
 				((ILatchAccessEventsAlgorithm)((object)m_algorithm)).RemoveCompleteEventHandler(value, PhysicsParameters.Guid);
-				System.Threading.Monitor.Exit(m_eventLock);
+				}
+				finally
+				{
+					System.Threading.Monitor.Exit(m_eventLock);
+				}
 			}
 		}
 		#endregion

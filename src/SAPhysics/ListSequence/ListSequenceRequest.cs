@@ -295,6 +295,8 @@ namespace Agilent.SAPhysics.ListSequence
 			add
 			{
 				System.Threading.Monitor.Enter(m_eventLock);
+				try
+				{
 				
 				// If the algorithm does not implement IListSequenceEventsAlgorithm, the
 				// subscription is silently dropped.
@@ -303,12 +305,18 @@ namespace Agilent.SAPhysics.ListSequence
 				{
 					IListSequenceEvents.AddWaitForTriggerEventHandler(value, this.PhysicsParameters.Guid);
 				}
-				System.Threading.Monitor.Exit(m_eventLock);
+				}
+				finally
+				{
+					System.Threading.Monitor.Exit(m_eventLock);
+				}
 			}
 			
 			remove
 			{
 				System.Threading.Monitor.Enter(m_eventLock);
+				try
+				{
 				// Removal must pass the same Guid used when adding, or the algorithm cannot match
 				// the handler.
 				IListSequenceEventsAlgorithm IListSequenceEvents = m_algorithm as IListSequenceEventsAlgorithm;
@@ -316,7 +324,11 @@ namespace Agilent.SAPhysics.ListSequence
 				{
 					IListSequenceEvents.RemoveWaitForTriggerEventHandler(value, this.PhysicsParameters.Guid);
 				}
-				System.Threading.Monitor.Exit(m_eventLock);
+				}
+				finally
+				{
+					System.Threading.Monitor.Exit(m_eventLock);
+				}
 			}
 		}
 
@@ -329,24 +341,36 @@ namespace Agilent.SAPhysics.ListSequence
 			add
 			{
 				System.Threading.Monitor.Enter(m_eventLock);
+				try
+				{
 				
 				IListSequenceEventsAlgorithm IListSequenceEvents = m_algorithm as IListSequenceEventsAlgorithm;
 				if (IListSequenceEvents != null)
 				{
 					IListSequenceEvents.AddTriggeredEventHandler(value, this.PhysicsParameters.Guid);
 				}
-				System.Threading.Monitor.Exit(m_eventLock);
+				}
+				finally
+				{
+					System.Threading.Monitor.Exit(m_eventLock);
+				}
 			}
 			
 			remove
 			{
 				System.Threading.Monitor.Enter(m_eventLock);
+				try
+				{
 				IListSequenceEventsAlgorithm IListSequenceEvents = m_algorithm as IListSequenceEventsAlgorithm;
 				if (IListSequenceEvents != null)
 				{
 					IListSequenceEvents.RemoveTriggeredEventHandler(value, this.PhysicsParameters.Guid);
 				}
-				System.Threading.Monitor.Exit(m_eventLock);
+				}
+				finally
+				{
+					System.Threading.Monitor.Exit(m_eventLock);
+				}
 			}
 		}
 
@@ -359,24 +383,36 @@ namespace Agilent.SAPhysics.ListSequence
 			add
 			{
 				System.Threading.Monitor.Enter(m_eventLock);
+				try
+				{
 				
 				IListSequenceEventsAlgorithm IListSequenceEvents = m_algorithm as IListSequenceEventsAlgorithm;
 				if (IListSequenceEvents != null)
 				{
 					IListSequenceEvents.AddCompleteEventHandler(value, this.PhysicsParameters.Guid);
 				}
-				System.Threading.Monitor.Exit(m_eventLock);
+				}
+				finally
+				{
+					System.Threading.Monitor.Exit(m_eventLock);
+				}
 			}
 			
 			remove
 			{
 				System.Threading.Monitor.Enter(m_eventLock);
+				try
+				{
 				IListSequenceEventsAlgorithm IListSequenceEvents = m_algorithm as IListSequenceEventsAlgorithm;
 				if (IListSequenceEvents != null)
 				{
 					IListSequenceEvents.RemoveCompleteEventHandler(value, this.PhysicsParameters.Guid);
 				}
-				System.Threading.Monitor.Exit(m_eventLock);
+				}
+				finally
+				{
+					System.Threading.Monitor.Exit(m_eventLock);
+				}
 			}
 		}
 
@@ -389,24 +425,36 @@ namespace Agilent.SAPhysics.ListSequence
 			add
 			{
 				System.Threading.Monitor.Enter(m_eventLock);
+				try
+				{
 				
 				IListSequenceEventsAlgorithm2 IListSequenceEvents = m_algorithm as IListSequenceEventsAlgorithm2;
 				if (IListSequenceEvents != null)
 				{
 					IListSequenceEvents.AddSequencePreparedEventHandler(value, this.PhysicsParameters.Guid);
 				}
-				System.Threading.Monitor.Exit(m_eventLock);
+				}
+				finally
+				{
+					System.Threading.Monitor.Exit(m_eventLock);
+				}
 			}
 			
 			remove
 			{
 				System.Threading.Monitor.Enter(m_eventLock);
+				try
+				{
 				IListSequenceEventsAlgorithm2 IListSequenceEvents = m_algorithm as IListSequenceEventsAlgorithm2;
 				if (IListSequenceEvents != null)
 				{
 					IListSequenceEvents.RemoveSequencePreparedEventHandler(value, this.PhysicsParameters.Guid);
 				}
-				System.Threading.Monitor.Exit(m_eventLock);
+				}
+				finally
+				{
+					System.Threading.Monitor.Exit(m_eventLock);
+				}
 			}
 		}
 
@@ -419,24 +467,36 @@ namespace Agilent.SAPhysics.ListSequence
 			add
 			{
 				System.Threading.Monitor.Enter(m_eventLock);
+				try
+				{
 				
 				IListSequenceEventsAlgorithm3 IListSequenceEvents = m_algorithm as IListSequenceEventsAlgorithm3;
 				if (IListSequenceEvents != null)
 				{
 					IListSequenceEvents.AddAcquisitionCompleteEventHandler(value, this.PhysicsParameters.Guid);
 				}
-				System.Threading.Monitor.Exit(m_eventLock);
+				}
+				finally
+				{
+					System.Threading.Monitor.Exit(m_eventLock);
+				}
 			}
 			
 			remove
 			{
 				System.Threading.Monitor.Enter(m_eventLock);
+				try
+				{
 				IListSequenceEventsAlgorithm3 IListSequenceEvents = m_algorithm as IListSequenceEventsAlgorithm3;
 				if (IListSequenceEvents != null)
 				{
 					IListSequenceEvents.RemoveAcquisitionCompleteEventHandler(value, this.PhysicsParameters.Guid);
 				}
-				System.Threading.Monitor.Exit(m_eventLock);
+				}
+				finally
+				{
+					System.Threading.Monitor.Exit(m_eventLock);
+				}
 			}
 		}
 

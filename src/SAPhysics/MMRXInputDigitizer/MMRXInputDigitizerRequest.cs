@@ -231,23 +231,34 @@ namespace Agilent.SAPhysics.MMRXInputDigitizer
         {
             add
             {
-                // The lock is released only if the call does not throw; an exception from the
-                // algorithm leaves the lock held and blocks all later subscriptions.
+                // Monitor.Exit runs in finally, so the lock is released even if the algorithm throws.
                 Monitor.Enter(m_eventLock);
+                try
+                {
                  // If the algorithm does not implement the events interface, the handler is
                  // silently dropped and never raised.
                  if (m_algorithm as IMMRXInputDigitizerEventsAlgorithm != null)
                  (m_algorithm as IMMRXInputDigitizerEventsAlgorithm).AddWaitForTriggerEventHandler(value, PhysicsParameters.Guid);
-                Monitor.Exit(m_eventLock);
+                }
+                finally
+                {
+                    Monitor.Exit(m_eventLock);
+                }
             }
             remove
             {
                 // Removal must pass the same delegate and Guid used when adding, or the algorithm
                 // keeps the handler.
                 Monitor.Enter(m_eventLock);
+                try
+                {
                 if (m_algorithm as IMMRXInputDigitizerEventsAlgorithm != null)
                     (m_algorithm as IMMRXInputDigitizerEventsAlgorithm).RemoveWaitForTriggerEventHandler(value, PhysicsParameters.Guid);
-                Monitor.Exit(m_eventLock);
+                }
+                finally
+                {
+                    Monitor.Exit(m_eventLock);
+                }
             }
         }
 		/// <summary>
@@ -277,16 +288,28 @@ namespace Agilent.SAPhysics.MMRXInputDigitizer
             {
                 // Same locking and silent drop rules as WaitForTrigger.
                 Monitor.Enter(m_eventLock);
+                try
+                {
                 if (m_algorithm as IMMRXInputDigitizerEventsAlgorithm != null)
                     (m_algorithm as IMMRXInputDigitizerEventsAlgorithm).AddTriggeredEventHandler(value, PhysicsParameters.Guid);
-                Monitor.Exit(m_eventLock);
+                }
+                finally
+                {
+                    Monitor.Exit(m_eventLock);
+                }
             }
             remove
             {
                 Monitor.Enter(m_eventLock);
+                try
+                {
                 if (m_algorithm as IMMRXInputDigitizerEventsAlgorithm != null)
                     (m_algorithm as IMMRXInputDigitizerEventsAlgorithm).RemoveTriggeredEventHandler(value, PhysicsParameters.Guid);
-                Monitor.Exit(m_eventLock);
+                }
+                finally
+                {
+                    Monitor.Exit(m_eventLock);
+                }
             }
         }
 
@@ -323,16 +346,28 @@ namespace Agilent.SAPhysics.MMRXInputDigitizer
                 // Handlers left attached keep the request reachable from the algorithm, so callers
                 // must remove them.
                 Monitor.Enter(m_eventLock);
+                try
+                {
                  if (m_algorithm as IMMRXInputDigitizerEventsAlgorithm != null)
                     (m_algorithm as IMMRXInputDigitizerEventsAlgorithm).AddCompleteEventHandler(value, PhysicsParameters.Guid);
-                Monitor.Exit(m_eventLock);
+                }
+                finally
+                {
+                    Monitor.Exit(m_eventLock);
+                }
             }
             remove
             {
                 Monitor.Enter(m_eventLock);
+                try
+                {
                  if (m_algorithm as IMMRXInputDigitizerEventsAlgorithm != null)
                     (m_algorithm as IMMRXInputDigitizerEventsAlgorithm).RemoveCompleteEventHandler(value, PhysicsParameters.Guid);
-                Monitor.Exit(m_eventLock);
+                }
+                finally
+                {
+                    Monitor.Exit(m_eventLock);
+                }
             }
         }
 

@@ -298,24 +298,36 @@ namespace Agilent.SAPhysics.PhysicsHardwareStatistics
           add
           {
             System.Threading.Monitor.Enter(m_eventLock);
+            try
+            {
             IPhysicsHardwareStatisticsEventsAlgorithm evtAlg =
                 (m_algorithm as IPhysicsHardwareStatisticsEventsAlgorithm);
             if (evtAlg != null)
             {
               evtAlg.AddCompleteEventHandler(value, PhysicsParameters.Guid);
             }
-            System.Threading.Monitor.Exit(m_eventLock);
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(m_eventLock);
+            }
           }
           remove
           {
             System.Threading.Monitor.Enter(m_eventLock);
+            try
+            {
             IPhysicsHardwareStatisticsEventsAlgorithm evtAlg =
                 (m_algorithm as IPhysicsHardwareStatisticsEventsAlgorithm);
             if (evtAlg != null)
             {
               evtAlg.RemoveCompleteEventHandler(value, PhysicsParameters.Guid);
             }
-            System.Threading.Monitor.Exit(m_eventLock);
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(m_eventLock);
+            }
           }
         }
 

@@ -65,6 +65,8 @@ namespace Agilent.SAPhysics.PhysicsStatus
 			add
 			{
 				System.Threading.Monitor.Enter(m_eventLock);
+				try
+				{
 				IPhysicsStatusEventsAlgorithm eventsAlgorithm = m_algorithm as IPhysicsStatusEventsAlgorithm;
 				if (eventsAlgorithm != null)
 				{
@@ -72,17 +74,27 @@ namespace Agilent.SAPhysics.PhysicsStatus
 					// same Guid, so unsubscribe through the same request.
 					eventsAlgorithm.AddCompleteEventHandler(value, PhysicsParameters.Guid);
 				}
-				System.Threading.Monitor.Exit(m_eventLock);
+				}
+				finally
+				{
+					System.Threading.Monitor.Exit(m_eventLock);
+				}
 			}
 			remove
 			{
 				System.Threading.Monitor.Enter(m_eventLock);
+				try
+				{
 				IPhysicsStatusEventsAlgorithm eventsAlgorithm = m_algorithm as IPhysicsStatusEventsAlgorithm;
 				if (eventsAlgorithm != null)
 				{
 					eventsAlgorithm.RemoveCompleteEventHandler(value, PhysicsParameters.Guid);
 				}
-				System.Threading.Monitor.Exit(m_eventLock);
+				}
+				finally
+				{
+					System.Threading.Monitor.Exit(m_eventLock);
+				}
 			}
 		}
 
@@ -95,22 +107,34 @@ namespace Agilent.SAPhysics.PhysicsStatus
 			add
 			{
 				System.Threading.Monitor.Enter(m_eventLock);
+				try
+				{
 				IPhysicsStatusEventsAlgorithm2 eventsAlgorithm = m_algorithm as IPhysicsStatusEventsAlgorithm2;
 				if (eventsAlgorithm != null)
 				{
 					eventsAlgorithm.AddConnectionEventHandler(value, PhysicsParameters.Guid);
 				}
-				System.Threading.Monitor.Exit(m_eventLock);
+				}
+				finally
+				{
+					System.Threading.Monitor.Exit(m_eventLock);
+				}
 			}
 			remove
 			{
 				System.Threading.Monitor.Enter(m_eventLock);
+				try
+				{
 				IPhysicsStatusEventsAlgorithm2 eventsAlgorithm = m_algorithm as IPhysicsStatusEventsAlgorithm2;
 				if (eventsAlgorithm != null)
 				{
 					eventsAlgorithm.RemoveConnectionEventHandler(value, PhysicsParameters.Guid);
 				}
-				System.Threading.Monitor.Exit(m_eventLock);
+				}
+				finally
+				{
+					System.Threading.Monitor.Exit(m_eventLock);
+				}
 			}
 		}
 
@@ -121,22 +145,34 @@ namespace Agilent.SAPhysics.PhysicsStatus
 			add
 			{
 				System.Threading.Monitor.Enter(m_eventLock);
+				try
+				{
 				IPhysicsStatusEventsAlgorithm2 eventsAlgorithm = m_algorithm as IPhysicsStatusEventsAlgorithm2;
 				if (eventsAlgorithm != null)
 				{
 					eventsAlgorithm.AddHardwareStatusEventHandler(value, PhysicsParameters.Guid);
 				}
-				System.Threading.Monitor.Exit(m_eventLock);
+				}
+				finally
+				{
+					System.Threading.Monitor.Exit(m_eventLock);
+				}
 			}
 			remove
 			{
 				System.Threading.Monitor.Enter(m_eventLock);
+				try
+				{
 				IPhysicsStatusEventsAlgorithm2 eventsAlgorithm = m_algorithm as IPhysicsStatusEventsAlgorithm2;
 				if (eventsAlgorithm != null)
 				{
 					eventsAlgorithm.RemoveHardwareStatusEventHandler(value, PhysicsParameters.Guid);
 				}
-				System.Threading.Monitor.Exit(m_eventLock);
+				}
+				finally
+				{
+					System.Threading.Monitor.Exit(m_eventLock);
+				}
 			}
 		}
 
@@ -146,22 +182,34 @@ namespace Agilent.SAPhysics.PhysicsStatus
 			add
 			{
 				System.Threading.Monitor.Enter(m_eventLock);
+				try
+				{
 				IPhysicsStatusEventsAlgorithm2 eventsAlgorithm = m_algorithm as IPhysicsStatusEventsAlgorithm2;
 				if (eventsAlgorithm != null)
 				{
 					eventsAlgorithm.AddMeasurementEventHandler(value, PhysicsParameters.Guid);
 				}
-				System.Threading.Monitor.Exit(m_eventLock);
+				}
+				finally
+				{
+					System.Threading.Monitor.Exit(m_eventLock);
+				}
 			}
 			remove
 			{
 				System.Threading.Monitor.Enter(m_eventLock);
+				try
+				{
 				IPhysicsStatusEventsAlgorithm2 eventsAlgorithm = m_algorithm as IPhysicsStatusEventsAlgorithm2;
 				if (eventsAlgorithm != null)
 				{
 					eventsAlgorithm.RemoveMeasurementEventHandler(value, PhysicsParameters.Guid);
 				}
-				System.Threading.Monitor.Exit(m_eventLock);
+				}
+				finally
+				{
+					System.Threading.Monitor.Exit(m_eventLock);
+				}
 			}
 		}
 
@@ -174,22 +222,34 @@ namespace Agilent.SAPhysics.PhysicsStatus
 			add
 			{
 				System.Threading.Monitor.Enter(m_eventLock);
+				try
+				{
 				IPhysicsStatusEventsAlgorithm3 eventsAlgorithm = m_algorithm as IPhysicsStatusEventsAlgorithm3;
 				if (eventsAlgorithm != null)
 				{
 					eventsAlgorithm.AddPhysicsDebugEventHandler(value, PhysicsParameters.Guid);
 				}
-				System.Threading.Monitor.Exit(m_eventLock);
+				}
+				finally
+				{
+					System.Threading.Monitor.Exit(m_eventLock);
+				}
 			}
 			remove
 			{
 				System.Threading.Monitor.Enter(m_eventLock);
+				try
+				{
 				IPhysicsStatusEventsAlgorithm3 eventsAlgorithm = m_algorithm as IPhysicsStatusEventsAlgorithm3;
 				if (eventsAlgorithm != null)
 				{
 					eventsAlgorithm.RemovePhysicsDebugEventHandler(value, PhysicsParameters.Guid);
 				}
-				System.Threading.Monitor.Exit(m_eventLock);
+				}
+				finally
+				{
+					System.Threading.Monitor.Exit(m_eventLock);
+				}
 			}
 		}
 

@@ -540,22 +540,34 @@ namespace Agilent.SAPhysics.PowerAcquisition
                 // This is the lock that all four events share. Only one add or remove runs at a
                 // time per request.
                 Monitor.Enter(m_eventLock);
+                try
+                {
                 IPowerAcquisitionEventsAlgorithm eventsI = m_algorithm as IPowerAcquisitionEventsAlgorithm;
                 if (eventsI != null)
                 {
                     eventsI.AddCompleteEventHandler(value, PhysicsParameters.Guid);
                 }
-                Monitor.Exit(m_eventLock);
+                }
+                finally
+                {
+                    Monitor.Exit(m_eventLock);
+                }
             }
             remove
             {
                 Monitor.Enter(m_eventLock);
+                try
+                {
                 IPowerAcquisitionEventsAlgorithm eventsI = m_algorithm as IPowerAcquisitionEventsAlgorithm;
                 if (eventsI != null)
                 {
                     eventsI.RemoveCompleteEventHandler(value, PhysicsParameters.Guid);
                 }
-                Monitor.Exit(m_eventLock);
+                }
+                finally
+                {
+                    Monitor.Exit(m_eventLock);
+                }
             }
         }
 
@@ -568,22 +580,34 @@ namespace Agilent.SAPhysics.PowerAcquisition
             add
             {
                 Monitor.Enter(m_eventLock);
+                try
+                {
                 IPowerAcquisitionEventsAlgorithm eventsI = m_algorithm as IPowerAcquisitionEventsAlgorithm;
                 if (eventsI != null)
                 {
                     eventsI.AddNewDataEventHandler(value, PhysicsParameters.Guid);
                 }
-                Monitor.Exit(m_eventLock);
+                }
+                finally
+                {
+                    Monitor.Exit(m_eventLock);
+                }
             }
             remove
             {
                 Monitor.Enter(m_eventLock);
+                try
+                {
                 IPowerAcquisitionEventsAlgorithm eventsI = m_algorithm as IPowerAcquisitionEventsAlgorithm;
                 if (eventsI != null)
                 {
                     eventsI.RemoveNewDataEventHandler(value, PhysicsParameters.Guid);
                 }
-                Monitor.Exit(m_eventLock);
+                }
+                finally
+                {
+                    Monitor.Exit(m_eventLock);
+                }
             }
         }
 
@@ -595,22 +619,34 @@ namespace Agilent.SAPhysics.PowerAcquisition
             add
             {
                 Monitor.Enter(m_eventLock);
+                try
+                {
                 IPowerAcquisitionEventsAlgorithm eventsI = m_algorithm as IPowerAcquisitionEventsAlgorithm;
                 if (eventsI != null)
                 {
                     eventsI.AddTriggerEventHandler(value, PhysicsParameters.Guid);
                 }
-                Monitor.Exit(m_eventLock);
+                }
+                finally
+                {
+                    Monitor.Exit(m_eventLock);
+                }
             }
             remove
             {
                 Monitor.Enter(m_eventLock);
+                try
+                {
                 IPowerAcquisitionEventsAlgorithm eventsI = m_algorithm as IPowerAcquisitionEventsAlgorithm;
                 if (eventsI != null)
                 {
                     eventsI.RemoveTriggerEventHandler(value, PhysicsParameters.Guid);
                 }
-                Monitor.Exit(m_eventLock);
+                }
+                finally
+                {
+                    Monitor.Exit(m_eventLock);
+                }
             }
         }
             
@@ -622,22 +658,34 @@ namespace Agilent.SAPhysics.PowerAcquisition
                 add
                 {
                     Monitor.Enter(m_eventLock);
+                    try
+                    {
                     IPowerAcquisitionEventsAlgorithm eventsI = m_algorithm as IPowerAcquisitionEventsAlgorithm;
                     if (eventsI != null)
                     {
                         eventsI.AddWaitForTriggerEventHandler(value, PhysicsParameters.Guid);
                     }
-                    Monitor.Exit(m_eventLock);
+                    }
+                    finally
+                    {
+                        Monitor.Exit(m_eventLock);
+                    }
                 }
                 remove
                 {
                     Monitor.Enter(m_eventLock);
+                    try
+                    {
                     IPowerAcquisitionEventsAlgorithm eventsI = m_algorithm as IPowerAcquisitionEventsAlgorithm;
                     if (eventsI != null)
                     {
                         eventsI.RemoveWaitForTriggerEventHandler(value, PhysicsParameters.Guid);
                     }
-                    Monitor.Exit(m_eventLock);
+                    }
+                    finally
+                    {
+                        Monitor.Exit(m_eventLock);
+                    }
                 }
             }
 

@@ -923,34 +923,34 @@ namespace Agilent.SAPhysics.PowerServo
 	        // Handlers are registered under this request's Guid, so one engine can tell requests
 	        // apart. If the algorithm does not implement IPowerServoEventsAlgorithm, the
 	        // subscription is dropped without any error.
-	        add    { System.Threading.Monitor.Enter(m_eventLock); IPowerServoEventsAlgorithm eventsAlgorithm = this.m_algorithm as IPowerServoEventsAlgorithm; if (eventsAlgorithm != null) eventsAlgorithm.AddCompleteEventHandler(value, this.PhysicsParameters.Guid);    System.Threading.Monitor.Exit(m_eventLock); }
+	        add    { System.Threading.Monitor.Enter(m_eventLock); try { IPowerServoEventsAlgorithm eventsAlgorithm = this.m_algorithm as IPowerServoEventsAlgorithm; if (eventsAlgorithm != null) eventsAlgorithm.AddCompleteEventHandler(value, this.PhysicsParameters.Guid); } finally { System.Threading.Monitor.Exit(m_eventLock); } }
 	        // Unsubscribing passes the same Guid. The delegate given must match the one that was
 	        // added for the engine to find it.
-	        remove { System.Threading.Monitor.Enter(m_eventLock); IPowerServoEventsAlgorithm eventsAlgorithm = this.m_algorithm as IPowerServoEventsAlgorithm; if (eventsAlgorithm != null) eventsAlgorithm.RemoveCompleteEventHandler(value, this.PhysicsParameters.Guid); System.Threading.Monitor.Exit(m_eventLock); }
+	        remove { System.Threading.Monitor.Enter(m_eventLock); try { IPowerServoEventsAlgorithm eventsAlgorithm = this.m_algorithm as IPowerServoEventsAlgorithm; if (eventsAlgorithm != null) eventsAlgorithm.RemoveCompleteEventHandler(value, this.PhysicsParameters.Guid); } finally { System.Threading.Monitor.Exit(m_eventLock); } }
         }
 		public event WaitForTriggerEventHandler WaitForTrigger
         {
 	        // Same pattern as Complete: the lock is held for the call, and the handler is keyed by
 	        // Guid and ignored when the algorithm has no events interface.
-	        add    { System.Threading.Monitor.Enter(m_eventLock); IPowerServoEventsAlgorithm eventsAlgorithm = this.m_algorithm as IPowerServoEventsAlgorithm; if (eventsAlgorithm != null) eventsAlgorithm.AddWaitForTriggerEventHandler(value, this.PhysicsParameters.Guid);    System.Threading.Monitor.Exit(m_eventLock); }
+	        add    { System.Threading.Monitor.Enter(m_eventLock); try { IPowerServoEventsAlgorithm eventsAlgorithm = this.m_algorithm as IPowerServoEventsAlgorithm; if (eventsAlgorithm != null) eventsAlgorithm.AddWaitForTriggerEventHandler(value, this.PhysicsParameters.Guid); } finally { System.Threading.Monitor.Exit(m_eventLock); } }
 	        // The handler is removed under the same Guid and the same lock as when it was added.
-	        remove { System.Threading.Monitor.Enter(m_eventLock); IPowerServoEventsAlgorithm eventsAlgorithm = this.m_algorithm as IPowerServoEventsAlgorithm; if (eventsAlgorithm != null) eventsAlgorithm.RemoveWaitForTriggerEventHandler(value, this.PhysicsParameters.Guid); System.Threading.Monitor.Exit(m_eventLock); }
+	        remove { System.Threading.Monitor.Enter(m_eventLock); try { IPowerServoEventsAlgorithm eventsAlgorithm = this.m_algorithm as IPowerServoEventsAlgorithm; if (eventsAlgorithm != null) eventsAlgorithm.RemoveWaitForTriggerEventHandler(value, this.PhysicsParameters.Guid); } finally { System.Threading.Monitor.Exit(m_eventLock); } }
         }
         public event EventHandler Triggered
         {
 	        // Triggered uses the plain EventHandler type but is otherwise forwarded exactly like
 	        // the other events.
-	        add    { System.Threading.Monitor.Enter(m_eventLock); IPowerServoEventsAlgorithm eventsAlgorithm = this.m_algorithm as IPowerServoEventsAlgorithm; if (eventsAlgorithm != null) eventsAlgorithm.AddTriggeredEventHandler(value, this.PhysicsParameters.Guid);    System.Threading.Monitor.Exit(m_eventLock); }
+	        add    { System.Threading.Monitor.Enter(m_eventLock); try { IPowerServoEventsAlgorithm eventsAlgorithm = this.m_algorithm as IPowerServoEventsAlgorithm; if (eventsAlgorithm != null) eventsAlgorithm.AddTriggeredEventHandler(value, this.PhysicsParameters.Guid); } finally { System.Threading.Monitor.Exit(m_eventLock); } }
 	        // The handler is removed under the same Guid and the same lock as when it was added.
-	        remove { System.Threading.Monitor.Enter(m_eventLock); IPowerServoEventsAlgorithm eventsAlgorithm = this.m_algorithm as IPowerServoEventsAlgorithm; if (eventsAlgorithm != null) eventsAlgorithm.RemoveTriggeredEventHandler(value, this.PhysicsParameters.Guid); System.Threading.Monitor.Exit(m_eventLock); }
+	        remove { System.Threading.Monitor.Enter(m_eventLock); try { IPowerServoEventsAlgorithm eventsAlgorithm = this.m_algorithm as IPowerServoEventsAlgorithm; if (eventsAlgorithm != null) eventsAlgorithm.RemoveTriggeredEventHandler(value, this.PhysicsParameters.Guid); } finally { System.Threading.Monitor.Exit(m_eventLock); } }
         }
 		public event WaitingToArmTriggerEventHandler WaitingToArmTrigger
         {
 	        // A subscription made when the algorithm lacks the events interface never reaches the
 	        // engine and never fires.
-	        add    { System.Threading.Monitor.Enter(m_eventLock); IPowerServoEventsAlgorithm eventsAlgorithm = this.m_algorithm as IPowerServoEventsAlgorithm; if (eventsAlgorithm != null) eventsAlgorithm.AddWaitingToArmTriggerEventHandler(value, this.PhysicsParameters.Guid);    System.Threading.Monitor.Exit(m_eventLock); }
+	        add    { System.Threading.Monitor.Enter(m_eventLock); try { IPowerServoEventsAlgorithm eventsAlgorithm = this.m_algorithm as IPowerServoEventsAlgorithm; if (eventsAlgorithm != null) eventsAlgorithm.AddWaitingToArmTriggerEventHandler(value, this.PhysicsParameters.Guid); } finally { System.Threading.Monitor.Exit(m_eventLock); } }
 	        // The handler is removed under the same Guid and the same lock as when it was added.
-	        remove { System.Threading.Monitor.Enter(m_eventLock); IPowerServoEventsAlgorithm eventsAlgorithm = this.m_algorithm as IPowerServoEventsAlgorithm; if (eventsAlgorithm != null) eventsAlgorithm.RemoveWaitingToArmTriggerEventHandler(value, this.PhysicsParameters.Guid); System.Threading.Monitor.Exit(m_eventLock); }
+	        remove { System.Threading.Monitor.Enter(m_eventLock); try { IPowerServoEventsAlgorithm eventsAlgorithm = this.m_algorithm as IPowerServoEventsAlgorithm; if (eventsAlgorithm != null) eventsAlgorithm.RemoveWaitingToArmTriggerEventHandler(value, this.PhysicsParameters.Guid); } finally { System.Threading.Monitor.Exit(m_eventLock); } }
         }
         #endregion
 

@@ -76,9 +76,11 @@ namespace Agilent.SAPhysics.RFAutoRanging
 		{
 			add
 			{
-				// Handlers are keyed by the parameter Guid. The lock is not taken in a
-				// try/finally, so an exception from the algorithm leaves it held.
+				// Handlers are keyed by the parameter Guid. The lock is released in finally, so
+				// an exception from the algorithm does not leave it held.
 				Monitor.Enter(m_eventLock);
+				try
+				{
 				IRFAutoRangingEventsAlgorithm ievents = m_algorithm as IRFAutoRangingEventsAlgorithm;
 				// If the algorithm does not implement the events interface, subscribing does
 				// nothing.
@@ -86,17 +88,27 @@ namespace Agilent.SAPhysics.RFAutoRanging
 				{
 					ievents.AddCompleteEventHandler(value,PhysicsParameters.Guid);
 				}
-				Monitor.Exit(m_eventLock);
+				}
+				finally
+				{
+					Monitor.Exit(m_eventLock);
+				}
 			}
 			remove
 			{
 				Monitor.Enter(m_eventLock);
+				try
+				{
 				IRFAutoRangingEventsAlgorithm ievents = m_algorithm as IRFAutoRangingEventsAlgorithm;
 				if (ievents != null)
 				{
 					ievents.RemoveCompleteEventHandler(value,PhysicsParameters.Guid);
 				}
-				Monitor.Exit(m_eventLock);
+				}
+				finally
+				{
+					Monitor.Exit(m_eventLock);
+				}
 			}
 		}
 		#region Help String and ParsePropertyFromString methods

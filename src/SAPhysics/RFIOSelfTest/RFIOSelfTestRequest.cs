@@ -72,6 +72,8 @@ namespace Agilent.SAPhysics.RFIOSelfTest
                 // Guid, so handlers stay separate per request; the lock serializes add and remove
                 // on this request.
                 Monitor.Enter(m_eventLock);
+                try
+                {
                 IRFIOSelfTestEventsAlgorithm ievents = m_algorithm as IRFIOSelfTestEventsAlgorithm;
                 // If the algorithm does not implement the events interface, subscribing and
                 // unsubscribing do nothing.
@@ -79,19 +81,29 @@ namespace Agilent.SAPhysics.RFIOSelfTest
                 {
                     ievents.AddCompleteEventHandler(value, PhysicsParameters.Guid);
                 }
-                // The lock is not released inside a finally block, so an exception thrown from
-                // AddCompleteEventHandler would leave it held.
-                Monitor.Exit(m_eventLock);
+                // The lock is released inside a finally block, so an exception thrown from
+                // AddCompleteEventHandler does not leave it held.
+                }
+                finally
+                {
+                    Monitor.Exit(m_eventLock);
+                }
             }
             remove
             {
                 Monitor.Enter(m_eventLock);
+                try
+                {
                 IRFIOSelfTestEventsAlgorithm ievents = m_algorithm as IRFIOSelfTestEventsAlgorithm;
                 if (ievents != null)
                 {
                     ievents.RemoveCompleteEventHandler(value, PhysicsParameters.Guid);
                 }
-                Monitor.Exit(m_eventLock);
+                }
+                finally
+                {
+                    Monitor.Exit(m_eventLock);
+                }
             }
         }
         

@@ -99,17 +99,28 @@ namespace Agilent.SAPhysics.ResourceLock
             // request's parameter Guid, which must already be set when a caller subscribes.
             add
             {
-                // Enter and Exit are not wrapped in try/finally, so if the algorithm call throws,
-                // the lock stays held and later subscriptions from other threads will block.
+                // Monitor.Exit runs in finally, so the lock is released even if the algorithm throws.
                 System.Threading.Monitor.Enter(m_eventLock); // LOCK OUT THREADS
+                try
+                {
                 ((IResourceLockEventsAlgorithm)m_algorithm).AddCompleteEventHandler(value, PhysicsParameters.Guid);
-                System.Threading.Monitor.Exit(m_eventLock); // LET THREADS THROUGH
+                }
+                finally
+                {
+                    System.Threading.Monitor.Exit(m_eventLock); // LET THREADS THROUGH
+                }
             }
             remove
             {
                 System.Threading.Monitor.Enter(m_eventLock); // LOCK OUT THREADS
+                try
+                {
                 ((IResourceLockEventsAlgorithm)m_algorithm).RemoveCompleteEventHandler(value, PhysicsParameters.Guid);
-                System.Threading.Monitor.Exit(m_eventLock); // LET THREADS THROUGH
+                }
+                finally
+                {
+                    System.Threading.Monitor.Exit(m_eventLock); // LET THREADS THROUGH
+                }
             }
         }
         /// <summary>
@@ -128,14 +139,26 @@ namespace Agilent.SAPhysics.ResourceLock
             add
             {
                 System.Threading.Monitor.Enter(m_eventLock); // LOCK OUT THREADS
+                try
+                {
                 ((IResourceLockEventsAlgorithm)m_algorithm).AddPollingEventHandler(value, PhysicsParameters.Guid);
-                System.Threading.Monitor.Exit(m_eventLock); // LET THREADS THROUGH
+                }
+                finally
+                {
+                    System.Threading.Monitor.Exit(m_eventLock); // LET THREADS THROUGH
+                }
             }
             remove
             {
                 System.Threading.Monitor.Enter(m_eventLock); // LOCK OUT THREADS
+                try
+                {
                 ((IResourceLockEventsAlgorithm)m_algorithm).RemovePollingEventHandler(value, PhysicsParameters.Guid);
-                System.Threading.Monitor.Exit(m_eventLock); // LET THREADS THROUGH
+                }
+                finally
+                {
+                    System.Threading.Monitor.Exit(m_eventLock); // LET THREADS THROUGH
+                }
             }
         }
         #endregion

@@ -779,17 +779,25 @@ public class SweptSpectrogramRequest : PhysicsRequest, ISweptSpectrogramRequest
             add
             {
                 System.Threading.Monitor.Enter(m_eventLock);
+                try
+                {
                 
                 // If the algorithm does not implement ISweptSpectrogramEventsAlgorithm, the
                 // subscription is silently dropped.
                 ISweptSpectrogramEventsAlgorithm algorithm = m_algorithm as ISweptSpectrogramEventsAlgorithm;
                 if (algorithm != null)
                     algorithm.AddCompleteEventHandler(value, PhysicsParameters.Guid);
-                System.Threading.Monitor.Exit(m_eventLock);
+                }
+                finally
+                {
+                    System.Threading.Monitor.Exit(m_eventLock);
+                }
             }
             remove
             {
                 System.Threading.Monitor.Enter(m_eventLock);
+                try
+                {
 
                 // The handler is removed under the same Guid it was added with, so the value
                 // passed here must be the same delegate that was subscribed.
@@ -797,7 +805,11 @@ public class SweptSpectrogramRequest : PhysicsRequest, ISweptSpectrogramRequest
                 if (algorithm != null)
                     algorithm.RemoveCompleteEventHandler(value, PhysicsParameters.Guid);
 
-                System.Threading.Monitor.Exit(m_eventLock);
+                }
+                finally
+                {
+                    System.Threading.Monitor.Exit(m_eventLock);
+                }
             }
         }
 
@@ -809,22 +821,34 @@ public class SweptSpectrogramRequest : PhysicsRequest, ISweptSpectrogramRequest
             add
             {
                 System.Threading.Monitor.Enter(m_eventLock);
+                try
+                {
 
                 // If the algorithm lacks the events interface, nothing is registered.
                 ISweptSpectrogramEventsAlgorithm algorithm = m_algorithm as ISweptSpectrogramEventsAlgorithm;
                 if (algorithm != null)
                     algorithm.AddTriggerEventHandler(value, PhysicsParameters.Guid);
-                System.Threading.Monitor.Exit(m_eventLock);
+                }
+                finally
+                {
+                    System.Threading.Monitor.Exit(m_eventLock);
+                }
             }
             remove
             {
                 System.Threading.Monitor.Enter(m_eventLock);
+                try
+                {
 
                 ISweptSpectrogramEventsAlgorithm algorithm = m_algorithm as ISweptSpectrogramEventsAlgorithm;
                 if (algorithm != null)
                     algorithm.RemoveTriggerEventHandler(value, PhysicsParameters.Guid);
 
-                System.Threading.Monitor.Exit(m_eventLock);
+                }
+                finally
+                {
+                    System.Threading.Monitor.Exit(m_eventLock);
+                }
             }
         }
 
@@ -836,22 +860,34 @@ public class SweptSpectrogramRequest : PhysicsRequest, ISweptSpectrogramRequest
             add
             {
                 System.Threading.Monitor.Enter(m_eventLock);
+                try
+                {
 
                 // If the algorithm lacks the events interface, nothing is registered.
                 ISweptSpectrogramEventsAlgorithm algorithm = m_algorithm as ISweptSpectrogramEventsAlgorithm;
                 if (algorithm != null)
                     algorithm.AddWaitForTriggerEventHandler(value, PhysicsParameters.Guid);
-                System.Threading.Monitor.Exit(m_eventLock);
+                }
+                finally
+                {
+                    System.Threading.Monitor.Exit(m_eventLock);
+                }
             }
             remove
             {
                 System.Threading.Monitor.Enter(m_eventLock);
+                try
+                {
 
                 ISweptSpectrogramEventsAlgorithm algorithm = m_algorithm as ISweptSpectrogramEventsAlgorithm;
                 if (algorithm != null)
                     algorithm.RemoveWaitForTriggerEventHandler(value, PhysicsParameters.Guid);
 
-                System.Threading.Monitor.Exit(m_eventLock);
+                }
+                finally
+                {
+                    System.Threading.Monitor.Exit(m_eventLock);
+                }
             }
         }
 

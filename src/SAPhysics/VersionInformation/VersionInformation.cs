@@ -290,7 +290,7 @@ namespace Agilent.SAPhysics.VersionInformation
 		}
 		/// <summary>
 		/// Handlers are registered on the algorithm keyed by the parameters' Guid; this cast throws
-		/// if the algorithm lacks IVersionInformationEventsAlgorithm. The lock is not released if
+		/// if the algorithm lacks IVersionInformationEventsAlgorithm. The lock is released even if
 		/// registration throws.
 		/// </summary>
 		public event CompleteHandler Complete
@@ -298,14 +298,26 @@ namespace Agilent.SAPhysics.VersionInformation
 			add
 			{
 				System.Threading.Monitor.Enter(m_eventLock);
+				try
+				{
                 ((IVersionInformationEventsAlgorithm)m_algorithm).AddCompleteEventHandler(value, this.PhysicsParameters.Guid);
-				System.Threading.Monitor.Exit(m_eventLock);
+				}
+				finally
+				{
+					System.Threading.Monitor.Exit(m_eventLock);
+				}
 			}
 			remove
 			{
 				System.Threading.Monitor.Enter(m_eventLock);
+				try
+				{
                 ((IVersionInformationEventsAlgorithm)m_algorithm).RemoveCompleteEventHandler(value, this.PhysicsParameters.Guid);
-				System.Threading.Monitor.Exit(m_eventLock);
+				}
+				finally
+				{
+					System.Threading.Monitor.Exit(m_eventLock);
+				}
 			}
 		}
 

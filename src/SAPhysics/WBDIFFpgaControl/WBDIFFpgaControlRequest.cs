@@ -116,20 +116,32 @@ namespace Agilent.SAPhysics.WBDIFFpgaControl
         {
             add
             {
-                // Without try/finally, an exception from the algorithm call leaves the lock held.
+                // Monitor.Exit runs in finally, so the lock is released even if the algorithm throws.
                 Monitor.Enter(m_eventLock);
+                try
+                {
                 WBDIFFpgaControl.IWBDIFFpgaControlEventsAlgorithm alg = m_algorithm as WBDIFFpgaControl.IWBDIFFpgaControlEventsAlgorithm;
                 if (alg != null)
                     alg.AddCompleteEventHandler(value, this.PhysicsParameters.Guid);
-                Monitor.Exit(m_eventLock);
+                }
+                finally
+                {
+                    Monitor.Exit(m_eventLock);
+                }
             }
             remove
             {
                 Monitor.Enter(m_eventLock);
+                try
+                {
                 WBDIFFpgaControl.IWBDIFFpgaControlEventsAlgorithm alg = m_algorithm as WBDIFFpgaControl.IWBDIFFpgaControlEventsAlgorithm;
                 if (alg != null)
                     alg.RemoveCompleteEventHandler(value, this.PhysicsParameters.Guid);
-                Monitor.Exit(m_eventLock);
+                }
+                finally
+                {
+                    Monitor.Exit(m_eventLock);
+                }
             }
         }
 

@@ -175,26 +175,38 @@ namespace Keysight.SAPhysics.FastBurstCount
         {
             add
             {
-                // The lock keeps add and remove from running at the same time; any exception
-                // thrown by the algorithm between Enter and Exit leaves the lock held.
+                // The lock keeps add and remove from running at the same time; it is released in
+                // finally, even if the algorithm throws.
                 System.Threading.Monitor.Enter(m_eventLock);
+                try
+                {
                 IFastBurstCountEventsAlgorithm eventsAlgorithm = this.m_algorithm as IFastBurstCountEventsAlgorithm;
                 // If the algorithm does not support these events, the subscription is silently
                 // dropped.
                 if (eventsAlgorithm != null)
                     eventsAlgorithm.AddCompleteEventHandler(value, this.PhysicsParameters.Guid);
-                System.Threading.Monitor.Exit(m_eventLock);
+                }
+                finally
+                {
+                    System.Threading.Monitor.Exit(m_eventLock);
+                }
             }
             remove
             {
 
                 System.Threading.Monitor.Enter(m_eventLock);
+                try
+                {
                 IFastBurstCountEventsAlgorithm eventsAlgorithm = this.m_algorithm as IFastBurstCountEventsAlgorithm;
                 // Removal uses the same Guid as the add, so it finds the handler registered for
                 // this request.
                 if (eventsAlgorithm != null)
                     eventsAlgorithm.RemoveCompleteEventHandler(value, this.PhysicsParameters.Guid);
-                System.Threading.Monitor.Exit(m_eventLock);
+                }
+                finally
+                {
+                    System.Threading.Monitor.Exit(m_eventLock);
+                }
             }
         }
         #endregion // ExportEvents

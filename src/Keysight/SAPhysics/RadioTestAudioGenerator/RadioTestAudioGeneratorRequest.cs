@@ -119,23 +119,34 @@ namespace Keysight.SAPhysics.RadioTestAudioGenerator
         {
             add
             {
-                // Enter and Exit are not in a try/finally, so if the algorithm call throws, the
-                // lock stays held and later add or remove calls on this request block.
+                // Monitor.Exit runs in finally, so the lock is released even if the algorithm throws.
                 System.Threading.Monitor.Enter(m_eventLock);
+                try
+                {
                 var castValue = m_algorithm as Keysight.SAPhysics.RadioTestAudioGenerator.IRadioTestAudioGeneratorEventsAlgorithm;
                 if(castValue != null) {
                     castValue.AddCompleteEventHandler(value, PhysicsParameters.Guid);
                 }
-                System.Threading.Monitor.Exit(m_eventLock);
+                }
+                finally
+                {
+                    System.Threading.Monitor.Exit(m_eventLock);
+                }
             }
             remove
             {
                 System.Threading.Monitor.Enter(m_eventLock);
+                try
+                {
                 var castValue = m_algorithm as Keysight.SAPhysics.RadioTestAudioGenerator.IRadioTestAudioGeneratorEventsAlgorithm;
                 if(castValue != null) {
                     castValue.RemoveCompleteEventHandler(value, PhysicsParameters.Guid);
                 }
-                System.Threading.Monitor.Exit(m_eventLock);
+                }
+                finally
+                {
+                    System.Threading.Monitor.Exit(m_eventLock);
+                }
             }
         }
 		

@@ -648,6 +648,8 @@ namespace Keysight.SAPhysics.TDSBuckets
                 // All event adds and removes on this request go through m_eventLock, so they run
                 // one at a time.
                 System.Threading.Monitor.Enter(m_eventLock);
+                try
+                {
                 // Handlers reach the algorithm only if it implements ITDSBucketsEventsAlgorithm.
                 // For any other algorithm, the add and remove calls do nothing and raise no error.
                 ITDSBucketsEventsAlgorithm eventAlg = m_algorithm as ITDSBucketsEventsAlgorithm;
@@ -658,11 +660,17 @@ namespace Keysight.SAPhysics.TDSBuckets
                     // when the handler is removed.
                     eventAlg.AddWaitingToArmTriggerEventHandler(value, this.PhysicsParameters.Guid);
                 }
-                System.Threading.Monitor.Exit(m_eventLock);
+                }
+                finally
+                {
+                    System.Threading.Monitor.Exit(m_eventLock);
+                }
             }
             remove
             {
                 System.Threading.Monitor.Enter(m_eventLock);
+                try
+                {
                 ITDSBucketsEventsAlgorithm eventAlg = m_algorithm as ITDSBucketsEventsAlgorithm;
                 if (eventAlg != null)
                 {
@@ -670,7 +678,11 @@ namespace Keysight.SAPhysics.TDSBuckets
                     // to the algorithm unchanged.
                     eventAlg.RemoveWaitingToArmTriggerEventHandler(value, this.PhysicsParameters.Guid);
                 }
-                System.Threading.Monitor.Exit(m_eventLock);
+                }
+                finally
+                {
+                    System.Threading.Monitor.Exit(m_eventLock);
+                }
             }
         }
         /// <summary>
@@ -685,6 +697,8 @@ namespace Keysight.SAPhysics.TDSBuckets
             add
             {
                 System.Threading.Monitor.Enter(m_eventLock);
+                try
+                {
                 // This follows the same pattern as WaitingToArmTrigger: forward the handler under
                 // the request Guid, or ignore it if the algorithm has no event interface.
                 ITDSBucketsEventsAlgorithm eventAlg = m_algorithm as ITDSBucketsEventsAlgorithm;
@@ -692,17 +706,27 @@ namespace Keysight.SAPhysics.TDSBuckets
                 {
                     eventAlg.AddWaitForTriggerEventHandler(value, this.PhysicsParameters.Guid);
                 }
-                System.Threading.Monitor.Exit(m_eventLock);
+                }
+                finally
+                {
+                    System.Threading.Monitor.Exit(m_eventLock);
+                }
             }
             remove
             {
                 System.Threading.Monitor.Enter(m_eventLock);
+                try
+                {
                 ITDSBucketsEventsAlgorithm eventAlg = m_algorithm as ITDSBucketsEventsAlgorithm;
                 if (eventAlg != null)
                 {
                     eventAlg.RemoveWaitForTriggerEventHandler(value, this.PhysicsParameters.Guid);
                 }
-                System.Threading.Monitor.Exit(m_eventLock);
+                }
+                finally
+                {
+                    System.Threading.Monitor.Exit(m_eventLock);
+                }
             }
         }
         /// <summary>
@@ -716,6 +740,8 @@ namespace Keysight.SAPhysics.TDSBuckets
             add
             {
                 System.Threading.Monitor.Enter(m_eventLock);
+                try
+                {
                 // This follows the same forwarding pattern. Subscribing succeeds even on hardware
                 // that never raises Triggered.
                 ITDSBucketsEventsAlgorithm eventAlg = m_algorithm as ITDSBucketsEventsAlgorithm;
@@ -723,17 +749,27 @@ namespace Keysight.SAPhysics.TDSBuckets
                 {
                     eventAlg.AddTriggeredEventHandler(value, this.PhysicsParameters.Guid);
                 }
-                System.Threading.Monitor.Exit(m_eventLock);
+                }
+                finally
+                {
+                    System.Threading.Monitor.Exit(m_eventLock);
+                }
             }
             remove
             {
                 System.Threading.Monitor.Enter(m_eventLock);
+                try
+                {
                 ITDSBucketsEventsAlgorithm eventAlg = m_algorithm as ITDSBucketsEventsAlgorithm;
                 if (eventAlg != null)
                 {
                     eventAlg.RemoveTriggeredEventHandler(value, this.PhysicsParameters.Guid);
                 }
-                System.Threading.Monitor.Exit(m_eventLock);
+                }
+                finally
+                {
+                    System.Threading.Monitor.Exit(m_eventLock);
+                }
             }
         }
         /// <summary> event for Complete </summary>
@@ -742,23 +778,35 @@ namespace Keysight.SAPhysics.TDSBuckets
             add
             {
                 System.Threading.Monitor.Enter(m_eventLock);
+                try
+                {
                 // Complete handlers are forwarded the same way, keyed by the request Guid.
                 ITDSBucketsEventsAlgorithm eventAlg = m_algorithm as ITDSBucketsEventsAlgorithm;
                 if (eventAlg != null)
                 {
                     eventAlg.AddCompleteEventHandler(value, this.PhysicsParameters.Guid);
                 }
-                System.Threading.Monitor.Exit(m_eventLock);
+                }
+                finally
+                {
+                    System.Threading.Monitor.Exit(m_eventLock);
+                }
             }
             remove
             {
                 System.Threading.Monitor.Enter(m_eventLock);
+                try
+                {
                 ITDSBucketsEventsAlgorithm eventAlg = m_algorithm as ITDSBucketsEventsAlgorithm;
                 if (eventAlg != null)
                 {
                     eventAlg.RemoveCompleteEventHandler(value, this.PhysicsParameters.Guid);
                 }
-                System.Threading.Monitor.Exit(m_eventLock);
+                }
+                finally
+                {
+                    System.Threading.Monitor.Exit(m_eventLock);
+                }
             }
         }
 
@@ -768,23 +816,35 @@ namespace Keysight.SAPhysics.TDSBuckets
             add
             {
                 System.Threading.Monitor.Enter(m_eventLock);
+                try
+                {
                 // NewData handlers are forwarded the same way, keyed by the request Guid.
                 ITDSBucketsEventsAlgorithm eventAlg = m_algorithm as ITDSBucketsEventsAlgorithm;
                 if (eventAlg != null)
                 {
                     eventAlg.AddNewDataEventHandler(value, this.PhysicsParameters.Guid);
                 }
-                System.Threading.Monitor.Exit(m_eventLock);
+                }
+                finally
+                {
+                    System.Threading.Monitor.Exit(m_eventLock);
+                }
             }
             remove
             {
                 System.Threading.Monitor.Enter(m_eventLock);
+                try
+                {
                 ITDSBucketsEventsAlgorithm eventAlg = m_algorithm as ITDSBucketsEventsAlgorithm;
                 if (eventAlg != null)
                 {
                     eventAlg.RemoveNewDataEventHandler(value, this.PhysicsParameters.Guid);
                 }
-                System.Threading.Monitor.Exit(m_eventLock);
+                }
+                finally
+                {
+                    System.Threading.Monitor.Exit(m_eventLock);
+                }
             }
         }
 
