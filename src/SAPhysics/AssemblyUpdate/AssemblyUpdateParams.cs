@@ -110,8 +110,8 @@ namespace Agilent.SAPhysics.AssemblyUpdate
         }
 
         /// <summary>
-        /// Command is always compared. DataFileName and TargetLocation are compared only when this
-        /// instance's value is non-null, so a null there matches whatever obj holds. TargetAssembly
+        /// Command is always compared. DataFileName and TargetLocation are compared when either
+        /// side's value is non-null, so a null there matches only a null. TargetAssembly
         /// defines no == or Equals, so TargetLocation is compared by reference.
         /// </summary>
         public override bool Equals(Object obj)
@@ -127,11 +127,11 @@ namespace Agilent.SAPhysics.AssemblyUpdate
             }
             bool b = true;
             b &= (this.Command == n.Command);
-            if (DataFileName != null)
+            if (DataFileName != null || n.DataFileName != null)
             {
                 b &= (this.DataFileName == n.DataFileName);
             }
-            if (TargetLocation != null)
+            if (TargetLocation != null || n.TargetLocation != null)
             {
                 b &= (this.TargetLocation == n.TargetLocation);
             }

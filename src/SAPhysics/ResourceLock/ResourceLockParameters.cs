@@ -107,13 +107,12 @@ namespace Agilent.SAPhysics.ResourceLock
             if (!(obj is ResourceLockParameters)) return false;
             bool eq = true;
             // Lists are compared by reference, not content: two separate lists with the same items
-            // are unequal. When this side's list is null, that field is skipped, so a null list on
-            // this side matches any list on the other side.
-            if (ResourcesToAcquire != null)
+            // are unequal. A null list matches only a null list on the other side.
+            if (ResourcesToAcquire != null || irftest.ResourcesToAcquire != null)
             {
                 eq &= ResourcesToAcquire == irftest.ResourcesToAcquire;
             }
-            if (ResourcesToRelease != null)
+            if (ResourcesToRelease != null || irftest.ResourcesToRelease != null)
             {
                 eq &= ResourcesToRelease == irftest.ResourcesToRelease;
             }

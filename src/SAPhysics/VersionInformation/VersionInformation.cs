@@ -73,8 +73,8 @@ namespace Agilent.SAPhysics.VersionInformation
 		}
 
 		/// <summary>
-		/// UpdatedAssembly takes part only when this instance has one, so x.Equals(y) can be true
-		/// while y.Equals(x) is false when only y has an assembly.
+		/// UpdatedAssembly takes part when either instance has one, so a null assembly matches
+		/// only a null assembly.
 		/// </summary>
 		public override bool Equals(object obj)
 		{
@@ -85,7 +85,7 @@ namespace Agilent.SAPhysics.VersionInformation
 
 			bool result = true;
 			result &= (this.Command == d.Command);
-			if (this.UpdatedAssembly != null)
+			if (this.UpdatedAssembly != null || d.UpdatedAssembly != null)
 			{
 				// Compares assemblies with ==, which is reference equality unless HardwareAssembly
 				// overloads the operator.
