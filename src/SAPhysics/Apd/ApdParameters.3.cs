@@ -125,7 +125,7 @@ namespace Agilent.SAPhysics.Apd
                     // follows the element type's own definition, and the hash below uses the same
                     // elements. Every element is still folded into b, so one mismatch anywhere
                     // makes the result false.
-                    b &= this.HWAccListIQConfig[i].Equals(p.HWAccListIQConfig[i]);
+                    b &= object.Equals(this.HWAccListIQConfig[i], p.HWAccListIQConfig[i]);
                 }
             }
 
@@ -425,7 +425,7 @@ namespace Agilent.SAPhysics.Apd
             {
                 for (int i = 0; i < this.HWAccListIQConfig.Length; ++i)
                 {
-                    hash ^= this.HWAccListIQConfig[i].GetHashCode(); 
+                    hash ^= this.HWAccListIQConfig[i] == null ? 0 : this.HWAccListIQConfig[i].GetHashCode(); 
                 }
             }
 
@@ -507,7 +507,7 @@ namespace Agilent.SAPhysics.Apd
             {
                 for (int i = 0; i < this.ExtAmpCorIDs.Length; ++i)
                 {
-                    hash ^= this.ExtAmpCorIDs[i].GetHashCode();
+                    hash ^= this.ExtAmpCorIDs[i] == null ? 0 : this.ExtAmpCorIDs[i].GetHashCode();
                 }
             }
             hash ^= this.ExtendIfFlatness.GetHashCode();

@@ -128,7 +128,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
 				// and each element's own equality rules both count.
 				for (int index  =  0; index  <  HWAccListIQConfig.Length; index++)
 				{
-					equal &= HWAccListIQConfig[index].Equals(rhs.HWAccListIQConfig[index]);
+					equal &= object.Equals(HWAccListIQConfig[index], rhs.HWAccListIQConfig[index]);
 				}
 			}
 			equal &= GateHoldOffMode == rhs.GateHoldOffMode;
@@ -418,7 +418,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
 			{
 				for (int index  =  0; index  <  HWAccListIQConfig.Length; index++)
 				{
-					hashResult ^= HWAccListIQConfig[index].GetHashCode();
+					hashResult ^= HWAccListIQConfig[index] == null ? 0 : HWAccListIQConfig[index].GetHashCode();
 				}
 			}
 			hashResult ^= GateHoldOffMode.GetHashCode();
@@ -493,7 +493,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
 			{
 				for (int index  =  0; index  <  ExtAmpCorIDs.Length; index++)
 				{
-					hashResult ^= ExtAmpCorIDs[index].GetHashCode();
+					hashResult ^= ExtAmpCorIDs[index] == null ? 0 : ExtAmpCorIDs[index].GetHashCode();
 				}
 			}
 			hashResult ^= ExtendIfFlatness.GetHashCode();

@@ -102,10 +102,10 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
         sb.Append("HWAccListIQConfig=");
         // Elements are joined with "," and have no trailing separator. An empty array goes through
         // no iterations, so it prints "HWAccListIQConfig=" exactly like a null array. A null
-        // element throws NullReferenceException here.
+        // element prints as an empty item.
         for (int i = 0; i < this.HWAccListIQConfig.Length; i++)
         {
-          sb.Append((i > 0 ? "," : "") + this.HWAccListIQConfig[i].ToString());
+          sb.Append((i > 0 ? "," : "") + (this.HWAccListIQConfig[i] == null ? "" : this.HWAccListIQConfig[i].ToString()));
         }
         sb.AppendLine();
       }
@@ -195,11 +195,11 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
       else
       {
         sb.Append("ExtAmpCorIDs=");
-        // An empty array prints the same as a null one. A null ID inside the array throws
-        // NullReferenceException here.
+        // An empty array prints the same as a null one. A null ID inside the array prints as an
+        // empty item.
         for (int i = 0; i < this.ExtAmpCorIDs.Length; i++)
         {
-          sb.Append((i > 0 ? "," : "") + this.ExtAmpCorIDs[i].ToString());
+          sb.Append((i > 0 ? "," : "") + (this.ExtAmpCorIDs[i] == null ? "" : this.ExtAmpCorIDs[i].ToString()));
         }
         sb.AppendLine();
       }
@@ -320,12 +320,11 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
       if (this.HWAccListIQConfig != null)
       {
         // Allocates a new array and clones each element into it, so neither the array nor its
-        // entries are shared with the original. Every element must be non-null, or the Clone call
-        // throws NullReferenceException.
+        // entries are shared with the original. A null element stays null in the copy.
         emcMonitorSpectrumParameters.HWAccListIQConfig = new Agilent.Physics.HWAccListIQInfo[this.HWAccListIQConfig.Length];
         for (int i = 0; i < this.HWAccListIQConfig.Length; i++)
         {
-          emcMonitorSpectrumParameters.HWAccListIQConfig[i] = this.HWAccListIQConfig[i].Clone() as Agilent.Physics.HWAccListIQInfo;
+          emcMonitorSpectrumParameters.HWAccListIQConfig[i] = this.HWAccListIQConfig[i] == null ? null : this.HWAccListIQConfig[i].Clone() as Agilent.Physics.HWAccListIQInfo;
         }
       }
       if (this.ChannelFilterTaps != null)
@@ -351,12 +350,11 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
       }
       if (this.ExtAmpCorIDs != null)
       {
-        // Each ID is copied into a new array of the same length. A null entry throws
-        // NullReferenceException on its Clone call.
+        // Each ID is copied into a new array of the same length. A null entry stays null.
         emcMonitorSpectrumParameters.ExtAmpCorIDs = new string[this.ExtAmpCorIDs.Length];
         for (int i = 0; i < this.ExtAmpCorIDs.Length; i++)
         {
-          emcMonitorSpectrumParameters.ExtAmpCorIDs[i] = this.ExtAmpCorIDs[i].Clone() as string;
+          emcMonitorSpectrumParameters.ExtAmpCorIDs[i] = this.ExtAmpCorIDs[i] == null ? null : this.ExtAmpCorIDs[i].Clone() as string;
         }
       }
       if (this.FrequencyMaskTriggerSetup != null)

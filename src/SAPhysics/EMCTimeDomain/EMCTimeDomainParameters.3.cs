@@ -122,7 +122,7 @@ namespace Agilent.SAPhysics.EMCTimeDomain
                 {
                     // Elements are compared with Equals, not ==, so element types that define
                     // value equality are compared by value.
-                    equal &= this.HWAccListIQConfig[i].Equals(objects.HWAccListIQConfig[i]);
+                    equal &= object.Equals(this.HWAccListIQConfig[i], objects.HWAccListIQConfig[i]);
                 }
             }
             equal &= this.GateHoldOffMode == objects.GateHoldOffMode;
@@ -409,7 +409,7 @@ namespace Agilent.SAPhysics.EMCTimeDomain
             {
                 for (int i = 0; i < this.HWAccListIQConfig.Length; i++)
                 {
-                    hash ^= this.HWAccListIQConfig[i].GetHashCode();
+                    hash ^= this.HWAccListIQConfig[i] == null ? 0 : this.HWAccListIQConfig[i].GetHashCode();
                 }
             }
             hash ^= this.GateHoldOffMode.GetHashCode();
@@ -482,7 +482,7 @@ namespace Agilent.SAPhysics.EMCTimeDomain
             {
                 for (int i = 0; i < this.ExtAmpCorIDs.Length; i++)
                 {
-                    hash ^= this.ExtAmpCorIDs[i].GetHashCode();
+                    hash ^= this.ExtAmpCorIDs[i] == null ? 0 : this.ExtAmpCorIDs[i].GetHashCode();
                 }
             }
             hash ^= this.ExtendIfFlatness.GetHashCode();

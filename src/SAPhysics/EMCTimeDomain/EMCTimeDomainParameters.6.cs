@@ -151,9 +151,9 @@ namespace Agilent.SAPhysics.EMCTimeDomain
                 {
                     // The elements are joined with "," and no trailing separator, so three entries
                     // give "a,b,c". An empty array prints just the name and "=", the same as null,
-                    // so the text does not tell the two apart. A null element would throw
-                    // NullReferenceException.
-                    returnValues.Append((i > 0 ? "," : "") + HWAccListIQConfig[i].ToString());
+                    // so the text does not tell the two apart. A null element prints as an empty
+                    // item.
+                    returnValues.Append((i > 0 ? "," : "") + (HWAccListIQConfig[i] == null ? "" : HWAccListIQConfig[i].ToString()));
                 }
                 // This ends the line that the Append calls above built up, so the next setting
                 // starts on its own line.
@@ -254,7 +254,7 @@ namespace Agilent.SAPhysics.EMCTimeDomain
                 {
                     // The IDs are joined with ","; an ID that itself contains a comma would read
                     // as two entries.
-                    returnValues.Append((i > 0 ? "," : "") + ExtAmpCorIDs[i].ToString());
+                    returnValues.Append((i > 0 ? "," : "") + (ExtAmpCorIDs[i] == null ? "" : ExtAmpCorIDs[i].ToString()));
                 }
                 returnValues.AppendLine("");
             }
@@ -374,12 +374,11 @@ namespace Agilent.SAPhysics.EMCTimeDomain
             if (this.HWAccListIQConfig != null)
             {
                 // This is a new array of cloned elements, so changing an entry in the clone's list
-                // never alters the source list. A null element would throw NullReferenceException
-                // here, so the array is expected to hold no nulls.
+                // never alters the source list. A null element stays null in the clone.
                 cloned.HWAccListIQConfig = new HWAccListIQInfo[this.HWAccListIQConfig.Length];
                 for (int i = 0; i < this.HWAccListIQConfig.Length; i++)
                 {
-                    cloned.HWAccListIQConfig[i] = this.HWAccListIQConfig[i].Clone() as HWAccListIQInfo;
+                    cloned.HWAccListIQConfig[i] = this.HWAccListIQConfig[i] == null ? null : this.HWAccListIQConfig[i].Clone() as HWAccListIQInfo;
                 }
             }
             if (this.ChannelFilterTaps != null)
@@ -406,11 +405,10 @@ namespace Agilent.SAPhysics.EMCTimeDomain
             if (this.ExtAmpCorIDs != null)
             {
                 cloned.ExtAmpCorIDs = new string[this.ExtAmpCorIDs.Length];
-                // As with HWAccListIQConfig, a null entry in ExtAmpCorIDs would throw here.
-                // ToString would also fail on the same null entry.
+                // As with HWAccListIQConfig, a null entry in ExtAmpCorIDs stays null.
                 for (int i = 0; i < this.ExtAmpCorIDs.Length; i++)
                 {
-                    cloned.ExtAmpCorIDs[i] = this.ExtAmpCorIDs[i].Clone() as string;
+                    cloned.ExtAmpCorIDs[i] = this.ExtAmpCorIDs[i] == null ? null : this.ExtAmpCorIDs[i].Clone() as string;
                 }
             }
             if (this.FrequencyMaskTriggerSetup != null)

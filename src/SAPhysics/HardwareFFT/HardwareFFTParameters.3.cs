@@ -110,7 +110,7 @@ namespace Agilent.SAPhysics.HardwareFFT
 			// a different order make the sets unequal.
 			if (this.HWAccListIQConfig != null)
 				for (int i = 0; i < this.HWAccListIQConfig.Length; i++)
-					result &= this.HWAccListIQConfig[i].Equals(compareTo.HWAccListIQConfig[i]);
+					result &= object.Equals(this.HWAccListIQConfig[i], compareTo.HWAccListIQConfig[i]);
 
             result &= this.GateHoldOffMode == compareTo.GateHoldOffMode;
             result &= this.GateHoldOff == compareTo.GateHoldOff;
@@ -385,7 +385,7 @@ namespace Agilent.SAPhysics.HardwareFFT
 			// such sets apart.
 			if (this.HWAccListIQConfig != null)
 				for (int i = 0; i < this.HWAccListIQConfig.Length; i++)
-					hash ^= this.HWAccListIQConfig[i].GetHashCode();
+					hash ^= this.HWAccListIQConfig[i] == null ? 0 : this.HWAccListIQConfig[i].GetHashCode();
 
             hash ^= this.GateHoldOffMode.GetHashCode();
             hash ^= this.GateHoldOff.GetHashCode();
@@ -454,7 +454,7 @@ namespace Agilent.SAPhysics.HardwareFFT
 			// Same per-element XOR fold as the other list-valued settings.
 			if (this.ExtAmpCorIDs != null)
 				for (int i = 0; i < this.ExtAmpCorIDs.Length; i++)
-					hash ^= this.ExtAmpCorIDs[i].GetHashCode();
+					hash ^= this.ExtAmpCorIDs[i] == null ? 0 : this.ExtAmpCorIDs[i].GetHashCode();
 			hash ^= this.ExtendIfFlatness.GetHashCode();
 			hash ^= this.SyncRoute.GetHashCode();
 

@@ -1547,7 +1547,7 @@ namespace Agilent.SAPhysics.HardwareFFT
                     // Each element's own ToString output is joined with commas. The parser splits
                     // on ',', so an element whose text contains a comma would be split into extra
                     // entries.
-                    sb.Append((i > 0 ? "," : "") + HWAccListIQConfig[i].ToString());
+                    sb.Append((i > 0 ? "," : "") + (HWAccListIQConfig[i] == null ? "" : HWAccListIQConfig[i].ToString()));
                 }
                 sb.AppendLine("");
             }
@@ -1640,7 +1640,7 @@ namespace Agilent.SAPhysics.HardwareFFT
                 sb.Append("ExtAmpCorIDs=");
                 for (int i=0;i<ExtAmpCorIDs.Length;++i)
                 {
-                    sb.Append((i > 0 ? "," : "") + ExtAmpCorIDs[i].ToString());
+                    sb.Append((i > 0 ? "," : "") + (ExtAmpCorIDs[i] == null ? "" : ExtAmpCorIDs[i].ToString()));
                 }
                 sb.AppendLine("");
             }

@@ -1504,7 +1504,7 @@ namespace Agilent.SAPhysics.IQPairs
 					// Each element's text is joined with commas. The parser splits on commas, so
 					// an element's text must not contain one if it is to read back as the same
 					// element.
-					sb.Append( ( i > 0 ? "," : "" ) + HWAccListIQConfig[ i ].ToString() );
+					sb.Append( ( i > 0 ? "," : "" ) + ( HWAccListIQConfig[ i ] == null ? "" : HWAccListIQConfig[ i ].ToString() ) );
 				}
 				sb.AppendLine( "" );
 			}
@@ -1612,7 +1612,7 @@ namespace Agilent.SAPhysics.IQPairs
 				{
 					// IDs are joined with commas. An ID that contains a comma reads back as
 					// several IDs.
-					sb.Append( ( i > 0 ? "," : "" ) + ExtAmpCorIDs[ i ].ToString() );
+					sb.Append( ( i > 0 ? "," : "" ) + ( ExtAmpCorIDs[ i ] == null ? "" : ExtAmpCorIDs[ i ].ToString() ) );
 				}
 				sb.AppendLine( "" );
 			}

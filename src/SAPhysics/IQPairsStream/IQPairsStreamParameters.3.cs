@@ -172,7 +172,7 @@ namespace Agilent.SAPhysics.IQPairsStream
                         // Elements are compared with their own Equals, not ==, so element types
                         // with value equality compare by content. The element order matters: {a,b}
                         // does not equal {b,a}.
-                        ret &= HWAccListIQConfig[i].Equals(ps.HWAccListIQConfig[i]);
+                        ret &= object.Equals(HWAccListIQConfig[i], ps.HWAccListIQConfig[i]);
                     }
                 }
             }
@@ -654,7 +654,7 @@ namespace Agilent.SAPhysics.IQPairsStream
 
             for (int i = 0; i < max; i++)
             {
-                hashcode ^= HWAccListIQConfig[i].GetHashCode();
+                hashcode ^= HWAccListIQConfig[i] == null ? 0 : HWAccListIQConfig[i].GetHashCode();
             }
             }
 
@@ -777,7 +777,7 @@ namespace Agilent.SAPhysics.IQPairsStream
 
             for (int i = 0; i < max; i++)
             {
-                hashcode ^= ExtAmpCorIDs[i].GetHashCode();
+                hashcode ^= ExtAmpCorIDs[i] == null ? 0 : ExtAmpCorIDs[i].GetHashCode();
             }
             }
 

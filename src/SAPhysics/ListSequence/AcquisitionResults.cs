@@ -593,9 +593,9 @@ namespace Agilent.SAPhysics.ListSequence
 
             // The loop length comes from PowerAccumulations alone. Every other per-accumulation
             // array must be at least that long, or indexing throws IndexOutOfRangeException.
-            // ToString also throws NullReferenceException if PowerAccumulations is null, which is
-            // the state after the default constructor until SetPowerAccumulations is called.
-            for (int i = 0; i < this.PowerAccumulations.Length; i++)
+            // A null PowerAccumulations, the state after the default constructor until
+            // SetPowerAccumulations is called, writes no groups.
+            for (int i = 0; this.PowerAccumulations != null && i < this.PowerAccumulations.Length; i++)
             {
                 // Each accumulation writes six fields, each followed by ':', in this order: power,
                 // over-range flag, time, IFBW, sample interval, recovery. For example, two

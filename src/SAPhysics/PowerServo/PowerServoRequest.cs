@@ -1099,7 +1099,7 @@ namespace Agilent.SAPhysics.PowerServo
 					// Each element contributes its own ToString text between the commas. The
 					// reader splits on commas and hands each piece to TriggerOutputInfo.Parse, so
 					// that text must not contain a comma itself.
-					builder.Append((i>0?",":"") + this.TriggerOutputs[i].ToString());
+					builder.Append((i>0?",":"") + (this.TriggerOutputs[i] == null ? "" : this.TriggerOutputs[i].ToString()));
 				}
 				builder.AppendLine("");
 			}

@@ -131,7 +131,7 @@ namespace Agilent.SAPhysics.RealTimeSA
 			{
 				for (int ii = 0 ; ii < this.HWAccListIQConfig.Length ; ii++) 
 				{
-					i &= this.HWAccListIQConfig[ii].Equals(o.HWAccListIQConfig[ii]);
+					i &= object.Equals(this.HWAccListIQConfig[ii], o.HWAccListIQConfig[ii]);
 				}
 			}
 
@@ -446,7 +446,7 @@ namespace Agilent.SAPhysics.RealTimeSA
 			{
 				for (int ii = 0 ; ii < this.HWAccListIQConfig.Length ; ii++) 
 				{
-					hash ^= this.HWAccListIQConfig[ii].GetHashCode();
+					hash ^= this.HWAccListIQConfig[ii] == null ? 0 : this.HWAccListIQConfig[ii].GetHashCode();
 				}
 			}
 	
@@ -542,7 +542,7 @@ namespace Agilent.SAPhysics.RealTimeSA
 			{
 				for (int ii = 0 ; ii < this.ExtAmpCorIDs.Length ; ii++) 
 				{
-					hash ^= this.ExtAmpCorIDs[ii].GetHashCode();
+					hash ^= this.ExtAmpCorIDs[ii] == null ? 0 : this.ExtAmpCorIDs[ii].GetHashCode();
 				}
 			}
 	
