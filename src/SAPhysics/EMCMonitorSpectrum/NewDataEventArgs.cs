@@ -1034,7 +1034,8 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
 			{
 				m_Agilent_SAPhysics_IQPairs_CompleteEventArgs = this;
 				m_Data = (double[])info.GetValue("NewDataEventArgs+m_Data", typeof(double[]));
-				m_DataFloat = (float[])info.GetValue("NewDataEventArgs+m_DataFloat", typeof(float[]));
+				try { m_DataFloat = (float[])info.GetValue("NewDataEventArgs+m_DataFloat", typeof(float[])); }
+				catch { m_DataFloat = null; }
 				m_AcquisitionPoints = (int)info.GetValue("NewDataEventArgs+m_AcquisitionPoints", typeof(int));
 				m_ChunkIndex = (int)info.GetValue("NewDataEventArgs+m_ChunkIndex", typeof(int));
 				m_ChunkCount = (int)info.GetValue("NewDataEventArgs+m_ChunkCount", typeof(int));

@@ -768,7 +768,8 @@ public class CompleteEventArgs : Agilent.Physics.PhysicsResultEventArgs, IComple
             // block. Values already read earlier in the same block keep what was read, and the
             // rest keep their field defaults.
             m_Data = (double[])info.GetValue("CompleteEventArgs+m_Data", typeof(double[]));
-            m_DataFloat = (Single[])info.GetValue("CompleteEventArgs+m_DataFloat", typeof(Single[]));
+            try { m_DataFloat = (Single[])info.GetValue("CompleteEventArgs+m_DataFloat", typeof(Single[])); }
+            catch { m_DataFloat = null; }
             m_AcquisitionPoints = (int)info.GetValue("CompleteEventArgs+m_AcquisitionPoints", typeof(int));
             m_ChunkIndex = (int)info.GetValue("CompleteEventArgs+m_ChunkIndex", typeof(int));
             m_ChunkCount = (int)info.GetValue("CompleteEventArgs+m_ChunkCount", typeof(int));

@@ -1197,7 +1197,8 @@ namespace Agilent.SAPhysics.EMCTimeDomain
 			{
 				this.m_Agilent_SAPhysics_IQPairs_CompleteEventArgs = this;
 				this.m_Data = (double[])(info.GetValue("CompleteEventArgs+m_Data", typeof(double[])));
-				this.m_DataFloat = (float[])(info.GetValue("CompleteEventArgs+m_DataFloat", typeof(float[])));
+				try { this.m_DataFloat = (float[])(info.GetValue("CompleteEventArgs+m_DataFloat", typeof(float[]))); }
+				catch { this.m_DataFloat = null; }
 				this.m_AcquisitionPoints = (int)(info.GetValue("CompleteEventArgs+m_AcquisitionPoints", typeof(int)));
 				this.m_ChunkIndex = (int)(info.GetValue("CompleteEventArgs+m_ChunkIndex", typeof(int)));
 				this.m_ChunkCount = (int)(info.GetValue("CompleteEventArgs+m_ChunkCount", typeof(int)));

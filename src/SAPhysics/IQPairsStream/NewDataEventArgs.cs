@@ -366,12 +366,12 @@ namespace Agilent.SAPhysics.IQPairsStream
 			// defaults. One failed block never stops the later blocks.
 			try
 			{
-				// This block and the next read the same five keys. Because m_DataFloat is among
-				// them, a copy without that key also nulls both of the first two version
-				// references, not only IQPairs.ICompleteEventArgs2.
+				// This block and the next read the same five keys. A copy without m_DataFloat
+				// keeps the other four; only IQPairs.ICompleteEventArgs2 is nulled for it.
 				m_CompleteEventArgs = this;
 				m_Data = (Double[])info.GetValue("NewDataEventArgs+m_Data", typeof(Double[]));
-				m_DataFloat = (Single[])info.GetValue("NewDataEventArgs+m_DataFloat", typeof(Single[]));
+				try { m_DataFloat = (Single[])info.GetValue("NewDataEventArgs+m_DataFloat", typeof(Single[])); }
+				catch { m_DataFloat = null; }
 				m_AcquisitionPoints = (Int32)info.GetValue("NewDataEventArgs+m_AcquisitionPoints", typeof(Int32));
 				m_ChunkIndex = (Int32)info.GetValue("NewDataEventArgs+m_ChunkIndex", typeof(Int32));
 				m_ChunkCount = (Int32)info.GetValue("NewDataEventArgs+m_ChunkCount", typeof(Int32));
@@ -382,7 +382,8 @@ namespace Agilent.SAPhysics.IQPairsStream
 			{
 				m_Agilent_SAPhysics_IQPairs_CompleteEventArgs = this;
 				m_Data = (Double[])info.GetValue("NewDataEventArgs+m_Data", typeof(Double[]));
-				m_DataFloat = (Single[])info.GetValue("NewDataEventArgs+m_DataFloat", typeof(Single[]));
+				try { m_DataFloat = (Single[])info.GetValue("NewDataEventArgs+m_DataFloat", typeof(Single[])); }
+				catch { m_DataFloat = null; }
 				m_AcquisitionPoints = (Int32)info.GetValue("NewDataEventArgs+m_AcquisitionPoints", typeof(Int32));
 				m_ChunkIndex = (Int32)info.GetValue("NewDataEventArgs+m_ChunkIndex", typeof(Int32));
 				m_ChunkCount = (Int32)info.GetValue("NewDataEventArgs+m_ChunkCount", typeof(Int32));

@@ -799,7 +799,8 @@ namespace Agilent.SAPhysics.RealTimeSA
 				// breaks loading of data written before the rename, and that group then reports
 				// null.
 				m_Data = (double[])info.GetValue( "CompleteEventArgs+m_Data", typeof(double[]));
-				m_DataFloat = (float[])info.GetValue( "CompleteEventArgs+m_DataFloat", typeof(float[]));
+				try { m_DataFloat = (float[])info.GetValue( "CompleteEventArgs+m_DataFloat", typeof(float[])); }
+				catch { m_DataFloat = null; }
 				m_AcquisitionPoints = (int)info.GetValue( "CompleteEventArgs+m_AcquisitionPoints", typeof(int));
 				m_ChunkIndex = (int)info.GetValue( "CompleteEventArgs+m_ChunkIndex", typeof(int));
 				m_ChunkCount = (int)info.GetValue( "CompleteEventArgs+m_ChunkCount", typeof(int));
@@ -972,7 +973,8 @@ namespace Agilent.SAPhysics.RealTimeSA
 				// up this, or both end up null, for a given stream.
 				m_CompleteEventArgs01 = this;
 				m_Data = (double[])info.GetValue( "CompleteEventArgs+m_Data", typeof(double[]));
-				m_DataFloat = (float[])info.GetValue( "CompleteEventArgs+m_DataFloat", typeof(float[]));
+				try { m_DataFloat = (float[])info.GetValue( "CompleteEventArgs+m_DataFloat", typeof(float[])); }
+				catch { m_DataFloat = null; }
 				m_AcquisitionPoints = (int)info.GetValue( "CompleteEventArgs+m_AcquisitionPoints", typeof(int));
 				m_ChunkIndex = (int)info.GetValue( "CompleteEventArgs+m_ChunkIndex", typeof(int));
 				m_ChunkCount = (int)info.GetValue( "CompleteEventArgs+m_ChunkCount", typeof(int));
