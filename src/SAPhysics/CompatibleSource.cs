@@ -267,10 +267,17 @@ namespace Agilent.SAPhysics
         }
 
         /// <summary>
-        /// Shallow copy: the interface-type array and the self-reference fields are shared with the
-        /// original.
+        /// Shallow copy: the interface-type array is shared with the original; the self-reference
+        /// fields point at the copy, and a null one stays null.
         /// </summary>
-        public object Clone() { return this.MemberwiseClone(); }
+        public object Clone()
+        {
+            CompatibleSource copy = (CompatibleSource)this.MemberwiseClone();
+            copy.m_CompatibleSource1 = copy;
+            copy.m_CompatibleSource2 = m_CompatibleSource2 == null ? null : copy;
+            copy.m_CompatibleSource3 = m_CompatibleSource3 == null ? null : copy;
+            return copy;
+        }
 
 	}
 }

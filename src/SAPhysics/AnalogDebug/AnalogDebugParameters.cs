@@ -119,6 +119,7 @@ namespace Agilent.SAPhysics.AnalogDebug
 		public override object Clone()
 		{
 			Agilent.SAPhysics.AnalogDebug.AnalogDebugParameters ret = (MemberwiseClone() as Agilent.SAPhysics.AnalogDebug.AnalogDebugParameters);
+			ret.m_AnalogDebugParams = ret;
 			// .NET strings are immutable and String.Clone returns the same instance, so this makes
 			// no independent copy.
 			if (ret.SelectedTestpoint != null)

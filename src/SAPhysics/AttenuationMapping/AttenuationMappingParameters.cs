@@ -195,6 +195,7 @@ namespace Agilent.SAPhysics.AttenuationMapping
 			// The memberwise copy shares the setup object, so it is cloned separately to keep the
 			// copy independent.
 			AttenuationMappingParameters cpap = base.MemberwiseClone() as AttenuationMappingParameters;
+			cpap.m_AttenuationMappingParams = cpap;
 			if (this.FrontEndSetup != null)
 			{
                 

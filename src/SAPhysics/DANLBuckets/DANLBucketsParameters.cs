@@ -520,12 +520,19 @@ namespace Agilent.SAPhysics.DANLBuckets
             return bb.ToString();
         }
         /// <summary>
-        /// Shallow copy, so the m_DANLBucketsParams self references in the copy still point at the
-        /// original object.
+        /// Shallow copy; the m_DANLBucketsParams self references in the copy point at the copy, and
+        /// a null one stays null.
         /// </summary>
         public override object Clone()
         {
-            return base.MemberwiseClone() as DANLBucketsParameters;
+            DANLBucketsParameters copy = base.MemberwiseClone() as DANLBucketsParameters;
+            copy.m_DANLBucketsParams=copy;
+            copy.m_DANLBucketsParams1=m_DANLBucketsParams1==null ? null : copy;
+            copy.m_DANLBucketsParams2=m_DANLBucketsParams2==null ? null : copy;
+            copy.m_DANLBucketsParams3=m_DANLBucketsParams3==null ? null : copy;
+            copy.m_DANLBucketsParams4=m_DANLBucketsParams4==null ? null : copy;
+            copy.m_DANLBucketsParams5=m_DANLBucketsParams5==null ? null : copy;
+            return copy;
         }
         /// <summary>
         /// A newly built object supports every interface version, so all the views point at itself.

@@ -327,6 +327,7 @@ namespace Agilent.SAPhysics.DRATARAServiceCommand
             // MemberwiseClone shares the array, so the clone gets its own copy of it. Without that
             // copy, editing either object's array would change the other.
             DRATARAServiceCommandParameters c = base.MemberwiseClone() as DRATARAServiceCommandParameters;
+            c.m_DRATARAServiceCommandParams = c;
             if (c.Parameters != null)
             {
                 c.Parameters = new double[this.Parameters.Length];

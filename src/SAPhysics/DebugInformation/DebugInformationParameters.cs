@@ -96,8 +96,9 @@ namespace Agilent.SAPhysics.DebugInformation
 		public override object Clone()
 		{
 			object obj = null;
-			// Shallow copy; the self-reference still points at the source object.
+			// Shallow copy; the self-reference is pointed at the copy.
 			obj = base.MemberwiseClone();
+			((DebugInformationParameters)obj).m_DebugInformationParams = (DebugInformationParameters)obj;
 			return obj as DebugInformationParameters;
 		}
 		public DebugInformationParameters()

@@ -313,6 +313,43 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
     public override object Clone()
     {
       EMCMonitorSpectrumParameters emcMonitorSpectrumParameters = this.MemberwiseClone() as EMCMonitorSpectrumParameters;
+      // The versioned interface fields are pointed at the copy; a null one stays null.
+      emcMonitorSpectrumParameters.m_IQPairsParams = m_IQPairsParams == null ? null : emcMonitorSpectrumParameters;
+      emcMonitorSpectrumParameters.m_EMCMonitorSpectrumParams1 = m_EMCMonitorSpectrumParams1 == null ? null : emcMonitorSpectrumParameters;
+      emcMonitorSpectrumParameters.m_EMCTimeDomainParams1 = m_EMCTimeDomainParams1 == null ? null : emcMonitorSpectrumParameters;
+      emcMonitorSpectrumParameters.m_IQPairsParams1 = m_IQPairsParams1 == null ? null : emcMonitorSpectrumParameters;
+      emcMonitorSpectrumParameters.m_IQPairsParams2 = m_IQPairsParams2 == null ? null : emcMonitorSpectrumParameters;
+      emcMonitorSpectrumParameters.m_IQPairsParams3 = m_IQPairsParams3 == null ? null : emcMonitorSpectrumParameters;
+      emcMonitorSpectrumParameters.m_IQPairsParams4 = m_IQPairsParams4 == null ? null : emcMonitorSpectrumParameters;
+      emcMonitorSpectrumParameters.m_IQPairsParams5 = m_IQPairsParams5 == null ? null : emcMonitorSpectrumParameters;
+      emcMonitorSpectrumParameters.m_IQPairsParams6 = m_IQPairsParams6 == null ? null : emcMonitorSpectrumParameters;
+      emcMonitorSpectrumParameters.m_IQPairsParams7 = m_IQPairsParams7 == null ? null : emcMonitorSpectrumParameters;
+      emcMonitorSpectrumParameters.m_IQPairsParams8 = m_IQPairsParams8 == null ? null : emcMonitorSpectrumParameters;
+      emcMonitorSpectrumParameters.m_IQPairsParams9 = m_IQPairsParams9 == null ? null : emcMonitorSpectrumParameters;
+      emcMonitorSpectrumParameters.m_IQPairsParams10 = m_IQPairsParams10 == null ? null : emcMonitorSpectrumParameters;
+      emcMonitorSpectrumParameters.m_IQPairsParams11 = m_IQPairsParams11 == null ? null : emcMonitorSpectrumParameters;
+      emcMonitorSpectrumParameters.m_IQPairsParams12 = m_IQPairsParams12 == null ? null : emcMonitorSpectrumParameters;
+      emcMonitorSpectrumParameters.m_IQPairsParams13 = m_IQPairsParams13 == null ? null : emcMonitorSpectrumParameters;
+      emcMonitorSpectrumParameters.m_IQPairsParams14 = m_IQPairsParams14 == null ? null : emcMonitorSpectrumParameters;
+      emcMonitorSpectrumParameters.m_IQPairsParams15 = m_IQPairsParams15 == null ? null : emcMonitorSpectrumParameters;
+      emcMonitorSpectrumParameters.m_IQPairsParams16 = m_IQPairsParams16 == null ? null : emcMonitorSpectrumParameters;
+      emcMonitorSpectrumParameters.m_IQPairsParams17 = m_IQPairsParams17 == null ? null : emcMonitorSpectrumParameters;
+      emcMonitorSpectrumParameters.m_IQPairsParams18 = m_IQPairsParams18 == null ? null : emcMonitorSpectrumParameters;
+      emcMonitorSpectrumParameters.m_IQPairsParams19 = m_IQPairsParams19 == null ? null : emcMonitorSpectrumParameters;
+      emcMonitorSpectrumParameters.m_EMCTimeDomainParams2 = m_EMCTimeDomainParams2 == null ? null : emcMonitorSpectrumParameters;
+      emcMonitorSpectrumParameters.m_EMCMonitorSpectrumParams2 = m_EMCMonitorSpectrumParams2 == null ? null : emcMonitorSpectrumParameters;
+      emcMonitorSpectrumParameters.m_IQPairsParams20 = m_IQPairsParams20 == null ? null : emcMonitorSpectrumParameters;
+      emcMonitorSpectrumParameters.m_IQPairsParams21 = m_IQPairsParams21 == null ? null : emcMonitorSpectrumParameters;
+      emcMonitorSpectrumParameters.m_IQPairsParams22 = m_IQPairsParams22 == null ? null : emcMonitorSpectrumParameters;
+      emcMonitorSpectrumParameters.m_IQPairsParams23 = m_IQPairsParams23 == null ? null : emcMonitorSpectrumParameters;
+      emcMonitorSpectrumParameters.m_IQPairsParams24 = m_IQPairsParams24 == null ? null : emcMonitorSpectrumParameters;
+      emcMonitorSpectrumParameters.m_IQPairsParams25 = m_IQPairsParams25 == null ? null : emcMonitorSpectrumParameters;
+      emcMonitorSpectrumParameters.m_EMCTimeDomainParams3 = m_EMCTimeDomainParams3 == null ? null : emcMonitorSpectrumParameters;
+      emcMonitorSpectrumParameters.m_EMCMonitorSpectrumParams3 = m_EMCMonitorSpectrumParams3 == null ? null : emcMonitorSpectrumParameters;
+      emcMonitorSpectrumParameters.m_EMCTimeDomainParams4 = m_EMCTimeDomainParams4 == null ? null : emcMonitorSpectrumParameters;
+      emcMonitorSpectrumParameters.m_EMCMonitorSpectrumParams4 = m_EMCMonitorSpectrumParams4 == null ? null : emcMonitorSpectrumParameters;
+      emcMonitorSpectrumParameters.m_EMCTimeDomainParams7 = m_EMCTimeDomainParams7 == null ? null : emcMonitorSpectrumParameters;
+      emcMonitorSpectrumParameters.m_EMCMonitorSpectrumParams8 = m_EMCMonitorSpectrumParams8 == null ? null : emcMonitorSpectrumParameters;
       if (this.DataSourceLocation != null)
       {
         emcMonitorSpectrumParameters.DataSourceLocation = this.DataSourceLocation.Clone() as string;
@@ -347,6 +384,10 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
       if (this.MixerSetup != null)
       {
         emcMonitorSpectrumParameters.MixerSetup = this.MixerSetup.Clone() as Agilent.SAPhysics.ExternalMixing.MixerSetup;
+      }
+      if (this.FrontEndSetup != null)
+      {
+        emcMonitorSpectrumParameters.FrontEndSetup = this.FrontEndSetup.Clone() as PowerRanging.IFrontEndSetup;
       }
       if (this.ExtAmpCorIDs != null)
       {

@@ -366,6 +366,36 @@ namespace Agilent.SAPhysics.EMCTimeDomain
             // The cast keeps the runtime type. A derived parameters class therefore also comes
             // back as that derived type from MemberwiseClone.
             EMCTimeDomainParameters cloned = this.MemberwiseClone() as EMCTimeDomainParameters;
+            // The versioned interface fields are pointed at the copy; a null one stays null.
+            cloned.m_IQPairsParams = m_IQPairsParams == null ? null : cloned;
+            cloned.m_EMCTimeDomainParams1 = m_EMCTimeDomainParams1 == null ? null : cloned;
+            cloned.m_IQPairsParams1 = m_IQPairsParams1 == null ? null : cloned;
+            cloned.m_IQPairsParams2 = m_IQPairsParams2 == null ? null : cloned;
+            cloned.m_IQPairsParams3 = m_IQPairsParams3 == null ? null : cloned;
+            cloned.m_IQPairsParams4 = m_IQPairsParams4 == null ? null : cloned;
+            cloned.m_IQPairsParams5 = m_IQPairsParams5 == null ? null : cloned;
+            cloned.m_IQPairsParams6 = m_IQPairsParams6 == null ? null : cloned;
+            cloned.m_IQPairsParams7 = m_IQPairsParams7 == null ? null : cloned;
+            cloned.m_IQPairsParams8 = m_IQPairsParams8 == null ? null : cloned;
+            cloned.m_IQPairsParams9 = m_IQPairsParams9 == null ? null : cloned;
+            cloned.m_IQPairsParams10 = m_IQPairsParams10 == null ? null : cloned;
+            cloned.m_IQPairsParams11 = m_IQPairsParams11 == null ? null : cloned;
+            cloned.m_IQPairsParams12 = m_IQPairsParams12 == null ? null : cloned;
+            cloned.m_IQPairsParams13 = m_IQPairsParams13 == null ? null : cloned;
+            cloned.m_IQPairsParams14 = m_IQPairsParams14 == null ? null : cloned;
+            cloned.m_IQPairsParams15 = m_IQPairsParams15 == null ? null : cloned;
+            cloned.m_IQPairsParams16 = m_IQPairsParams16 == null ? null : cloned;
+            cloned.m_IQPairsParams17 = m_IQPairsParams17 == null ? null : cloned;
+            cloned.m_IQPairsParams18 = m_IQPairsParams18 == null ? null : cloned;
+            cloned.m_IQPairsParams19 = m_IQPairsParams19 == null ? null : cloned;
+            cloned.m_IQPairsParams20 = m_IQPairsParams20 == null ? null : cloned;
+            cloned.m_IQPairsParams21 = m_IQPairsParams21 == null ? null : cloned;
+            cloned.m_IQPairsParams22 = m_IQPairsParams22 == null ? null : cloned;
+            cloned.m_IQPairsParams23 = m_IQPairsParams23 == null ? null : cloned;
+            cloned.m_IQPairsParams24 = m_IQPairsParams24 == null ? null : cloned;
+            cloned.m_IQPairsParams25 = m_IQPairsParams25 == null ? null : cloned;
+            cloned.m_EMCTimeDomainParams4 = m_EMCTimeDomainParams4 == null ? null : cloned;
+            cloned.m_EMCTimeDomainParams7 = m_EMCTimeDomainParams7 == null ? null : cloned;
 
             if (this.DataSourceLocation != null)
             {
@@ -402,6 +432,10 @@ namespace Agilent.SAPhysics.EMCTimeDomain
             {
                 cloned.MixerSetup = this.MixerSetup.Clone() as Agilent.SAPhysics.ExternalMixing.MixerSetup;
             }
+            if (this.FrontEndSetup != null)
+            {
+                cloned.FrontEndSetup = this.FrontEndSetup.Clone() as Agilent.SAPhysics.PowerRanging.IFrontEndSetup;
+            }
             if (this.ExtAmpCorIDs != null)
             {
                 cloned.ExtAmpCorIDs = new string[this.ExtAmpCorIDs.Length];
@@ -435,8 +469,8 @@ namespace Agilent.SAPhysics.EMCTimeDomain
         {
             // Every interface-version field points back to this same object. Any access through
             // one of the versioned interfaces therefore reads and writes this instance's own
-            // settings, and all versions stay consistent. Clone copies these self-references as
-            // they stand, so after cloning they still point at the source object, not the clone.
+            // settings, and all versions stay consistent. Clone points these self-references at
+            // the clone.
             m_IQPairsParams = this;
             m_EMCTimeDomainParams1 = this;
             m_IQPairsParams1 = this;

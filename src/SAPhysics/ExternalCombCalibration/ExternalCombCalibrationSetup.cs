@@ -179,14 +179,15 @@ namespace Agilent.SAPhysics.ExternalCombCalibration
 		}
 
 		/// <summary>
-		/// Shallow copy: the copy shares the Algorithm reference and its self-reference still
-		/// targets the source object.
+		/// Shallow copy: the copy shares the Algorithm reference, and its self-reference targets
+		/// the copy.
 		/// </summary>
 		public object Clone()
 		{
 			object objToReturn = null;
 			objToReturn = this.MemberwiseClone();
 			objToReturn = objToReturn as ExternalCombCalibrationSetup;
+			((ExternalCombCalibrationSetup)objToReturn).m_ExternalCombCalibrationSetup1 = (ExternalCombCalibrationSetup)objToReturn;
 			return objToReturn;
 		}
 		#endregion

@@ -1349,8 +1349,20 @@ namespace Agilent.SAPhysics.FrequencyCount
         {
             // MemberwiseClone copies every field, so the copy initially shares every
             // reference-type field with this instance. MixerSetup is replaced with its own clone,
-            // so edits to the copy's mixer setup do not reach the original.
+            // so edits to the copy's mixer setup do not reach the original. The interface handles
+            // are pointed at the copy; a null one stays null.
             FrequencyCountParameters copy = MemberwiseClone() as FrequencyCountParameters;
+            copy.m_FrequencyCountParams = copy;
+            copy.m_FrequencyCountParams1 = m_FrequencyCountParams1 == null ? null : copy;
+            copy.m_FrequencyCountParams2 = m_FrequencyCountParams2 == null ? null : copy;
+            copy.m_FrequencyCountParams3 = m_FrequencyCountParams3 == null ? null : copy;
+            copy.m_FrequencyCountParams4 = m_FrequencyCountParams4 == null ? null : copy;
+            copy.m_FrequencyCountParams5 = m_FrequencyCountParams5 == null ? null : copy;
+            copy.m_FrequencyCountParams6 = m_FrequencyCountParams6 == null ? null : copy;
+            copy.m_FrequencyCountParams7 = m_FrequencyCountParams7 == null ? null : copy;
+            copy.m_FrequencyCountParams8 = m_FrequencyCountParams8 == null ? null : copy;
+            copy.m_FrequencyCountParams9 = m_FrequencyCountParams9 == null ? null : copy;
+            copy.m_FrequencyCountParams10 = m_FrequencyCountParams10 == null ? null : copy;
             // A null MixerSetup stays null in the copy.
             if (MixerSetup != null)
                 copy.MixerSetup = MixerSetup.Clone() as AlgMxr.MixerSetup;

@@ -109,8 +109,10 @@ namespace Agilent.SAPhysics.HWCapability
 		/// </summary>
 		public override object Clone()
 		{
-			// The copy's m_HWCapabilityParams still refers to the source object, not to the copy.
-			return this.MemberwiseClone() as HWCapabilityParameters;
+			// The copy's m_HWCapabilityParams is pointed at the copy, not at the source object.
+			HWCapabilityParameters copy = this.MemberwiseClone() as HWCapabilityParameters;
+			copy.m_HWCapabilityParams = copy;
+			return copy;
 		}	
 
 		public HWCapabilityParameters()

@@ -240,6 +240,7 @@ namespace Agilent.SAPhysics.PhysicsHardwareStatistics
       public override  object Clone()
       {
       PhysicsHardwareStatisticsParameters myClone = base.MemberwiseClone() as PhysicsHardwareStatisticsParameters;
+      myClone.m_PhysicsHardwareStatisticsParams = myClone;
       return myClone;
   }
     #endregion

@@ -147,9 +147,11 @@ namespace Agilent.SAPhysics.PhysicsStatus
 		/// <returns>A copy of this object.</returns>
 		public override object Clone()
 		{
-			// The copy's m_PhysicsStatusParams still refers to this instance, because
-			// MemberwiseClone copies field values.
-			return base.MemberwiseClone() as PhysicsStatusParameters;
+			// MemberwiseClone copies field values, so the copy's m_PhysicsStatusParams is pointed
+			// at the copy.
+			PhysicsStatusParameters copy = base.MemberwiseClone() as PhysicsStatusParameters;
+			copy.m_PhysicsStatusParams = copy;
+			return copy;
 		}
 
 		#endregion IPhysicsStatusParams

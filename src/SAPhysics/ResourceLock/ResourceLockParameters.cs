@@ -154,11 +154,13 @@ namespace Agilent.SAPhysics.ResourceLock
 
         /// <summary>
         /// Shallow copy: the clone shares both lists with the original, so changing either list's
-        /// contents affects both objects.
+        /// contents affects both objects. The self-reference points at the clone.
         /// </summary>
         public override object Clone()
         {
-            return MemberwiseClone() as ResourceLockParameters;
+            ResourceLockParameters copy = MemberwiseClone() as ResourceLockParameters;
+            copy.m_ResourceLockParams = copy;
+            return copy;
         }
 
         #region Constructors

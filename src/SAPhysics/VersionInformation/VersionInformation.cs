@@ -144,11 +144,13 @@ namespace Agilent.SAPhysics.VersionInformation
 
 		/// <summary>
 		/// MemberwiseClone copies the self-reference fields, so the clone's interface references
-		/// still point at the original; only UpdatedAssembly is deep-copied.
+		/// are pointed at the clone, a null one staying null; only UpdatedAssembly is deep-copied.
 		/// </summary>
 		public override object Clone()
 		{
 			VersionInformationParameters result = this.MemberwiseClone() as VersionInformationParameters;
+			result.m_VersionInformationParams = result;
+			result.m_VersionInformationParams2 = m_VersionInformationParams2 == null ? null : result;
 			if (result.UpdatedAssembly != null)
 				result.UpdatedAssembly = (this.UpdatedAssembly.Clone() as HardwareAssembly);
 			return result;

@@ -325,11 +325,12 @@ namespace Keysight.SAPhysics.RealTimeSA
 
 		/// <summary>
 		/// Shallow copy. Strings are immutable, so the extra CaptureName clone does not separate
-		/// anything. Algorithm and the self-reference are shared with the original.
+		/// anything. Algorithm is shared with the original; the self-reference points at the clone.
 		/// </summary>
 		public object Clone()
 		{
 			var clone = this.MemberwiseClone() as AuxiliaryRealTimeSASetup;
+			clone.m_AuxiliaryRealTimeSAInterface1 = clone;
 			if (this.CaptureName != null) { clone.CaptureName = this.CaptureName.Clone() as string; }
 			return clone;
 		}
