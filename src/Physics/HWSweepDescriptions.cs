@@ -103,15 +103,15 @@ namespace Agilent.Physics
             string[] parts = s.Split(new char[] { ':' });
             int index = 0;
             NBuckets = int.Parse(parts[index]);
-            Frequency = double.Parse(parts[index + 1]);
-            EAtten = double.Parse(parts[index + 2]);
-            GateRecovery = double.Parse(parts[index + 3]);
+            Frequency = double.Parse(parts[index + 1], System.Globalization.CultureInfo.InvariantCulture);
+            EAtten = double.Parse(parts[index + 2], System.Globalization.CultureInfo.InvariantCulture);
+            GateRecovery = double.Parse(parts[index + 3], System.Globalization.CultureInfo.InvariantCulture);
             GateSource = (GateSource)Enum.Parse(typeof(GateSource), parts[index + 4]);
         }
 
         /// <summary>
-        /// Produces the same layout that Parse reads, but in the current culture, so a comma
-        /// decimal separator stays safe with the ':' split.
+        /// Produces the same layout that Parse reads, in the invariant culture, so no decimal comma
+        /// clashes with the ',' that joins these items into a list.
         /// </summary>
         public override string ToString()
         {
@@ -119,11 +119,11 @@ namespace Agilent.Physics
             StringBuilder ret = new StringBuilder();
             ret.Append(NBuckets.ToString());
             ret.Append(":");
-            ret.Append(Frequency.ToString());
+            ret.Append(Frequency.ToString(System.Globalization.CultureInfo.InvariantCulture));
             ret.Append(":");
-            ret.Append(EAtten.ToString());
+            ret.Append(EAtten.ToString(System.Globalization.CultureInfo.InvariantCulture));
             ret.Append(":");
-            ret.Append(GateRecovery.ToString());
+            ret.Append(GateRecovery.ToString(System.Globalization.CultureInfo.InvariantCulture));
             ret.Append(":");
             ret.Append(GateSource.ToString());
             return ret.ToString();
@@ -240,10 +240,10 @@ namespace Agilent.Physics
         {
             string[] parts = s.Split(new char[] { ':' });
             int index = 0;
-            Time = double.Parse(parts[index]);
-            Frequency = double.Parse(parts[index + 1]);
-            EAtten = double.Parse(parts[index + 2]);
-            GateRecovery = double.Parse(parts[index + 3]);
+            Time = double.Parse(parts[index], System.Globalization.CultureInfo.InvariantCulture);
+            Frequency = double.Parse(parts[index + 1], System.Globalization.CultureInfo.InvariantCulture);
+            EAtten = double.Parse(parts[index + 2], System.Globalization.CultureInfo.InvariantCulture);
+            GateRecovery = double.Parse(parts[index + 3], System.Globalization.CultureInfo.InvariantCulture);
             GateSource = (GateSource)Enum.Parse(typeof(GateSource), parts[index + 4]);
         }
 
@@ -251,13 +251,13 @@ namespace Agilent.Physics
         {
 
             StringBuilder ret = new StringBuilder();
-            ret.Append(Time.ToString());
+            ret.Append(Time.ToString(System.Globalization.CultureInfo.InvariantCulture));
             ret.Append(":");
-            ret.Append(Frequency.ToString());
+            ret.Append(Frequency.ToString(System.Globalization.CultureInfo.InvariantCulture));
             ret.Append(":");
-            ret.Append(EAtten.ToString());
+            ret.Append(EAtten.ToString(System.Globalization.CultureInfo.InvariantCulture));
             ret.Append(":");
-            ret.Append(GateRecovery.ToString());
+            ret.Append(GateRecovery.ToString(System.Globalization.CultureInfo.InvariantCulture));
             ret.Append(":");
             ret.Append(GateSource.ToString());
             return ret.ToString();

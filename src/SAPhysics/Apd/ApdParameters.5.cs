@@ -57,10 +57,10 @@ namespace Agilent.SAPhysics.Apd
 		// Sets one property from its text form, matching the name with an ordinal, case-sensitive
 		// comparison. The first matching branch returns, so each name is handled at most once. A
 		// name that matches no branch is ignored without error. Values are parsed with the current
-		// culture, so a Double written under a culture that uses a comma as decimal separator will
-		// not round-trip elsewhere. Parse failures throw FormatException, OverflowException or
-		// ArgumentException and leave the property unchanged, although earlier calls remain
-		// applied.
+		// culture, except the filter taps, which use the invariant culture, so a Double written
+		// under a culture that uses a comma as decimal separator will not round-trip elsewhere.
+		// Parse failures throw FormatException, OverflowException or ArgumentException and leave
+		// the property unchanged, although earlier calls remain applied.
 		public override void ParsePropertyFromString(string name, string val)
 		{
 			if(string.Compare(name,"ADCDirect")==0)
@@ -539,10 +539,9 @@ namespace Agilent.SAPhysics.Apd
 				ChannelFilterShape=(ChannelFilterShapeEnum)Enum.Parse(typeof(ChannelFilterShapeEnum),val);
 				return;
 			}
-			// Taps are comma-separated doubles. Because the comma doubles as the list separator, a
-			// culture whose decimal separator is a comma cannot express fractional taps here. An
-			// empty item throws FormatException, and entries parsed before the failure remain in a
-			// reused array.
+			// Taps are comma-separated doubles in the invariant culture, so a decimal separator
+			// never doubles as the list separator. An empty item throws FormatException, and
+			// entries parsed before the failure remain in a reused array.
 			if(string.Compare(name,"ChannelFilterTaps")==0)
 			{
 				if(val.Trim()==String.Empty)
@@ -559,7 +558,7 @@ namespace Agilent.SAPhysics.Apd
 					}
 					for(int i=0;i<ChannelFilterTaps.Length;i++)
 					{
-						ChannelFilterTaps[i]=Double.Parse(list[i]);
+						ChannelFilterTaps[i]=Double.Parse(list[i], System.Globalization.CultureInfo.InvariantCulture);
 					}
 					return;
 				}

@@ -287,9 +287,9 @@ namespace Agilent.SAPhysics.DRATARAServiceCommand
                 }
                 for(int i=0; i<Parameters.Length; i++)
                 {
-                    // For example, "1.5,2,3" gives {1.5, 2, 3}. The round trip only holds while
-                    // the formatted numbers themselves contain no comma.
-                    Parameters[i] = double.Parse(temp[i]);
+                    // For example, "1.5,2,3" gives {1.5, 2, 3}. The invariant culture keeps the
+                    // formatted numbers themselves free of commas.
+                    Parameters[i] = double.Parse(temp[i], System.Globalization.CultureInfo.InvariantCulture);
                 }
                 return;
             }
@@ -311,7 +311,7 @@ namespace Agilent.SAPhysics.DRATARAServiceCommand
                 {
                     // The values are joined with commas and no spaces, the form the parser splits
                     // on.
-                    sb.Append((i>0?",":"") + this.Parameters[i].ToString());
+                    sb.Append((i>0?",":"") + this.Parameters[i].ToString(System.Globalization.CultureInfo.InvariantCulture));
                 }
                 sb.Append(Environment.NewLine);
             }
@@ -498,7 +498,7 @@ namespace Agilent.SAPhysics.DRATARAServiceCommand
                 sb.Append("Parameters=");
                 for(int i=0; i<this.Parameters.Length; i++)
                 {
-                    sb.Append((i>0?",":"") + this.Parameters[i].ToString());
+                    sb.Append((i>0?",":"") + this.Parameters[i].ToString(System.Globalization.CultureInfo.InvariantCulture));
                 }
                 sb.Append(Environment.NewLine);
             }
@@ -529,7 +529,7 @@ namespace Agilent.SAPhysics.DRATARAServiceCommand
                 }
                 for(int i=0; i<Parameters.Length; i++)
                 {
-                    Parameters[i] = double.Parse(temp[i]);
+                    Parameters[i] = double.Parse(temp[i], System.Globalization.CultureInfo.InvariantCulture);
                 }
                 return;
             }

@@ -23,8 +23,9 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
         /// culture-sensitive string.Compare, which is case-sensitive, and an unmatched name changes
         /// nothing and raises no error. Each branch converts val with the standard Parse method of
         /// the target type, so text that does not convert throws and leaves that setting unchanged.
-        /// Numbers are read with the current culture, so a value saved under one decimal separator
-        /// may not read back under another.
+        /// Numbers are read with the current culture, except the filter taps, which use the
+        /// invariant culture, so a value saved under one decimal separator may not read back under
+        /// another.
         /// </summary>
         public override void ParsePropertyFromString(string name, string val)
         {
@@ -426,7 +427,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
                     }
                     for (int i = 0; (i < this.ChannelFilterTaps.Length); i++)
                     {
-                        this.ChannelFilterTaps[i] = double.Parse(vals[i]);
+                        this.ChannelFilterTaps[i] = double.Parse(vals[i], System.Globalization.CultureInfo.InvariantCulture);
                     }
                 }
             }

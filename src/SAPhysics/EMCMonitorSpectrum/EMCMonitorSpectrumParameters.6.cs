@@ -13,7 +13,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
     /// Writes one "Name=value" line per setting, always in the same fixed order. A null string,
     /// null array or null nested setup prints as "Name=" with nothing after it. Numbers go through
     /// the parameterless ToString, so they follow the current culture, and the decimal separator
-    /// may come out as a comma.
+    /// may come out as a comma; the filter taps use the invariant culture.
     /// </summary>
     public override string ToString()
     {
@@ -135,7 +135,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
         // An empty tap array prints the same as a null one.
         for (int i = 0; i < this.ChannelFilterTaps.Length; i++)
         {
-          sb.Append((i > 0 ? "," : "") + this.ChannelFilterTaps[i].ToString());
+          sb.Append((i > 0 ? "," : "") + this.ChannelFilterTaps[i].ToString(System.Globalization.CultureInfo.InvariantCulture));
         }
         sb.AppendLine();
       }

@@ -589,17 +589,16 @@ namespace Agilent.SAPhysics.EMCTimeDomain
                     ChannelFilterTaps = null;
                 else
                 {
-                    // Each tap is parsed with the current culture. Because the comma is the list
-                    // separator, a tap must be written with a period as the decimal mark. For
-                    // example, "0.25,0.5,0.25" gives three taps only where the period is the
-                    // decimal separator.
+                    // Each tap is parsed with the invariant culture, as ToString writes it, so the
+                    // comma list separator never meets a decimal comma. For example,
+                    // "0.25,0.5,0.25" gives three taps under any culture.
                     string[] myvals = val.Split( new char[] { ',' } );
                     // The array is reused when the count matches. If a tap fails to parse, the
                     // taps before it already hold new values and the rest keep the old ones.
                     if( ChannelFilterTaps == null || ChannelFilterTaps.Length != myvals.Length )
                         ChannelFilterTaps = new double[ myvals.Length ];
                     for( int i = 0; i < ChannelFilterTaps.Length; i++ )
-                        ChannelFilterTaps[ i ] = double.Parse( myvals[ i ] );
+                        ChannelFilterTaps[ i ] = double.Parse( myvals[ i ], System.Globalization.CultureInfo.InvariantCulture );
                 }
                 return;
             }

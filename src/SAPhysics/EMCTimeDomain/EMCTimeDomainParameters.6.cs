@@ -57,8 +57,9 @@ namespace Agilent.SAPhysics.EMCTimeDomain
         {
             // Builds one "Name=Value" line per setting, in a fixed order. Null references print as
             // an empty value, and arrays print as comma lists. Values use each type's default
-            // ToString, so numbers follow the current culture. Code that compares this text line
-            // by line depends on the names and the order staying the same.
+            // ToString, so numbers follow the current culture, except the filter taps, which use
+            // the invariant culture. Code that compares this text line by line depends on the
+            // names and the order staying the same.
             StringBuilder returnValues = new StringBuilder();
             returnValues.AppendLine("ADCDirect=" + ADCDirect.ToString());
             returnValues.AppendLine("ADCDither=" + ADCDither.ToString());
@@ -184,10 +185,9 @@ namespace Agilent.SAPhysics.EMCTimeDomain
                 returnValues.Append("ChannelFilterTaps=");
                 for (int i = 0; i < ChannelFilterTaps.Length; i++)
                 {
-                    // The taps are joined with "," using the current culture's double format. In a
-                    // culture that uses "," as the decimal mark, the values cannot be split apart
-                    // again.
-                    returnValues.Append((i > 0 ? "," : "") + ChannelFilterTaps[i].ToString());
+                    // The taps are joined with "," using the invariant culture's double format, so
+                    // a decimal mark never adds a ",".
+                    returnValues.Append((i > 0 ? "," : "") + ChannelFilterTaps[i].ToString(System.Globalization.CultureInfo.InvariantCulture));
                 }
                 returnValues.AppendLine("");
             }

@@ -141,14 +141,14 @@ namespace Agilent.SAPhysics.ExternalAmpCorSetup
 			{
 				sb.Append("Frequency=");
 				for (int ix=0;ix<this.Frequency.Length;ix++)
-					sb.Append((ix>0?",":"")+this.Frequency[ix].ToString());
+					sb.Append((ix>0?",":"")+this.Frequency[ix].ToString(System.Globalization.CultureInfo.InvariantCulture));
 				sb.AppendLine("");
 			}
 			if (this.Amplitude == null) sb.AppendLine("Amplitude="); else
 			{
 				sb.Append("Amplitude=");
 				for (int ix=0;ix<this.Amplitude.Length;ix++)
-					sb.Append((ix>0?",":"")+this.Amplitude[ix].ToString());
+					sb.Append((ix>0?",":"")+this.Amplitude[ix].ToString(System.Globalization.CultureInfo.InvariantCulture));
 				sb.AppendLine("");
 			}
 			sb.AppendLine("GUID=" + this.GUID.ToString()); 
@@ -157,7 +157,7 @@ namespace Agilent.SAPhysics.ExternalAmpCorSetup
 			{
 				sb.Append("Phase=");
 				for (int ix=0;ix<this.Phase.Length;ix++)
-					sb.Append((ix>0?",":"")+this.Phase[ix].ToString());
+					sb.Append((ix>0?",":"")+this.Phase[ix].ToString(System.Globalization.CultureInfo.InvariantCulture));
 				sb.AppendLine("");
 			}
 			return sb.ToString();
@@ -204,7 +204,7 @@ namespace Agilent.SAPhysics.ExternalAmpCorSetup
 					this.Frequency = new double[ss.Length];
 
 				for (int ix=0;ix<this.Frequency.Length;ix++)
-					this.Frequency[ix] = double.Parse(ss[ix]);
+					this.Frequency[ix] = double.Parse(ss[ix], System.Globalization.CultureInfo.InvariantCulture);
 				return;
 			}
 
@@ -221,7 +221,7 @@ namespace Agilent.SAPhysics.ExternalAmpCorSetup
 					this.Amplitude = new double[ss.Length];
 
 				for (int ix=0;ix<this.Amplitude.Length;ix++)
-					this.Amplitude[ix] = double.Parse(ss[ix]);
+					this.Amplitude[ix] = double.Parse(ss[ix], System.Globalization.CultureInfo.InvariantCulture);
 				return;
 			}
 
@@ -250,7 +250,7 @@ namespace Agilent.SAPhysics.ExternalAmpCorSetup
 					this.Phase = new double[ss.Length];
 
 				for (int ix=0;ix<this.Phase.Length;ix++)
-					this.Phase[ix] = double.Parse(ss[ix]);
+					this.Phase[ix] = double.Parse(ss[ix], System.Globalization.CultureInfo.InvariantCulture);
 				return;
 			}
 

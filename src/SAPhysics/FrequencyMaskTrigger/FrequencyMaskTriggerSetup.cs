@@ -176,7 +176,7 @@ namespace Agilent.SAPhysics.FrequencyMaskTrigger
 			string[] items = val.Split(',');
 			double[] ret = new double[items.Length];
 			for (int i = 0; i < items.Length; i++)
-				ret[i] = Double.Parse(items[i]);
+				ret[i] = Double.Parse(items[i], System.Globalization.CultureInfo.InvariantCulture);
 			return ret;
 		}
 
@@ -239,7 +239,7 @@ namespace Agilent.SAPhysics.FrequencyMaskTrigger
 			sb.Append(name + "=");
 			if (a != null)
 				for (int i = 0; i < a.Length; i++)
-					sb.Append((i > 0 ? "," : "") + a[i].ToString());
+					sb.Append((i > 0 ? "," : "") + a[i].ToString(System.Globalization.CultureInfo.InvariantCulture));
 			sb.AppendLine("");
 		}
 

@@ -63,7 +63,7 @@ namespace Agilent.SAPhysics.HardwareFFT
             {
                 // double.Parse uses the current culture, so "1.5" parses only where '.' is the
                 // decimal separator. Text and reader must agree on culture for every double
-                // setting in this method.
+                // setting in this method but the filter taps.
                 AcquisitionTime = double.Parse(val);
                 return;
             }
@@ -446,11 +446,10 @@ namespace Agilent.SAPhysics.HardwareFFT
                     ChannelFilterTaps = null;
                 else
                 {
-                    // Each tap is parsed with the current culture. In a culture whose decimal
-                    // separator is ',', a tap such as "0,5" would already have been split at the
-                    // comma. If a tap fails to parse, the taps before it have already been
-                    // overwritten, and the array may already have been reallocated to the new
-                    // length.
+                    // Each tap is parsed with the invariant culture, so a decimal separator never
+                    // meets the ',' that splits the taps. If a tap fails to parse, the taps before
+                    // it have already been overwritten, and the array may already have been
+                    // reallocated to the new length.
                     string[] items = val.Split(new char[] { ',' });
                     // The array is replaced only when the count changes; otherwise the same
                     // instance is overwritten in place.
@@ -459,7 +458,7 @@ namespace Agilent.SAPhysics.HardwareFFT
                     for (int i = 0; i < ChannelFilterTaps.Length; ++i)
                     {
                         // A failed parse leaves the remaining slots with their old values.
-                        ChannelFilterTaps[i] = double.Parse(items[i]);
+                        ChannelFilterTaps[i] = double.Parse(items[i], System.Globalization.CultureInfo.InvariantCulture);
                     }
                 }
                 return;

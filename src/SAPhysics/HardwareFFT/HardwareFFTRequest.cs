@@ -1468,9 +1468,9 @@ namespace Agilent.SAPhysics.HardwareFFT
         /// <summary>
         /// Writes one "Name=value" line per setting. The names must match the strings
         /// ParsePropertyFromString compares against exactly, or those lines are ignored when read
-        /// back. Numbers use the current culture, as does double.Parse on the way back, so text
-        /// written under a culture with a comma decimal separator only reads back correctly under
-        /// such a culture.
+        /// back. Numbers use the current culture, as does double.Parse on the way back, except the
+        /// filter taps, which use the invariant culture, so text written under a culture with a
+        /// comma decimal separator only reads back correctly under such a culture.
         /// </summary>
         public override String ToString()
         {
@@ -1577,7 +1577,7 @@ namespace Agilent.SAPhysics.HardwareFFT
                 sb.Append("ChannelFilterTaps=");
                 for (int i=0;i<ChannelFilterTaps.Length;++i)
                 {
-                    sb.Append((i > 0 ? "," : "") + ChannelFilterTaps[i].ToString());
+                    sb.Append((i > 0 ? "," : "") + ChannelFilterTaps[i].ToString(System.Globalization.CultureInfo.InvariantCulture));
                 }
                 sb.AppendLine("");
             }
@@ -2073,7 +2073,7 @@ namespace Agilent.SAPhysics.HardwareFFT
             else if (String.Compare(name, "ChannelFilterTaps") == 0)
             {
                 // Blank means null, as for the other arrays. Each part must read as a double under
-                // the current culture, or double.Parse throws partway through the loop. The
+                // the invariant culture, or double.Parse throws partway through the loop. The
                 // earlier taps are then already overwritten while the rest keep their old values.
                 if (val.Trim() == String.Empty)
                 {
@@ -2089,7 +2089,7 @@ namespace Agilent.SAPhysics.HardwareFFT
                         ChannelFilterTaps = new double[substr.Length];
                     }
                     for (int i = 0; i < ChannelFilterTaps.Length; ++i)
-                        ChannelFilterTaps[i] = double.Parse(substr[i]);
+                        ChannelFilterTaps[i] = double.Parse(substr[i], System.Globalization.CultureInfo.InvariantCulture);
                 }
             }
 

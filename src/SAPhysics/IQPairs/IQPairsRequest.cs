@@ -1415,9 +1415,10 @@ namespace Agilent.SAPhysics.IQPairs
 		public override string ToString()
 		{
 			// One line per setting, always in the form Name=Value. ParsePropertyFromString reads
-			// the same names. Numbers use the current culture's format, so the text must be parsed
-			// under the same culture that wrote it. For example, 1E-3 written as "0,001" will not
-			// parse under a culture that uses '.'.
+			// the same names. Numbers use the current culture's format, except the filter taps,
+			// which use the invariant culture, so the text must be parsed under the same culture
+			// that wrote it. For example, 1E-3 written as "0,001" will not parse under a culture
+			// that uses '.'.
 			StringBuilder sb = new StringBuilder();
 
 			// Booleans are written as "True" or "False". Boolean.Parse accepts either, ignoring
@@ -1534,7 +1535,7 @@ namespace Agilent.SAPhysics.IQPairs
 				sb.Append( "ChannelFilterTaps=" );
 				for ( int i = 0; i < ChannelFilterTaps.Length; i++ )
 				{
-					sb.Append( ( i > 0 ? "," : "" ) + ChannelFilterTaps[ i ].ToString() );
+					sb.Append( ( i > 0 ? "," : "" ) + ChannelFilterTaps[ i ].ToString(System.Globalization.CultureInfo.InvariantCulture) );
 				}
 				sb.AppendLine( "" );
 			}
@@ -2094,7 +2095,7 @@ namespace Agilent.SAPhysics.IQPairs
 					{
 						// Each tap goes through Double.Parse with no check for empty text, so
 						// "1,,2" throws a FormatException.
-						ChannelFilterTaps[ i ] = Double.Parse( split[ i ] );
+						ChannelFilterTaps[ i ] = Double.Parse( split[ i ], System.Globalization.CultureInfo.InvariantCulture );
 					}
 				}
 			}

@@ -519,7 +519,7 @@ namespace Agilent.SAPhysics.IQPairsStream
 					if(ChannelFilterTaps == null || ChannelFilterTaps.Length != objs.Length)
 						ChannelFilterTaps = new double[objs.Length];
 					for(int i=0;i<ChannelFilterTaps.Length;i++)
-					ChannelFilterTaps[i] = double.Parse(objs[i]);
+					ChannelFilterTaps[i] = double.Parse(objs[i], System.Globalization.CultureInfo.InvariantCulture);
 				}
 				return;
 			}

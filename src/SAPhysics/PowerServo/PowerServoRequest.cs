@@ -1018,10 +1018,9 @@ namespace Agilent.SAPhysics.PowerServo
 				for (int i = 0; i < this.ArbDoubles.Length; i++)
 				{
 					// Example: {1.5, -2, 3} is written as "ArbDoubles=1.5,-2,3". Number text
-					// follows the current culture, so the reader has to use the same culture. A
-					// culture whose decimal separator is a comma would turn 1.5 into "1,5", which
-					// the reader then splits into two elements.
-					builder.Append((i>0?",":"") + this.ArbDoubles[i].ToString());
+					// uses the invariant culture, as the reader does, so a decimal separator never
+					// adds a comma that the reader would split on.
+					builder.Append((i>0?",":"") + this.ArbDoubles[i].ToString(System.Globalization.CultureInfo.InvariantCulture));
 				}
 				builder.AppendLine("");
 			}
@@ -1034,7 +1033,7 @@ namespace Agilent.SAPhysics.PowerServo
 				builder.Append("ArbFloats="  );
 				for (int i = 0; i < this.ArbFloats.Length; i++)
 				{
-					builder.Append((i>0?",":"") + this.ArbFloats[i].ToString());
+					builder.Append((i>0?",":"") + this.ArbFloats[i].ToString(System.Globalization.CultureInfo.InvariantCulture));
 				}
 				builder.AppendLine("");
 			}
@@ -1442,7 +1441,7 @@ namespace Agilent.SAPhysics.PowerServo
 					// parsed and no index runs past the array.
 					for (int i = 0; i < this.ArbDoubles.Length; i++)
 					{
-						this.ArbDoubles[i] = System.Double.Parse(bits[i]);
+						this.ArbDoubles[i] = System.Double.Parse(bits[i], System.Globalization.CultureInfo.InvariantCulture);
 					}
 				}
 			}
@@ -1466,7 +1465,7 @@ namespace Agilent.SAPhysics.PowerServo
 						// Single.Parse keeps only float precision. A value written from a float
 						// reads back as a float, so no precision is lost on a round trip within
 						// this field.
-						this.ArbFloats[i] = System.Single.Parse(bits[i]);
+						this.ArbFloats[i] = System.Single.Parse(bits[i], System.Globalization.CultureInfo.InvariantCulture);
 					}
 				}
 			}

@@ -131,7 +131,7 @@ namespace Agilent.SAPhysics.RFAutoRanging
 				sb.Append("PeakPower=");
 				for (int ii = 0; ii < PeakPower.Length; ii++)
 				{
-					sb.Append((ii > 0 ? "," : "") + PeakPower[ii].ToString());
+					sb.Append((ii > 0 ? "," : "") + PeakPower[ii].ToString(System.Globalization.CultureInfo.InvariantCulture));
 				}
 				sb.AppendLine("");
 			}
@@ -144,7 +144,7 @@ namespace Agilent.SAPhysics.RFAutoRanging
 				sb.Append("CenterFrequency=");
 				for (int ii = 0; ii < CenterFrequency.Length; ii++)
 				{
-					sb.Append((ii > 0 ? "," : "") + CenterFrequency[ii].ToString());
+					sb.Append((ii > 0 ? "," : "") + CenterFrequency[ii].ToString(System.Globalization.CultureInfo.InvariantCulture));
 				}
 				sb.AppendLine("");
 			}
@@ -181,7 +181,7 @@ namespace Agilent.SAPhysics.RFAutoRanging
 				}
 				for (int i = 0; i < PeakPower.Length; i++)
 				{
-					PeakPower[i] = double.Parse(valparts[i]);
+					PeakPower[i] = double.Parse(valparts[i], System.Globalization.CultureInfo.InvariantCulture);
 				}
                 return;
             }
@@ -200,7 +200,7 @@ namespace Agilent.SAPhysics.RFAutoRanging
 				}
 				for (int i = 0; i < CenterFrequency.Length; i++)
 				{
-					CenterFrequency[i] = double.Parse(valparts[i]);
+					CenterFrequency[i] = double.Parse(valparts[i], System.Globalization.CultureInfo.InvariantCulture);
 				}
                 return;
             }

@@ -126,7 +126,7 @@ namespace Agilent.SAPhysics.RFIOSelfTest
                 sb.Append("Parameters=");
                 for (int ii = 0; ii < Parameters.Length; ii++)
                 {
-                    sb.Append((ii > 0 ? "," : "") + Parameters[ii].ToString());
+                    sb.Append((ii > 0 ? "," : "") + Parameters[ii].ToString(System.Globalization.CultureInfo.InvariantCulture));
                 }
                 sb.AppendLine("");
             }
@@ -163,9 +163,9 @@ namespace Agilent.SAPhysics.RFIOSelfTest
                 }
                 for (int i = 0; i < Parameters.Length; i++)
                 {
-                    // double.Parse uses the current culture, so a comma decimal separator would
-                    // clash with the list separator.
-                    Parameters[i] = double.Parse(valparts[i]);
+                    // double.Parse uses the invariant culture, as ToString writes it, so a decimal
+                    // separator never clashes with the list separator.
+                    Parameters[i] = double.Parse(valparts[i], System.Globalization.CultureInfo.InvariantCulture);
                 }
                 return;
             }

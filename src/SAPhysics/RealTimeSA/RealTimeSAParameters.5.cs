@@ -89,16 +89,16 @@ namespace Agilent.SAPhysics.RealTimeSA
                 else
                 {
                     // Splits on plain commas, so each rate must be written without a thousands
-                    // separator. Double.Parse follows the current culture, so a culture that uses
-                    // ',' as its decimal mark cannot round-trip these values. "1,2.5" gives two
-                    // rates, 1 and 2.5.
+                    // separator. Double.Parse uses the invariant culture, so a culture that uses
+                    // ',' as its decimal mark does not split a value. "1,2.5" gives two rates, 1
+                    // and 2.5.
                     string[] vals = val.Split(',');
                     // The array is reused when the count is unchanged and replaced otherwise. A
                     // parse failure part way through leaves the earlier slots updated and the
                     // later ones holding their old values.
                     if (this.ResultsUpdateRate == null || this.ResultsUpdateRate.Length != vals.Length) this.ResultsUpdateRate = new double[vals.Length];                    
                     for (int i = 0; i < this.ResultsUpdateRate.Length; i++)
-                        this.ResultsUpdateRate[i] = Double.Parse(vals[i]);
+                        this.ResultsUpdateRate[i] = Double.Parse(vals[i], System.Globalization.CultureInfo.InvariantCulture);
 
                 }
             }
@@ -162,7 +162,7 @@ namespace Agilent.SAPhysics.RealTimeSA
                     // tap count matches its length, and it is then overwritten in place.
                     if (this.ChannelFilterTaps == null || this.ChannelFilterTaps.Length != vals.Length) this.ChannelFilterTaps = new double[vals.Length];                    
                     for (int i = 0; i < this.ChannelFilterTaps.Length; i++)
-                        this.ChannelFilterTaps[i] = Double.Parse(vals[i]);
+                        this.ChannelFilterTaps[i] = Double.Parse(vals[i], System.Globalization.CultureInfo.InvariantCulture);
                 }
             }
             else if (string.Compare(name, "ForceFrameTrigSync") == 0) this.ForceFrameTrigSync = Boolean.Parse(val);

@@ -982,7 +982,7 @@ public class SweptSpectrogramRequest : PhysicsRequest, ISweptSpectrogramRequest
                 // The taps are written comma-separated with no trailing comma. For example, {0.1,
                 // 0.2} becomes "0.1,0.2", and the parser splits on ',' to read them back.
                 for (int i = 0; i < ChannelFilterTaps.Length; i++)
-                    retval.Append((i > 0 ? "," : "") + ChannelFilterTaps[i].ToString());
+                    retval.Append((i > 0 ? "," : "") + ChannelFilterTaps[i].ToString(System.Globalization.CultureInfo.InvariantCulture));
                 // This ends the line only after all taps have been appended, so the whole array
                 // stays on a single line.
                 retval.AppendLine("");
@@ -1425,7 +1425,7 @@ public class SweptSpectrogramRequest : PhysicsRequest, ISweptSpectrogramRequest
                 if (this.ChannelFilterTaps == null || this.ChannelFilterTaps.Length != sa.Length)
                     this.ChannelFilterTaps = new double[sa.Length];
                 for (int i = 0; i < this.ChannelFilterTaps.Length; i++)
-                    this.ChannelFilterTaps[i] = double.Parse(sa[i]);
+                    this.ChannelFilterTaps[i] = double.Parse(sa[i], System.Globalization.CultureInfo.InvariantCulture);
                 return;
             }
 
