@@ -556,9 +556,8 @@ namespace Agilent.SAPhysics.DRATARAPlay
 			}
 			if (String.Compare(name, "TimeStepData") == 0)
 			{
-				// An empty or blank value means null, not an empty list. An empty list round-trips
-				// as "TimeStepData=" and comes back as null.
-				if (val.Trim() == string.Empty) { this.TimeStepData = null; return; }
+				// An empty or blank value is an empty list, as ToString writes it.
+				if (val.Trim() == string.Empty) { this.TimeStepData = new List<Agilent.SAPhysics.DRATARAPlay.TimeStepData>(); return; }
 				string[] values = val.Split(',');
 				// The existing list object is reused and cleared, so other holders of that
 				// reference see the new contents.
@@ -653,9 +652,9 @@ namespace Agilent.SAPhysics.DRATARAPlay
 			}
 			if (String.Compare(name, "AfGenerators") == 0)
 			{
-				// Same scheme as TimeStepData. A blank value leaves AfGenerators null, even though
-				// the constructor default is an empty list.
-				if (val.Trim() == string.Empty) { this.AfGenerators = null; return; }
+				// Same scheme as TimeStepData. A blank value is an empty list, the constructor
+				// default.
+				if (val.Trim() == string.Empty) { this.AfGenerators = new List<Keysight.SAPhysics.AudioGenerator.AFGenParams>(); return; }
 				string[] values = val.Split(',');
 				if (this.AfGenerators == null) { this.AfGenerators = new List<Keysight.SAPhysics.AudioGenerator.AFGenParams>(); } else { this.AfGenerators.Clear(); }
 				for (int i = 0; i < values.Length; ++i)

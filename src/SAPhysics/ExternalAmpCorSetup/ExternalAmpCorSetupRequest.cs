@@ -195,7 +195,7 @@ namespace Agilent.SAPhysics.ExternalAmpCorSetup
 			{
 				if (val.Trim() == String.Empty)
 				{
-					this.Frequency = null;
+					this.Frequency = new double[0];
 					return;
 				}
 				string[] ss = val.Split(new char[]{','});
@@ -212,7 +212,7 @@ namespace Agilent.SAPhysics.ExternalAmpCorSetup
 			{
 				if (val.Trim() == String.Empty)
 				{
-					this.Amplitude = null;
+					this.Amplitude = new double[0];
 					return;
 				}
 				string[] ss = val.Split(new char[]{','});

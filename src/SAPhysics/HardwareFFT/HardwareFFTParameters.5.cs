@@ -629,10 +629,10 @@ namespace Agilent.SAPhysics.HardwareFFT
             }
             if (string.Compare(name, "ExtAmpCorIDs") == 0)
             {
-                // Whitespace-only values clear the list, but an item of only spaces is kept as
-                // text, because only zero-length items become null.
+                // Whitespace-only values give an empty list, the field's default, but an item of
+                // only spaces is kept as text, because only zero-length items become null.
                 if (val.Trim() == String.Empty)
-                    ExtAmpCorIDs = null;
+                    ExtAmpCorIDs = new string[0];
                 else
                 {
                     string[] items = val.Split(new char[] { ',' });
@@ -803,7 +803,7 @@ namespace Agilent.SAPhysics.HardwareFFT
             if (string.Compare(name, "SyncRouteConnectedModules") == 0)
             {
                 if (val.Trim() == String.Empty)
-                    SyncRouteConnectedModules = null;
+                    SyncRouteConnectedModules = new int[0];
                 else
                 {
                     // Every item must be an integer. An empty item, as in "1,,3", throws

@@ -1979,11 +1979,11 @@ namespace Agilent.SAPhysics.HardwareFFT
             }
             else if (String.Compare(name, "HWAccListIQConfig") == 0)
             {
-                // A blank or whitespace-only value means null. A null val would throw here before
-                // reaching this check.
+                // A blank or whitespace-only value means an empty list, the constructor default. A
+                // null val would throw here before reaching this check.
                 if (val.Trim() == String.Empty)
                 {
-                    HWAccListIQConfig = null;
+                    HWAccListIQConfig = new HWAccListIQInfo[0];
                 }
                 else
                 {

@@ -1969,12 +1969,13 @@ namespace Agilent.SAPhysics.IQPairs
 			}
 			else if ( String.Compare( name, "HWAccListIQConfig" ) == 0 )
 			{
-				// A value that is empty or only whitespace clears the list to null. Because
+				// A value that is empty or only whitespace gives an empty list. Because
 				// val.Trim() is called here, val must not be null. An empty array and a null array
-				// both serialize as "HWAccListIQConfig=", so either one reads back as null.
+				// both serialize as "HWAccListIQConfig=", so either one reads back as the empty
+				// array the constructor sets.
 				if ( val.Trim() == String.Empty )
 				{
-					HWAccListIQConfig = null;
+					HWAccListIQConfig = new HWAccListIQInfo[0];
 				}
 				else
 				{

@@ -658,11 +658,11 @@ namespace Agilent.SAPhysics.ListSequence
 			}
 			if (String.Compare(name, "ListSequenceAcquisitionInfo") == 0)
 			{
-				// Blank or whitespace-only text means no list, mirroring how ToString prints both
-				// null and empty.
+				// Blank or whitespace-only text means an empty list, the constructor default;
+				// ToString prints both null and empty that way.
 				if (val.Trim() == String.Empty)
 				{
-					this.ListSequenceAcquisitionInfo = null;
+					this.ListSequenceAcquisitionInfo = new ListSequenceAcquisitionInfo[0];
 					return;
 				}
 				// Empty pieces between commas stand for null entries. For example, "a,,b" gives 3

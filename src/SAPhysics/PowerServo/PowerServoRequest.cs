@@ -1085,7 +1085,7 @@ namespace Agilent.SAPhysics.PowerServo
 			builder.AppendLine("ArbStateEnable=" + this.ArbStateEnable.ToString());
 			builder.AppendLine("VsgWorkOptimization=" + this.VsgWorkOptimization.ToString());
 			// The constructor's default is a zero-length array. It is written as "TriggerOutputs="
-			// and so reads back as null, not as an empty array.
+			// and so reads back as an empty array.
 			if (this.TriggerOutputs == null)
             {
 				builder.AppendLine("TriggerOutputs=" );
@@ -1592,11 +1592,10 @@ namespace Agilent.SAPhysics.PowerServo
 			}
 			else if (string.Compare(name, "TriggerOutputs") == 0)
 			{
-				// A blank value sets the field to null, not to the zero-length array the
-				// constructor uses.
+				// A blank value sets the field to the zero-length array the constructor uses.
 				if (val.Trim() == string.Empty)
 				{
-					this.TriggerOutputs = null;
+					this.TriggerOutputs = new TriggerOutputInfo[0];
 				}
 				else
 				{

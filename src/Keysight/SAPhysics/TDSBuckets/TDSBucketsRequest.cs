@@ -69,8 +69,8 @@ namespace Keysight.SAPhysics.TDSBuckets
             PhysicsParameters.NumDetectors = 1;
             PhysicsParameters.NumIterations = 1;
             // Array settings start as empty arrays, not null, so ToString writes them with no
-            // elements. An empty value read back by ParsePropertyFromString becomes null, not an
-            // empty array.
+            // elements. An empty value read back by ParsePropertyFromString becomes an empty array
+            // again.
             PhysicsParameters.TDSDetectorInfoConfig = new TDSDetectorInfo[] { };
             PhysicsParameters.MeterEnabled = false;
             PhysicsParameters.MeterTDSEngineSelection = TDSEngine.TDSEngine0;
@@ -1011,7 +1011,7 @@ namespace Keysight.SAPhysics.TDSBuckets
                     sb.Append((i > 0 ? "," : "") + this.ContinuousBinsIndex[i].ToString());
                 }
                 // This ends the ContinuousBinsIndex line. An empty array gives
-                // "ContinuousBinsIndex=", which parses back to null.
+                // "ContinuousBinsIndex=", which parses back to an empty array.
                 sb.AppendLine("");
             }
             sb.AppendLine("MonitorSpectrumCenterFrequency=" + MonitorSpectrumCenterFrequency.ToString());
@@ -1098,9 +1098,8 @@ namespace Keysight.SAPhysics.TDSBuckets
                 // array of objects and can't be expected to have a valid converter
                 if (val.Trim() == string.Empty)
                 {
-                    // A blank or whitespace-only value sets the array to null, not to an empty
-                    // array.
-                    TDSDetectorInfoConfig = null;
+                    // A blank or whitespace-only value is an empty array, as ToString writes it.
+                    TDSDetectorInfoConfig = new TDSDetectorInfo[0];
                 }
                 else
                 {
@@ -1314,8 +1313,8 @@ namespace Keysight.SAPhysics.TDSBuckets
                 // array of objects and can't be expected to have a valid converter
                 if (val.Trim() == string.Empty)
                 {
-                    // A blank value sets the chunk array to null.
-                    TDSChunkInfoConfig = null;
+                    // A blank value is an empty chunk array.
+                    TDSChunkInfoConfig = new TDSChunkInfo[0];
                 }
                 else
                 {
@@ -1371,8 +1370,8 @@ namespace Keysight.SAPhysics.TDSBuckets
             {
                 if (val.Trim() == string.Empty)
                 {
-                    // A blank value sets the bin list to null.
-                    ContinuousBinsIndex = null;
+                    // A blank value is an empty bin list, the constructor default.
+                    ContinuousBinsIndex = new int[0];
                 }
                 else
                 {
