@@ -126,8 +126,13 @@ namespace SAPhysics.Tests
 			Assert.Equal(parameters, clone);
 			clone.Generators[0].Amplitude = 3;
 			Assert.NotEqual(parameters, clone);
+			Assert.Same(clone, clone.AudioGeneratorParams);
+			Assert.Same(clone.Generators[0], clone.Generators[0].AFGenParamsInterface);
 
 			Assert.Equal(parameters, ParameterTrips.ByValue(parameters));
+			// An empty slot in the text gives a null generator.
+			parameters.Generators.Add(null);
+			Assert.Equal(parameters, ParameterTrips.ByValue((AG.AudioGeneratorParameters)parameters.Clone()));
 		}
 	}
 }
