@@ -67,6 +67,13 @@ namespace SAPhysics.Tests
 			clone.TDSChunkInfoConfig[0].RBW = 1;
 			Assert.Equal(9000, parameters.TDSChunkInfoConfig[0].RBW);
 			Assert.NotEqual(parameters, clone);
+			Assert.Same(clone, clone.TDSBucketsParams);
+
+			// An empty slot in the text gives a null detector.
+			parameters.TDSDetectorInfoConfig[1] = null;
+			clone = (TDSBucketsParameters)parameters.Clone();
+			Assert.Equal(parameters, clone);
+			Assert.Equal(parameters.GetHashCode(), clone.GetHashCode());
 		}
 	}
 }
