@@ -39,6 +39,10 @@ namespace SAPhysics.Tests
 			ParameterTrips.ReadText(parameters.ToString(), parsed.ParsePropertyFromString);
 			Assert.True(parsed == parameters);
 			Assert.Equal(parameters, ParameterTrips.ByValue(parameters));
+			FastBurstCountParameters clone = (FastBurstCountParameters)parameters.Clone();
+			Assert.Same(clone, clone.FastBurstCountParams);
+			clone.FrontEndSetup = Agilent.SAPhysics.PowerRanging.IFrontEndSetup.Parse("Name&1%2");
+			Assert.NotEqual(parameters, clone);
 		}
 	}
 }
