@@ -1,9 +1,13 @@
 using System;
+using System.Globalization;
 using System.Text.RegularExpressions;
+using System.Threading;
+using Agilent.Physics;
 using Agilent.SAPhysics.FrequencyMaskTrigger;
 using Agilent.SAPhysics.PowerRanging;
 using Agilent.SAPhysics.RealTimeSA;
 using Agilent.SAPhysics.SourceControl;
+using Keysight.SAPhysics.ExternalMixing;
 using Keysight.SAPhysics.SweptBuckets;
 using Xunit;
 
@@ -90,6 +94,33 @@ namespace SAPhysics.Tests
 			Assert.Equal(a.GetHashCode(), b.GetHashCode());
 			b.RfOutputOn = true;
 			Assert.True(a != b);
+		}
+
+		[Fact]
+		public void CorrectionsAndTapsReadBackUnderACommaDecimalCulture()
+		{
+			CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+			Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+			try
+			{
+				CorrectionInfo c = new CorrectionInfo();
+				c.MagnitudeCorrections = new double[] { -0.5, 1.25 };
+				CorrectionInfo back = new CorrectionInfo();
+				ParameterTrips.ReadText(c.ToString(), back.ParsePropertyFromString);
+				Assert.Equal(c.MagnitudeCorrections, back.MagnitudeCorrections);
+				CorrectionInfo copy = (CorrectionInfo)c.Clone();
+				Assert.Same(copy, copy.CorrectionInfoInterface);
+
+				ListSequenceAcquisitionInfo l = new ListSequenceAcquisitionInfo();
+				l.ChannelFilterTaps = l.PowerAccumulationInfo[0].ChannelFilterTaps = new double[] { 0.25, 0.5 };
+				ListSequenceAcquisitionInfo lBack = new ListSequenceAcquisitionInfo();
+				lBack.Parse(l.ToString());
+				Assert.Equal(l, lBack);
+			}
+			finally
+			{
+				Thread.CurrentThread.CurrentCulture = culture;
+			}
 		}
 	}
 }
