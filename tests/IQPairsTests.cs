@@ -1,3 +1,4 @@
+using System.Runtime.Serialization;
 using System.Threading;
 using Agilent.Physics;
 using Agilent.SAPhysics.IQPairs;
@@ -60,6 +61,8 @@ namespace SAPhysics.Tests
 			// An empty HWAccListIQConfig or CaptureName is written as an empty value, which reads back as null.
 			parameters.HWAccListIQConfig = null;
 			parameters.CaptureName = "run1";
+			// An empty item reads back as a null element.
+			parameters.ExtAmpCorIDs = new[] { "a", null, "b" };
 			// A null FrequencyMaskTriggerSetup reads back as a new one.
 			parameters.FrequencyMaskTriggerSetup = new Agilent.SAPhysics.FrequencyMaskTrigger.FrequencyMaskTriggerSetup();
 			IQPairsParameters parsed = (IQPairsParameters)parameters.Clone();
@@ -74,6 +77,22 @@ namespace SAPhysics.Tests
 			Assert.NotEqual(parameters, clone);
 
 			Assert.Equal(parameters, ParameterTrips.ByValue(parameters));
+		}
+
+		[Fact]
+		public void ResultsFromAnOlderServerWithoutSinglePrecisionDataKeepTheBaseLevel()
+		{
+			StreamingContext context = new StreamingContext(StreamingContextStates.Remoting);
+			SerializationInfo info = new SerializationInfo(typeof(CompleteEventArgs), new FormatterConverter());
+			new PhysicsResultEventArgs().GetObjectData(info, context);
+			info.AddValue("CompleteEventArgs+m_Data", new double[] { 1, 2 });
+			info.AddValue("CompleteEventArgs+m_AcquisitionPoints", 1);
+			info.AddValue("CompleteEventArgs+m_ChunkIndex", 2);
+			info.AddValue("CompleteEventArgs+m_ChunkCount", 3);
+			CompleteEventArgs old = new CompleteEventArgs(info, context);
+			Assert.Same(old, old.CompleteEventArgs01);
+			Assert.Equal(3, old.ChunkCount);
+			Assert.Null(old.CompleteEventArgs2);
 		}
 	}
 }
