@@ -58,6 +58,7 @@ namespace SAPhysics.Tests
 			// The text can't tell an empty list or name from none, nor a missing mask setup from a new one.
 			parameters.HWAccListIQConfig = null;
 			parameters.FrequencyMaskTriggerSetup = new Agilent.SAPhysics.FrequencyMaskTrigger.FrequencyMaskTriggerSetup();
+			parameters.FrontEndSetup = Agilent.SAPhysics.PowerRanging.IFrontEndSetup.Parse("Attenuation&10");
 			IQPairsStreamParameters parsed = (IQPairsStreamParameters)parameters.Clone();
 			parsed.StreamLength = 0;
 			parsed.UpdateRate = 0;
@@ -65,12 +66,33 @@ namespace SAPhysics.Tests
 			Assert.True(parameters.Equals(parsed), "parsed");
 			IQPairsStreamParameters clone = (IQPairsStreamParameters)parameters.Clone();
 			Assert.True(parameters.Equals(clone), "clone");
+			Assert.NotSame(parameters.FrontEndSetup, clone.FrontEndSetup);
 			clone.OverloadStatusPollingRate = 2;
 			Assert.False(parameters.Equals(clone));
 
 			IQPairsStreamParameters copy = ParameterTrips.ByValue(parameters);
 			Assert.True(parameters.Equals(copy), "copy");
 			Assert.Equal(5000000000L, copy.StreamLength);
+		}
+
+		[Fact]
+		public void FilterTapsReadBackUnderADecimalCommaCulture()
+		{
+			IQPairsStreamRequest request = (IQPairsStreamRequest)m_Server.Factory.ConstructRequest("IQPairsStream");
+			System.Globalization.CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+			Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+			try
+			{
+				request.ChannelFilterTaps = new[] { 0.5, 0.25 };
+				string text = request.ToString();
+				request.ChannelFilterTaps = null;
+				ParameterTrips.ReadText(text, (name, val) => { if (name == "ChannelFilterTaps") request.ParsePropertyFromString(name, val); });
+				Assert.Equal(new[] { 0.5, 0.25 }, request.ChannelFilterTaps);
+			}
+			finally
+			{
+				Thread.CurrentThread.CurrentCulture = culture;
+			}
 		}
 	}
 }
