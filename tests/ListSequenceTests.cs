@@ -67,6 +67,7 @@ namespace SAPhysics.Tests
 			Assert.Equal(parameters, parsed);
 			ListSequenceParameters clone = (ListSequenceParameters)parameters.Clone();
 			Assert.Equal(parameters, clone);
+			Assert.Same(clone, clone.ListSequenceParams5);
 			clone.ListSequenceAcquisitionInfo[0].ElecAttenuation = 0;
 			Assert.NotEqual(parameters, clone);
 

@@ -63,6 +63,8 @@ namespace SAPhysics.Tests
 			Assert.Equal(parameters, clone);
 			clone.Channels[0].Bandwidth = 5;
 			Assert.NotEqual(parameters, clone);
+			Assert.Same(clone, clone.PowerParams7);
+			Assert.Same(clone.Channels[0], clone.Channels[0].ChannelInfo2);
 
 			PowerParameters copy = ParameterTrips.ByValue(parameters);
 			Assert.Equal(parameters, copy);
