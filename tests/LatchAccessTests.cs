@@ -36,5 +36,16 @@ namespace SAPhysics.Tests
 			Exception error = Assert.Throws<Exception>(() => latches.ReadValue("Test/NeverWritten"));
 			Assert.Contains("Test/NeverWritten", error.Message);
 		}
+
+		[Fact]
+		public void ParametersCompareByValue()
+		{
+			LatchAccessParameters one = new LatchAccessParameters(), other = new LatchAccessParameters();
+			Assert.True(one == other);
+			one.SetValueTable = new System.Collections.Hashtable { { "Test/Atten", 0x2AUL } };
+			other.SetValueTable = new System.Collections.Hashtable { { "Test/Atten", 0x2AUL } };
+			Assert.True(one.Equals(other));
+			Assert.Equal(one.GetHashCode(), other.GetHashCode());
+		}
 	}
 }
