@@ -1498,10 +1498,8 @@ namespace Agilent.SAPhysics.BBIQ
                 }
                 for(int i = 0; i < CenterFrequency.Length;i++)
                 {
-                    // double.Parse uses the current culture, as does the double ToString that
-                    // writes the text. Text must be parsed under the same culture it was written
-                    // in.
-                    CenterFrequency[i] = double.Parse(sval[i]);
+                    // Parsed with the invariant culture, as the double ToString writes the text.
+                    CenterFrequency[i] = double.Parse(sval[i], System.Globalization.CultureInfo.InvariantCulture);
                 }
             } else
             if (string.Compare(name,"CenterFrequencyRatioDenominator")==0)
@@ -1571,7 +1569,7 @@ namespace Agilent.SAPhysics.BBIQ
                 }
                 for(int i = 0; i < ChannelFilterDelay.Length;i++)
                 {
-                    ChannelFilterDelay[i] = double.Parse(sval[i]);
+                    ChannelFilterDelay[i] = double.Parse(sval[i], System.Globalization.CultureInfo.InvariantCulture);
                 }
             } else
             if (string.Compare(name,"ChannelFilterTapCount")==0)
@@ -1613,7 +1611,7 @@ namespace Agilent.SAPhysics.BBIQ
                 }
                 for(int i = 0; i < ChannelFilterTapsReceiverChA.Length;i++)
                 {
-                    ChannelFilterTapsReceiverChA[i] = double.Parse(sval[i]);
+                    ChannelFilterTapsReceiverChA[i] = double.Parse(sval[i], System.Globalization.CultureInfo.InvariantCulture);
                 }
             } else
             if (string.Compare(name,"ChannelFilterTapsReceiverChB")==0)
@@ -1627,7 +1625,7 @@ namespace Agilent.SAPhysics.BBIQ
                 }
                 for(int i = 0; i < ChannelFilterTapsReceiverChB.Length;i++)
                 {
-                    ChannelFilterTapsReceiverChB[i] = double.Parse(sval[i]);
+                    ChannelFilterTapsReceiverChB[i] = double.Parse(sval[i], System.Globalization.CultureInfo.InvariantCulture);
                 }
             } else
             if (string.Compare(name,"ContinuousAcqMode")==0)
@@ -1666,7 +1664,7 @@ namespace Agilent.SAPhysics.BBIQ
                 }
                 for(int i = 0; i < ExternalAtten.Length;i++)
                 {
-                    ExternalAtten[i] = double.Parse(sval[i]);
+                    ExternalAtten[i] = double.Parse(sval[i], System.Globalization.CultureInfo.InvariantCulture);
                 }
             } else
             if (string.Compare(name,"ExternalReferenceFrequency")==0)
@@ -1690,7 +1688,7 @@ namespace Agilent.SAPhysics.BBIQ
                 }
                 for(int i = 0; i < GainRange.Length;i++)
                 {
-                    GainRange[i] = double.Parse(sval[i]);
+                    GainRange[i] = double.Parse(sval[i], System.Globalization.CultureInfo.InvariantCulture);
                 }
             } else
             if (string.Compare(name,"HistogramXCount")==0)
@@ -1732,7 +1730,7 @@ namespace Agilent.SAPhysics.BBIQ
                 }
                 for(int i = 0; i < HistogramXGain.Length;i++)
                 {
-                    HistogramXGain[i] = double.Parse(sval[i]);
+                    HistogramXGain[i] = double.Parse(sval[i], System.Globalization.CultureInfo.InvariantCulture);
                 }
             } else
             if (string.Compare(name,"HistogramYGain")==0)
@@ -1746,7 +1744,7 @@ namespace Agilent.SAPhysics.BBIQ
                 }
                 for(int i = 0; i < HistogramYGain.Length;i++)
                 {
-                    HistogramYGain[i] = double.Parse(sval[i]);
+                    HistogramYGain[i] = double.Parse(sval[i], System.Globalization.CultureInfo.InvariantCulture);
                 }
             } else
             if (string.Compare(name,"InputConfig")==0)
@@ -1820,7 +1818,7 @@ namespace Agilent.SAPhysics.BBIQ
                 }
                 for(int i = 0; i < PhaseShift.Length;i++)
                 {
-                    PhaseShift[i] = double.Parse(sval[i]);
+                    PhaseShift[i] = double.Parse(sval[i], System.Globalization.CultureInfo.InvariantCulture);
                 }
             } else
             if (string.Compare(name,"RecycleData")==0)
@@ -1838,7 +1836,7 @@ namespace Agilent.SAPhysics.BBIQ
                 }
                 for(int i = 0; i < SampleRate.Length;i++)
                 {
-                    SampleRate[i] = double.Parse(sval[i]);
+                    SampleRate[i] = double.Parse(sval[i], System.Globalization.CultureInfo.InvariantCulture);
                 }
             } else
             if (string.Compare(name,"Skew")==0)
@@ -1852,7 +1850,7 @@ namespace Agilent.SAPhysics.BBIQ
                 }
                 for(int i = 0; i < Skew.Length;i++)
                 {
-                    Skew[i] = double.Parse(sval[i]);
+                    Skew[i] = double.Parse(sval[i], System.Globalization.CultureInfo.InvariantCulture);
                 }
             } else
             if (string.Compare(name,"Trigger1Output")==0)
@@ -2043,7 +2041,7 @@ namespace Agilent.SAPhysics.BBIQ
                     // Default double formatting in .NET Framework keeps 15 significant digits. A
                     // value can therefore parse back slightly different from the original, and
                     // Equals then reports a difference.
-                    properties.Append((i > 0 ? "," : "") + CenterFrequency[i].ToString());
+                    properties.Append((i > 0 ? "," : "") + CenterFrequency[i].ToString(System.Globalization.CultureInfo.InvariantCulture));
                 }
                 properties.AppendLine("");
             }
@@ -2108,7 +2106,7 @@ namespace Agilent.SAPhysics.BBIQ
                 properties.Append("ChannelFilterDelay=");
                 for (int i = 0; i < ChannelFilterDelay.Length; i++)
                 {
-                    properties.Append((i > 0 ? "," : "") + ChannelFilterDelay[i].ToString());
+                    properties.Append((i > 0 ? "," : "") + ChannelFilterDelay[i].ToString(System.Globalization.CultureInfo.InvariantCulture));
                 }
                 properties.AppendLine("");
             }
@@ -2147,7 +2145,7 @@ namespace Agilent.SAPhysics.BBIQ
                 properties.Append("ChannelFilterTapsReceiverChA=");
                 for (int i = 0; i < ChannelFilterTapsReceiverChA.Length; i++)
                 {
-                    properties.Append((i > 0 ? "," : "") + ChannelFilterTapsReceiverChA[i].ToString());
+                    properties.Append((i > 0 ? "," : "") + ChannelFilterTapsReceiverChA[i].ToString(System.Globalization.CultureInfo.InvariantCulture));
                 }
                 properties.AppendLine("");
             }
@@ -2160,7 +2158,7 @@ namespace Agilent.SAPhysics.BBIQ
                 properties.Append("ChannelFilterTapsReceiverChB=");
                 for (int i = 0; i < ChannelFilterTapsReceiverChB.Length; i++)
                 {
-                    properties.Append((i > 0 ? "," : "") + ChannelFilterTapsReceiverChB[i].ToString());
+                    properties.Append((i > 0 ? "," : "") + ChannelFilterTapsReceiverChB[i].ToString(System.Globalization.CultureInfo.InvariantCulture));
                 }
                 properties.AppendLine("");
             }
@@ -2185,7 +2183,7 @@ namespace Agilent.SAPhysics.BBIQ
                 properties.Append("ExternalAtten=");
                 for (int i = 0; i < ExternalAtten.Length; i++)
                 {
-                    properties.Append((i > 0 ? "," : "") + ExternalAtten[i].ToString());
+                    properties.Append((i > 0 ? "," : "") + ExternalAtten[i].ToString(System.Globalization.CultureInfo.InvariantCulture));
                 }
                 properties.AppendLine("");
             }
@@ -2200,7 +2198,7 @@ namespace Agilent.SAPhysics.BBIQ
                 properties.Append("GainRange=");
                 for (int i = 0; i < GainRange.Length; i++)
                 {
-                    properties.Append((i > 0 ? "," : "") + GainRange[i].ToString());
+                    properties.Append((i > 0 ? "," : "") + GainRange[i].ToString(System.Globalization.CultureInfo.InvariantCulture));
                 }
                 properties.AppendLine("");
             }
@@ -2239,7 +2237,7 @@ namespace Agilent.SAPhysics.BBIQ
                 properties.Append("HistogramXGain=");
                 for (int i = 0; i < HistogramXGain.Length; i++)
                 {
-                    properties.Append((i > 0 ? "," : "") + HistogramXGain[i].ToString());
+                    properties.Append((i > 0 ? "," : "") + HistogramXGain[i].ToString(System.Globalization.CultureInfo.InvariantCulture));
                 }
                 properties.AppendLine("");
             }
@@ -2252,7 +2250,7 @@ namespace Agilent.SAPhysics.BBIQ
                 properties.Append("HistogramYGain=");
                 for (int i = 0; i < HistogramYGain.Length; i++)
                 {
-                    properties.Append((i > 0 ? "," : "") + HistogramYGain[i].ToString());
+                    properties.Append((i > 0 ? "," : "") + HistogramYGain[i].ToString(System.Globalization.CultureInfo.InvariantCulture));
                 }
                 properties.AppendLine("");
             }
@@ -2318,7 +2316,7 @@ namespace Agilent.SAPhysics.BBIQ
                 properties.Append("PhaseShift=");
                 for (int i = 0; i < PhaseShift.Length; i++)
                 {
-                    properties.Append((i > 0 ? "," : "") + PhaseShift[i].ToString());
+                    properties.Append((i > 0 ? "," : "") + PhaseShift[i].ToString(System.Globalization.CultureInfo.InvariantCulture));
                 }
                 properties.AppendLine("");
             }
@@ -2332,7 +2330,7 @@ namespace Agilent.SAPhysics.BBIQ
                 properties.Append("SampleRate=");
                 for (int i = 0; i < SampleRate.Length; i++)
                 {
-                    properties.Append((i > 0 ? "," : "") + SampleRate[i].ToString());
+                    properties.Append((i > 0 ? "," : "") + SampleRate[i].ToString(System.Globalization.CultureInfo.InvariantCulture));
                 }
                 properties.AppendLine("");
             }
@@ -2345,7 +2343,7 @@ namespace Agilent.SAPhysics.BBIQ
                 properties.Append("Skew=");
                 for (int i = 0; i < Skew.Length; i++)
                 {
-                    properties.Append((i > 0 ? "," : "") + Skew[i].ToString());
+                    properties.Append((i > 0 ? "," : "") + Skew[i].ToString(System.Globalization.CultureInfo.InvariantCulture));
                 }
                 properties.AppendLine("");
             }

@@ -1099,10 +1099,9 @@ namespace Agilent.SAPhysics.BBIQ
                 sb.Append("CenterFrequency=" );
                 for (int i=0; i < this.CenterFrequency.Length; i++)
                 {
-                    // double.ToString uses the current culture and the default format, so the text
-                    // is only as precise as that format. Reading it back must use the same
-                    // culture.
-                    sb.Append((i > 0 ? "," : "") + this.CenterFrequency[i].ToString());
+                    // double.ToString uses the invariant culture and the default format, so the text
+                    // is only as precise as that format.
+                    sb.Append((i > 0 ? "," : "") + this.CenterFrequency[i].ToString(CultureInfo.InvariantCulture));
                 }
                 sb.AppendLine("" );
             }
@@ -1157,7 +1156,7 @@ namespace Agilent.SAPhysics.BBIQ
                 sb.Append("ChannelFilterDelay=" );
                 for (int i=0; i < this.ChannelFilterDelay.Length; i++)
                 {
-                    sb.Append((i > 0 ? "," : "") + this.ChannelFilterDelay[i].ToString());
+                    sb.Append((i > 0 ? "," : "") + this.ChannelFilterDelay[i].ToString(CultureInfo.InvariantCulture));
                 }
                 sb.AppendLine("" );
             }
@@ -1192,7 +1191,7 @@ namespace Agilent.SAPhysics.BBIQ
                 {
                     // This line holds one entry per tap, which is 256 values for the default
                     // channel-A taps.
-                    sb.Append((i > 0 ? "," : "") + this.ChannelFilterTapsReceiverChA[i].ToString());
+                    sb.Append((i > 0 ? "," : "") + this.ChannelFilterTapsReceiverChA[i].ToString(CultureInfo.InvariantCulture));
                 }
                 sb.AppendLine("" );
             }
@@ -1203,7 +1202,7 @@ namespace Agilent.SAPhysics.BBIQ
                 sb.Append("ChannelFilterTapsReceiverChB=" );
                 for (int i=0; i < this.ChannelFilterTapsReceiverChB.Length; i++)
                 {
-                    sb.Append((i > 0 ? "," : "") + this.ChannelFilterTapsReceiverChB[i].ToString());
+                    sb.Append((i > 0 ? "," : "") + this.ChannelFilterTapsReceiverChB[i].ToString(CultureInfo.InvariantCulture));
                 }
                 sb.AppendLine("" );
             }
@@ -1221,7 +1220,7 @@ namespace Agilent.SAPhysics.BBIQ
                 sb.Append("ExternalAtten=" );
                 for (int i=0; i < this.ExternalAtten.Length; i++)
                 {
-                    sb.Append((i > 0 ? "," : "") + this.ExternalAtten[i].ToString());
+                    sb.Append((i > 0 ? "," : "") + this.ExternalAtten[i].ToString(CultureInfo.InvariantCulture));
                 }
                 sb.AppendLine("" );
             }
@@ -1234,7 +1233,7 @@ namespace Agilent.SAPhysics.BBIQ
                 sb.Append("GainRange=" );
                 for (int i=0; i < this.GainRange.Length; i++)
                 {
-                    sb.Append((i > 0 ? "," : "") + this.GainRange[i].ToString());
+                    sb.Append((i > 0 ? "," : "") + this.GainRange[i].ToString(CultureInfo.InvariantCulture));
                 }
                 sb.AppendLine("" );
             }
@@ -1267,7 +1266,7 @@ namespace Agilent.SAPhysics.BBIQ
                 sb.Append("HistogramXGain=" );
                 for (int i=0; i < this.HistogramXGain.Length; i++)
                 {
-                    sb.Append((i > 0 ? "," : "") + this.HistogramXGain[i].ToString());
+                    sb.Append((i > 0 ? "," : "") + this.HistogramXGain[i].ToString(CultureInfo.InvariantCulture));
                 }
                 sb.AppendLine("" );
             }
@@ -1278,7 +1277,7 @@ namespace Agilent.SAPhysics.BBIQ
                 sb.Append("HistogramYGain=" );
                 for (int i=0; i < this.HistogramYGain.Length; i++)
                 {
-                    sb.Append((i > 0 ? "," : "") + this.HistogramYGain[i].ToString());
+                    sb.Append((i > 0 ? "," : "") + this.HistogramYGain[i].ToString(CultureInfo.InvariantCulture));
                 }
                 sb.AppendLine("" );
             }
@@ -1334,7 +1333,7 @@ namespace Agilent.SAPhysics.BBIQ
                 sb.Append("PhaseShift=" );
                 for (int i=0; i < this.PhaseShift.Length; i++)
                 {
-                    sb.Append((i > 0 ? "," : "") + this.PhaseShift[i].ToString());
+                    sb.Append((i > 0 ? "," : "") + this.PhaseShift[i].ToString(CultureInfo.InvariantCulture));
                 }
                 sb.AppendLine("" );
             }
@@ -1346,7 +1345,7 @@ namespace Agilent.SAPhysics.BBIQ
                 sb.Append("SampleRate=" );
                 for (int i=0; i < this.SampleRate.Length; i++)
                 {
-                    sb.Append((i > 0 ? "," : "") + this.SampleRate[i].ToString());
+                    sb.Append((i > 0 ? "," : "") + this.SampleRate[i].ToString(CultureInfo.InvariantCulture));
                 }
                 sb.AppendLine("" );
             }
@@ -1357,7 +1356,7 @@ namespace Agilent.SAPhysics.BBIQ
                 sb.Append("Skew=" );
                 for (int i=0; i < this.Skew.Length; i++)
                 {
-                    sb.Append((i > 0 ? "," : "") + this.Skew[i].ToString());
+                    sb.Append((i > 0 ? "," : "") + this.Skew[i].ToString(CultureInfo.InvariantCulture));
                 }
                 sb.AppendLine("" );
             }
@@ -1509,12 +1508,9 @@ namespace Agilent.SAPhysics.BBIQ
                         this.CenterFrequency = new double[values.Length];				
                      for (int i=0; i < this.CenterFrequency.Length ; i++)
                      {
-                        // double.Parse uses the current culture, and so does the double.ToString
-                        // that wrote the value. A save and load must therefore run under the same
-                        // culture. That culture's decimal separator must not be a comma, or one
-                        // value would split into two elements. For example, 0.2 written as "0,2"
-                        // would read back as the two values 0 and 2.
-                        this.CenterFrequency[i] = double.Parse(values[i]);
+                        // Parsed with the invariant culture, as the double.ToString wrote the value,
+                        // so a decimal separator never meets the ',' that splits the values.
+                        this.CenterFrequency[i] = double.Parse(values[i], CultureInfo.InvariantCulture);
                      }
                  }
                  return;
@@ -1596,7 +1592,7 @@ namespace Agilent.SAPhysics.BBIQ
                         this.ChannelFilterDelay = new double[values.Length];				
                      for (int i=0; i < this.ChannelFilterDelay.Length ; i++)
                      {
-                        this.ChannelFilterDelay[i] = double.Parse(values[i]);
+                        this.ChannelFilterDelay[i] = double.Parse(values[i], CultureInfo.InvariantCulture);
                      }
                  }
                  return;
@@ -1646,7 +1642,7 @@ namespace Agilent.SAPhysics.BBIQ
                      {
                         // Each tap count on this line sets the new array length. With the default
                         // 256 taps the line holds 256 comma-separated values.
-                        this.ChannelFilterTapsReceiverChA[i] = double.Parse(values[i]);
+                        this.ChannelFilterTapsReceiverChA[i] = double.Parse(values[i], CultureInfo.InvariantCulture);
                      }
                  }
                  return;
@@ -1662,7 +1658,7 @@ namespace Agilent.SAPhysics.BBIQ
                         this.ChannelFilterTapsReceiverChB = new double[values.Length];				
                      for (int i=0; i < this.ChannelFilterTapsReceiverChB.Length ; i++)
                      {
-                        this.ChannelFilterTapsReceiverChB[i] = double.Parse(values[i]);
+                        this.ChannelFilterTapsReceiverChB[i] = double.Parse(values[i], CultureInfo.InvariantCulture);
                      }
                  }
                  return;
@@ -1708,7 +1704,7 @@ namespace Agilent.SAPhysics.BBIQ
                         this.ExternalAtten = new double[values.Length];				
                      for (int i=0; i < this.ExternalAtten.Length ; i++)
                      {
-                        this.ExternalAtten[i] = double.Parse(values[i]);
+                        this.ExternalAtten[i] = double.Parse(values[i], CultureInfo.InvariantCulture);
                      }
                  }
                  return;
@@ -1736,7 +1732,7 @@ namespace Agilent.SAPhysics.BBIQ
                         this.GainRange = new double[values.Length];				
                      for (int i=0; i < this.GainRange.Length ; i++)
                      {
-                        this.GainRange[i] = double.Parse(values[i]);
+                        this.GainRange[i] = double.Parse(values[i], CultureInfo.InvariantCulture);
                      }
                  }
                  return;
@@ -1784,7 +1780,7 @@ namespace Agilent.SAPhysics.BBIQ
                         this.HistogramXGain = new double[values.Length];				
                      for (int i=0; i < this.HistogramXGain.Length ; i++)
                      {
-                        this.HistogramXGain[i] = double.Parse(values[i]);
+                        this.HistogramXGain[i] = double.Parse(values[i], CultureInfo.InvariantCulture);
                      }
                  }
                  return;
@@ -1800,7 +1796,7 @@ namespace Agilent.SAPhysics.BBIQ
                         this.HistogramYGain = new double[values.Length];				
                      for (int i=0; i < this.HistogramYGain.Length ; i++)
                      {
-                        this.HistogramYGain[i] = double.Parse(values[i]);
+                        this.HistogramYGain[i] = double.Parse(values[i], CultureInfo.InvariantCulture);
                      }
                  }
                  return;
@@ -1885,7 +1881,7 @@ namespace Agilent.SAPhysics.BBIQ
                         this.PhaseShift = new double[values.Length];				
                      for (int i=0; i < this.PhaseShift.Length ; i++)
                      {
-                        this.PhaseShift[i] = double.Parse(values[i]);
+                        this.PhaseShift[i] = double.Parse(values[i], CultureInfo.InvariantCulture);
                      }
                  }
                  return;
@@ -1906,7 +1902,7 @@ namespace Agilent.SAPhysics.BBIQ
                         this.SampleRate = new double[values.Length];				
                      for (int i=0; i < this.SampleRate.Length ; i++)
                      {
-                        this.SampleRate[i] = double.Parse(values[i]);
+                        this.SampleRate[i] = double.Parse(values[i], CultureInfo.InvariantCulture);
                      }
                  }
                  return;
@@ -1922,7 +1918,7 @@ namespace Agilent.SAPhysics.BBIQ
                         this.Skew = new double[values.Length];				
                      for (int i=0; i < this.Skew.Length ; i++)
                      {
-                        this.Skew[i] = double.Parse(values[i]);
+                        this.Skew[i] = double.Parse(values[i], CultureInfo.InvariantCulture);
                      }
                  }
                  return;

@@ -142,12 +142,12 @@ namespace Agilent.SAPhysics.HardwareFFT
             }
             else
             {
-                // The taps are printed with the default double-to-string conversion and joined
-                // with commas. For example, {0.5, 1} prints as "ChannelFilterTaps=0.5,1".
+                // The taps are printed with the invariant culture and joined with commas, as the
+                // parser reads them. For example, {0.5, 1} prints as "ChannelFilterTaps=0.5,1".
                 r_sb.Append("ChannelFilterTaps=");
                 for (int i = 0; i < ChannelFilterTaps.Length; i++)
                 {
-                    r_sb.Append((i > 0 ? "," : "") + ChannelFilterTaps[i]);
+                    r_sb.Append((i > 0 ? "," : "") + ChannelFilterTaps[i].ToString(System.Globalization.CultureInfo.InvariantCulture));
                 }
                 r_sb.AppendLine("");
             }
