@@ -488,20 +488,32 @@ namespace Agilent.SAPhysics.Apd
 				// The lock serializes add and remove across the four events. If the algorithm does
 				// not implement IApdEventsAlgorithm, the handler is dropped without error.
 				System.Threading.Monitor.Enter(m_eventLock);
+				try
+				{
 				IApdEventsAlgorithm alg = m_algorithm as IApdEventsAlgorithm;
 				if (alg != null)
 					alg.AddWaitForTriggerEventHandler(value, this.PhysicsParameters.Guid);
-				System.Threading.Monitor.Exit(m_eventLock);
+				}
+				finally
+				{
+					System.Threading.Monitor.Exit(m_eventLock);
+				}
 			}
 			remove
 			{
 				System.Threading.Monitor.Enter(m_eventLock);
+				try
+				{
 				IApdEventsAlgorithm alg = m_algorithm as IApdEventsAlgorithm;
 				// Removal uses the same Guid as the add, so only this request's registration is
 				// affected.
 				if (alg != null)
 					alg.RemoveWaitForTriggerEventHandler(value, this.PhysicsParameters.Guid);
-				System.Threading.Monitor.Exit(m_eventLock);
+				}
+				finally
+				{
+					System.Threading.Monitor.Exit(m_eventLock);
+				}
 			}
 		}
 		public event EventHandler Triggered
@@ -509,18 +521,30 @@ namespace Agilent.SAPhysics.Apd
 			add
 			{
 				System.Threading.Monitor.Enter(m_eventLock);
+				try
+				{
 				IApdEventsAlgorithm alg = m_algorithm as IApdEventsAlgorithm;
 				if (alg != null)
 					alg.AddTriggeredEventHandler(value, this.PhysicsParameters.Guid);
-				System.Threading.Monitor.Exit(m_eventLock);
+				}
+				finally
+				{
+					System.Threading.Monitor.Exit(m_eventLock);
+				}
 			}
 			remove
 			{
 				System.Threading.Monitor.Enter(m_eventLock);
+				try
+				{
 				IApdEventsAlgorithm alg = m_algorithm as IApdEventsAlgorithm;
 				if (alg != null)
 					alg.RemoveTriggeredEventHandler(value, this.PhysicsParameters.Guid);
-				System.Threading.Monitor.Exit(m_eventLock);
+				}
+				finally
+				{
+					System.Threading.Monitor.Exit(m_eventLock);
+				}
 			}
 		}
 		public event CompleteEventHandler Complete
@@ -528,18 +552,30 @@ namespace Agilent.SAPhysics.Apd
 			add
 			{
 				System.Threading.Monitor.Enter(m_eventLock);
+				try
+				{
 				IApdEventsAlgorithm alg = m_algorithm as IApdEventsAlgorithm;
 				if (alg != null)
 					alg.AddCompleteEventHandler(value, this.PhysicsParameters.Guid);
-				System.Threading.Monitor.Exit(m_eventLock);
+				}
+				finally
+				{
+					System.Threading.Monitor.Exit(m_eventLock);
+				}
 			}
 			remove
 			{
 				System.Threading.Monitor.Enter(m_eventLock);
+				try
+				{
 				IApdEventsAlgorithm alg = m_algorithm as IApdEventsAlgorithm;
 				if (alg != null)
 					alg.RemoveCompleteEventHandler(value, this.PhysicsParameters.Guid);
-				System.Threading.Monitor.Exit(m_eventLock);
+				}
+				finally
+				{
+					System.Threading.Monitor.Exit(m_eventLock);
+				}
 			}
 		}
 		public event NewPersistenceDataEventHandler NewPersistenceData
@@ -547,18 +583,30 @@ namespace Agilent.SAPhysics.Apd
 			add
 			{
 				System.Threading.Monitor.Enter(m_eventLock);
+				try
+				{
 				IApdEventsAlgorithm alg = m_algorithm as IApdEventsAlgorithm;
 				if (alg != null)
 					alg.AddNewPersistenceDataEventHandler(value, this.PhysicsParameters.Guid);
-				System.Threading.Monitor.Exit(m_eventLock);
+				}
+				finally
+				{
+					System.Threading.Monitor.Exit(m_eventLock);
+				}
 			}
 			remove
 			{
 				System.Threading.Monitor.Enter(m_eventLock);
+				try
+				{
 				IApdEventsAlgorithm alg = m_algorithm as IApdEventsAlgorithm;
 				if (alg != null)
 					alg.RemoveNewPersistenceDataEventHandler(value, this.PhysicsParameters.Guid);
-				System.Threading.Monitor.Exit(m_eventLock);
+				}
+				finally
+				{
+					System.Threading.Monitor.Exit(m_eventLock);
+				}
 			}
 		}
 

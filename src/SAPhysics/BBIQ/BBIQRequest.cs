@@ -951,8 +951,10 @@ namespace Agilent.SAPhysics.BBIQ
         {
             add
             {
-                // Monitor.Enter and Monitor.Exit are paired with no try/finally around them.
+                // The lock is released in finally, even if the algorithm throws.
                 Monitor.Enter(this.m_eventLock);
+                try
+                {
                 IBBIQEventsAlgorithm algo = this.m_algorithm as IBBIQEventsAlgorithm;
 
                 if (algo != null)
@@ -961,11 +963,17 @@ namespace Agilent.SAPhysics.BBIQ
                     // only matches its add if that Guid has not changed in between.
                     algo.AddWaitForTriggerEventHandler(value, this.PhysicsParameters.Guid);
                 }
-                Monitor.Exit(this.m_eventLock);
+                }
+                finally
+                {
+                    Monitor.Exit(this.m_eventLock);
+                }
             }
             remove
             {
                 Monitor.Enter(this.m_eventLock);
+                try
+                {
                 IBBIQEventsAlgorithm algo = this.m_algorithm as IBBIQEventsAlgorithm;
 
                 if (algo != null)
@@ -974,7 +982,11 @@ namespace Agilent.SAPhysics.BBIQ
                     // algorithm will not find the handler.
                     algo.RemoveWaitForTriggerEventHandler(value, this.PhysicsParameters.Guid);
                 }
-                Monitor.Exit(this.m_eventLock);
+                }
+                finally
+                {
+                    Monitor.Exit(this.m_eventLock);
+                }
             }
         }
 
@@ -987,24 +999,36 @@ namespace Agilent.SAPhysics.BBIQ
             add
             {
                 Monitor.Enter(this.m_eventLock);
+                try
+                {
                 IBBIQEventsAlgorithm algo = this.m_algorithm as IBBIQEventsAlgorithm;
 
                 if (algo != null)
                 {
                     algo.AddTriggeredEventHandler(value, this.PhysicsParameters.Guid);
                 }
-                Monitor.Exit(this.m_eventLock);
+                }
+                finally
+                {
+                    Monitor.Exit(this.m_eventLock);
+                }
             }
             remove
             {
                 Monitor.Enter(this.m_eventLock);
+                try
+                {
                 IBBIQEventsAlgorithm algo = this.m_algorithm as IBBIQEventsAlgorithm;
 
                 if (algo != null)
                 {
                     algo.RemoveTriggeredEventHandler(value, this.PhysicsParameters.Guid);
                 }
-                Monitor.Exit(this.m_eventLock);
+                }
+                finally
+                {
+                    Monitor.Exit(this.m_eventLock);
+                }
             }
         }
 
@@ -1017,24 +1041,36 @@ namespace Agilent.SAPhysics.BBIQ
             add
             {
                 Monitor.Enter(this.m_eventLock);
+                try
+                {
                 IBBIQEventsAlgorithm algo = this.m_algorithm as IBBIQEventsAlgorithm;
 
                 if (algo != null)
                 {
                     algo.AddCompleteEventHandler(value, this.PhysicsParameters.Guid);
                 }
-                Monitor.Exit(this.m_eventLock);
+                }
+                finally
+                {
+                    Monitor.Exit(this.m_eventLock);
+                }
             }
             remove
             {
                 Monitor.Enter(this.m_eventLock);
+                try
+                {
                 IBBIQEventsAlgorithm algo = this.m_algorithm as IBBIQEventsAlgorithm;
 
                 if (algo != null)
                 {
                     algo.RemoveCompleteEventHandler(value, this.PhysicsParameters.Guid);
                 }
-                Monitor.Exit(this.m_eventLock);
+                }
+                finally
+                {
+                    Monitor.Exit(this.m_eventLock);
+                }
             }
         }
         #endregion

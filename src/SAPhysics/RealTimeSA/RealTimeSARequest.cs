@@ -764,6 +764,8 @@ namespace Agilent.SAPhysics.RealTimeSA
             add 
             {
                 Monitor.Enter(m_eventLock);
+                try
+                {
                 // If the algorithm does not implement this interface, subscribing and
                 // unsubscribing do nothing and the handler is never called. No error is raised.
                 IRealTimeSAEventsAlgorithm rtsaAlg = m_algorithm as IRealTimeSAEventsAlgorithm;
@@ -771,17 +773,27 @@ namespace Agilent.SAPhysics.RealTimeSA
                 {
                     rtsaAlg.AddWaitForTriggerEventHandler(value, PhysicsParameters.Guid);
                 }
-                Monitor.Exit(m_eventLock);
+                }
+                finally
+                {
+                    Monitor.Exit(m_eventLock);
+                }
             }
             remove 
             {
                 Monitor.Enter(m_eventLock);
+                try
+                {
                 IRealTimeSAEventsAlgorithm rtsaAlg = m_algorithm as IRealTimeSAEventsAlgorithm;
                 if ( null != rtsaAlg )
                 {
                     rtsaAlg.RemoveWaitForTriggerEventHandler(value, PhysicsParameters.Guid);
                 }
-                Monitor.Exit(m_eventLock);
+                }
+                finally
+                {
+                    Monitor.Exit(m_eventLock);
+                }
             }
         }
         public event System.EventHandler Triggered
@@ -789,22 +801,34 @@ namespace Agilent.SAPhysics.RealTimeSA
             add 
             {
                 Monitor.Enter(m_eventLock);
+                try
+                {
                 IRealTimeSAEventsAlgorithm rtsaAlg = m_algorithm as IRealTimeSAEventsAlgorithm;
                 if ( null != rtsaAlg )
                 {
                     rtsaAlg.AddTriggeredEventHandler(value, PhysicsParameters.Guid);
                 }
-                Monitor.Exit(m_eventLock);
+                }
+                finally
+                {
+                    Monitor.Exit(m_eventLock);
+                }
             }
             remove 
             {
                 Monitor.Enter(m_eventLock);
+                try
+                {
                 IRealTimeSAEventsAlgorithm rtsaAlg = m_algorithm as IRealTimeSAEventsAlgorithm;
                 if ( null != rtsaAlg )
                 {
                     rtsaAlg.RemoveTriggeredEventHandler(value, PhysicsParameters.Guid);
                 }
-                Monitor.Exit(m_eventLock);
+                }
+                finally
+                {
+                    Monitor.Exit(m_eventLock);
+                }
             }
         }
         public event CompleteEventHandler Complete
@@ -812,22 +836,34 @@ namespace Agilent.SAPhysics.RealTimeSA
             add 
             {
                 Monitor.Enter(m_eventLock);
+                try
+                {
                 IRealTimeSAEventsAlgorithm rtsaAlg = m_algorithm as IRealTimeSAEventsAlgorithm;
                 if ( null != rtsaAlg )
                 {
                     rtsaAlg.AddCompleteEventHandler(value, PhysicsParameters.Guid);
                 }
-                Monitor.Exit(m_eventLock);                
+                }
+                finally
+                {
+                    Monitor.Exit(m_eventLock);
+                }
             }
             remove 
             {
                 Monitor.Enter(m_eventLock);
+                try
+                {
                 IRealTimeSAEventsAlgorithm rtsaAlg = m_algorithm as IRealTimeSAEventsAlgorithm;
                 if ( null != rtsaAlg )
                 {
                     rtsaAlg.RemoveCompleteEventHandler(value, PhysicsParameters.Guid);
                 }
-                Monitor.Exit(m_eventLock);
+                }
+                finally
+                {
+                    Monitor.Exit(m_eventLock);
+                }
             }
         }
         public event NewPersistenceDataEventHandler NewPersistenceData
@@ -835,22 +871,34 @@ namespace Agilent.SAPhysics.RealTimeSA
             add
             {
                 Monitor.Enter(m_eventLock);
+                try
+                {
                 IRealTimeSAEventsAlgorithm rtsaAlg = m_algorithm as IRealTimeSAEventsAlgorithm;
                 if (null != rtsaAlg)
                 {
                     rtsaAlg.AddNewPersistenceDataEventHandler(value, PhysicsParameters.Guid);
                 }
-                Monitor.Exit(m_eventLock);
+                }
+                finally
+                {
+                    Monitor.Exit(m_eventLock);
+                }
             }
             remove
             {
                 Monitor.Enter(m_eventLock);
+                try
+                {
                 IRealTimeSAEventsAlgorithm rtsaAlg = m_algorithm as IRealTimeSAEventsAlgorithm;
                 if (null != rtsaAlg)
                 {
                     rtsaAlg.RemoveNewPersistenceDataEventHandler(value, PhysicsParameters.Guid);
                 }
-                Monitor.Exit(m_eventLock);
+                }
+                finally
+                {
+                    Monitor.Exit(m_eventLock);
+                }
             }
         }
         public event NewSpectrumDataEventHandler NewSpectrumData
@@ -858,22 +906,34 @@ namespace Agilent.SAPhysics.RealTimeSA
             add
             {
                 Monitor.Enter(m_eventLock);
+                try
+                {
                 IRealTimeSAEventsAlgorithm rtsaAlg = m_algorithm as IRealTimeSAEventsAlgorithm;
                 if (null != rtsaAlg)
                 {
                     rtsaAlg.AddNewSpectrumDataEventHandler(value, PhysicsParameters.Guid);
                 }
-                Monitor.Exit(m_eventLock);
+                }
+                finally
+                {
+                    Monitor.Exit(m_eventLock);
+                }
             }
             remove
             {
                 Monitor.Enter(m_eventLock);
+                try
+                {
                 IRealTimeSAEventsAlgorithm rtsaAlg = m_algorithm as IRealTimeSAEventsAlgorithm;
                 if (null != rtsaAlg)
                 {
                     rtsaAlg.RemoveNewSpectrumDataEventHandler(value, PhysicsParameters.Guid);
                 }
-                Monitor.Exit(m_eventLock);
+                }
+                finally
+                {
+                    Monitor.Exit(m_eventLock);
+                }
             }
         }
         public event NewSpectrogramDataEventHandler NewSpectrogramData
@@ -881,22 +941,34 @@ namespace Agilent.SAPhysics.RealTimeSA
             add
             {
                 Monitor.Enter(m_eventLock);
+                try
+                {
                 IRealTimeSAEventsAlgorithm rtsaAlg = m_algorithm as IRealTimeSAEventsAlgorithm;
                 if (null != rtsaAlg)
                 {
                     rtsaAlg.AddNewSpectrogramDataEventHandler(value, PhysicsParameters.Guid);
                 }
-                Monitor.Exit(m_eventLock);
+                }
+                finally
+                {
+                    Monitor.Exit(m_eventLock);
+                }
             }
             remove
             {
                 Monitor.Enter(m_eventLock);
+                try
+                {
                 IRealTimeSAEventsAlgorithm rtsaAlg = m_algorithm as IRealTimeSAEventsAlgorithm;
                 if (null != rtsaAlg)
                 {
                     rtsaAlg.RemoveNewSpectrogramDataEventHandler(value, PhysicsParameters.Guid);
                 }
-                Monitor.Exit(m_eventLock);
+                }
+                finally
+                {
+                    Monitor.Exit(m_eventLock);
+                }
             }
         }
         public event WaitingToArmTriggerEventHandler WaitingToArmTrigger
@@ -904,6 +976,8 @@ namespace Agilent.SAPhysics.RealTimeSA
             add
             {
                 Monitor.Enter(m_eventLock);
+                try
+                {
                 // This event needs the second events interface, so an algorithm that implements
                 // only the first one ignores this subscription.
                 IRealTimeSAEventsAlgorithm2 rtsaAlg = m_algorithm as IRealTimeSAEventsAlgorithm2;
@@ -911,17 +985,27 @@ namespace Agilent.SAPhysics.RealTimeSA
                 {
                     rtsaAlg.AddWaitingToArmTriggerEventHandler(value, PhysicsParameters.Guid);
                 }
-                Monitor.Exit(m_eventLock);
+                }
+                finally
+                {
+                    Monitor.Exit(m_eventLock);
+                }
             }
             remove
             {
                 Monitor.Enter(m_eventLock);
+                try
+                {
                 IRealTimeSAEventsAlgorithm2 rtsaAlg = m_algorithm as IRealTimeSAEventsAlgorithm2;
                 if (null != rtsaAlg)
                 {
                     rtsaAlg.RemoveWaitingToArmTriggerEventHandler(value, PhysicsParameters.Guid);
                 }
-                Monitor.Exit(m_eventLock);
+                }
+                finally
+                {
+                    Monitor.Exit(m_eventLock);
+                }
             }
         }
         public event NewPowerVsTimeDataEventHandler NewPowerVsTimeData
@@ -929,6 +1013,8 @@ namespace Agilent.SAPhysics.RealTimeSA
             add
             {
                 Monitor.Enter(m_eventLock);
+                try
+                {
                 // This event needs the third events interface. Algorithms without it drop the
                 // subscription silently.
                 IRealTimeSAEventsAlgorithm3 rtsaAlg = m_algorithm as IRealTimeSAEventsAlgorithm3;
@@ -936,17 +1022,27 @@ namespace Agilent.SAPhysics.RealTimeSA
                 {
                     rtsaAlg.AddNewPowerVsTimeDataEventHandler(value, PhysicsParameters.Guid);
                 }
-                Monitor.Exit(m_eventLock);
+                }
+                finally
+                {
+                    Monitor.Exit(m_eventLock);
+                }
             }
             remove
             {
                 Monitor.Enter(m_eventLock);
+                try
+                {
                 IRealTimeSAEventsAlgorithm3 rtsaAlg = m_algorithm as IRealTimeSAEventsAlgorithm3;
                 if (null != rtsaAlg)
                 {
                     rtsaAlg.RemoveNewPowerVsTimeDataEventHandler(value, PhysicsParameters.Guid);
                 }
-                Monitor.Exit(m_eventLock);
+                }
+                finally
+                {
+                    Monitor.Exit(m_eventLock);
+                }
             }
         }
         public event NewRealTimePowerVsTimeDataEventHandler NewRealTimePowerVsTimeData
@@ -954,6 +1050,8 @@ namespace Agilent.SAPhysics.RealTimeSA
             add
             {
                 Monitor.Enter(m_eventLock);
+                try
+                {
                 // This event needs the fifth events interface. Algorithms without it drop the
                 // subscription silently.
                 IRealTimeSAEventsAlgorithm5 rtsaAlg = m_algorithm as IRealTimeSAEventsAlgorithm5;
@@ -961,17 +1059,27 @@ namespace Agilent.SAPhysics.RealTimeSA
                 {
                     rtsaAlg.AddNewRealTimePowerVsTimeDataEventHandler(value, PhysicsParameters.Guid);
                 }
-                Monitor.Exit(m_eventLock);
+                }
+                finally
+                {
+                    Monitor.Exit(m_eventLock);
+                }
             }
             remove
             {
                 Monitor.Enter(m_eventLock);
+                try
+                {
                 IRealTimeSAEventsAlgorithm5 rtsaAlg = m_algorithm as IRealTimeSAEventsAlgorithm5;
                 if (null != rtsaAlg)
                 {
                     rtsaAlg.RemoveNewRealTimePowerVsTimeDataEventHandler(value, PhysicsParameters.Guid);
                 }
-                Monitor.Exit(m_eventLock);
+                }
+                finally
+                {
+                    Monitor.Exit(m_eventLock);
+                }
             }
         }
         public event Keysight.SAPhysics.RealTimeSA.StreamingEventHandler Streaming
@@ -979,6 +1087,8 @@ namespace Agilent.SAPhysics.RealTimeSA
             add
             {
                 Monitor.Enter(m_eventLock);
+                try
+                {
                 // This event needs the sixth events interface. Algorithms without it drop the
                 // subscription silently.
                 Keysight.SAPhysics.RealTimeSA.IRealTimeSAEventsAlgorithm6 rtsaAlg = m_algorithm as Keysight.SAPhysics.RealTimeSA.IRealTimeSAEventsAlgorithm6;
@@ -986,17 +1096,27 @@ namespace Agilent.SAPhysics.RealTimeSA
                 {
                     rtsaAlg.AddStreamingEventHandler(value, PhysicsParameters.Guid);
                 }
-                Monitor.Exit(m_eventLock);
+                }
+                finally
+                {
+                    Monitor.Exit(m_eventLock);
+                }
             }
             remove
             {
                 Monitor.Enter(m_eventLock);
+                try
+                {
                 Keysight.SAPhysics.RealTimeSA.IRealTimeSAEventsAlgorithm6 rtsaAlg = m_algorithm as Keysight.SAPhysics.RealTimeSA.IRealTimeSAEventsAlgorithm6;
                 if (null != rtsaAlg)
                 {
                     rtsaAlg.RemoveStreamingEventHandler(value, PhysicsParameters.Guid);
                 }
-                Monitor.Exit(m_eventLock);
+                }
+                finally
+                {
+                    Monitor.Exit(m_eventLock);
+                }
             }
         }
         #endregion
