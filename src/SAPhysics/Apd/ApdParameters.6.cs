@@ -117,7 +117,7 @@ namespace Agilent.SAPhysics.Apd
         {
           // Elements are joined with "," and no trailing comma; for three entries a, b, c the line
           // reads "HWAccListIQConfig=a,b,c".
-          str.Append(((i > 0) ? "," : "") + this.HWAccListIQConfig[i].ToString());
+          str.Append(((i > 0) ? "," : "") + (this.HWAccListIQConfig[i] == null ? "" : this.HWAccListIQConfig[i].ToString()));
         }
         // Ends the list line; the elements above are added with Append, so without this the next
         // entry would run onto the same line.
@@ -211,7 +211,7 @@ namespace Agilent.SAPhysics.Apd
         str.Append("ExtAmpCorIDs=");
         for (int i = 0; i < this.ExtAmpCorIDs.Length; i++)
         {
-          str.Append(((i > 0) ? "," : "") + this.ExtAmpCorIDs[i].ToString());
+          str.Append(((i > 0) ? "," : "") + (this.ExtAmpCorIDs[i] == null ? "" : this.ExtAmpCorIDs[i].ToString()));
         }
         str.AppendLine("");
       }
@@ -357,11 +357,11 @@ namespace Agilent.SAPhysics.Apd
       if (this.HWAccListIQConfig != null)
       {
         // A new array is allocated and each element is cloned, so the copy owns both the array and
-        // its elements. Any null element would throw at the Clone call.
+        // its elements. A null element stays null.
         apdCopy.HWAccListIQConfig = new Agilent.Physics.HWAccListIQInfo[this.HWAccListIQConfig.Length];
         for (int i = 0; i < this.HWAccListIQConfig.Length; i++)
         {
-          apdCopy.HWAccListIQConfig[i] = (Agilent.Physics.HWAccListIQInfo)this.HWAccListIQConfig[i].Clone();
+          apdCopy.HWAccListIQConfig[i] = this.HWAccListIQConfig[i] == null ? null : (Agilent.Physics.HWAccListIQInfo)this.HWAccListIQConfig[i].Clone();
         }
       }
       if (this.ChannelFilterTaps != null)
@@ -382,11 +382,11 @@ namespace Agilent.SAPhysics.Apd
       if (this.ExtAmpCorIDs != null)
       {
         // Each string is cloned into a new array, so the copy never shares the array itself; a
-        // null element would throw here.
+        // null element stays null.
         apdCopy.ExtAmpCorIDs = new string[this.ExtAmpCorIDs.Length];
         for (int i = 0; i < this.ExtAmpCorIDs.Length; i++)
         {
-          apdCopy.ExtAmpCorIDs[i] = (string)this.ExtAmpCorIDs[i].Clone();
+          apdCopy.ExtAmpCorIDs[i] = this.ExtAmpCorIDs[i] == null ? null : (string)this.ExtAmpCorIDs[i].Clone();
         }
       }
       if (this.FrequencyMaskTriggerSetup != null)

@@ -703,7 +703,7 @@ namespace Agilent.SAPhysics.Apd
 				sb.Append("HWAccListIQConfig=");
 				for (int vv=0;vv<this.HWAccListIQConfig.Length;vv++)
 				{
-					sb.Append((vv>0?",":"")+this.HWAccListIQConfig[vv].ToString());
+					sb.Append((vv>0?",":"")+(this.HWAccListIQConfig[vv] == null ? "" : this.HWAccListIQConfig[vv].ToString()));
 				}
 				sb.AppendLine("");
 			}
@@ -780,7 +780,7 @@ namespace Agilent.SAPhysics.Apd
 				sb.Append("ExtAmpCorIDs=");
 				for (int vv=0;vv<this.ExtAmpCorIDs.Length;vv++)
 				{
-					sb.Append((vv>0?",":"")+this.ExtAmpCorIDs[vv].ToString());
+					sb.Append((vv>0?",":"")+(this.ExtAmpCorIDs[vv] == null ? "" : this.ExtAmpCorIDs[vv].ToString()));
 				}
 				sb.AppendLine("");
 			}

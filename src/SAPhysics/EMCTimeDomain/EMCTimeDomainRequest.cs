@@ -2226,7 +2226,7 @@ namespace Agilent.SAPhysics.EMCTimeDomain
 	            for(int i=0;i<this.HWAccListIQConfig.Length;i++)
 	            {
 	                sb.Append((i>0?",":"") 
-	                    + this.HWAccListIQConfig[i].ToString());
+	                    + (this.HWAccListIQConfig[i] == null ? "" : this.HWAccListIQConfig[i].ToString()));
 	            }
    	            sb.AppendLine("");
    	        }
@@ -2303,7 +2303,7 @@ namespace Agilent.SAPhysics.EMCTimeDomain
 	            for(int i=0;i<this.ExtAmpCorIDs.Length;i++)
 	            {
 	                sb.Append((i>0?",":"") 
-	                    + this.ExtAmpCorIDs[i].ToString());
+	                    + (this.ExtAmpCorIDs[i] == null ? "" : this.ExtAmpCorIDs[i].ToString()));
 	            }
    	            sb.AppendLine("");
    	        }

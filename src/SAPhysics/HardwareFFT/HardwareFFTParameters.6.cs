@@ -392,10 +392,9 @@ namespace Agilent.SAPhysics.HardwareFFT
                 for (int i = 0; i < this.HWAccListIQConfig.Length; i++)
                 {
                     // Each element is cloned, not just the array, so that changing an entry in the
-                    // copy leaves the source untouched. Every element must be non-null here,
-                    // because a null entry throws NullReferenceException. ToString, by contrast,
-                    // prints a null entry as an empty item.
-                    r_params.HWAccListIQConfig[i] = this.HWAccListIQConfig[i].Clone() as HWAccListIQInfo;
+                    // copy leaves the source untouched. A null entry stays null, as ToString prints
+                    // it as an empty item.
+                    r_params.HWAccListIQConfig[i] = this.HWAccListIQConfig[i] == null ? null : this.HWAccListIQConfig[i].Clone() as HWAccListIQInfo;
                 }
             }
             if (this.ChannelFilterTaps != null)
@@ -426,9 +425,8 @@ namespace Agilent.SAPhysics.HardwareFFT
                 r_params.ExtAmpCorIDs = new string[ExtAmpCorIDs.Length];
                 for (int i = 0; i < this.ExtAmpCorIDs.Length; i++)
                 {
-                    // Every entry must be non-null, because a null entry throws
-                    // NullReferenceException here.
-                    r_params.ExtAmpCorIDs[i] = this.ExtAmpCorIDs[i].Clone() as string;
+                    // A null entry stays null.
+                    r_params.ExtAmpCorIDs[i] = this.ExtAmpCorIDs[i] == null ? null : this.ExtAmpCorIDs[i].Clone() as string;
                 }
             }
             if (this.FrequencyMaskTriggerSetup != null)

@@ -442,10 +442,10 @@ namespace Agilent.SAPhysics.RealTimeSA
             if (HWAccListIQConfig != null)
             {
                 // Each element gets its own Clone, so the copy shares no HWAccListIQInfo object
-                // with the original. A null element throws here.
+                // with the original. A null element stays null.
                 x.HWAccListIQConfig = new HWAccListIQInfo[HWAccListIQConfig.Length];
                 for (int i = 0; i < HWAccListIQConfig.Length; i++)
-                    x.HWAccListIQConfig[i] = HWAccListIQConfig[i].Clone() as HWAccListIQInfo;
+                    x.HWAccListIQConfig[i] = HWAccListIQConfig[i] == null ? null : HWAccListIQConfig[i].Clone() as HWAccListIQInfo;
             }
             if (ChannelFilterTaps != null)
             {
@@ -459,13 +459,13 @@ namespace Agilent.SAPhysics.RealTimeSA
             if (MixerSetup != null) x.MixerSetup = MixerSetup.Clone() as Agilent.SAPhysics.ExternalMixing.MixerSetup;
             if (ExtAmpCorIDs != null)
             {
-                // Each ID is copied one at a time. A null entry throws here, while ToString writes
+                // Each ID is copied one at a time. A null entry stays null, as ToString writes
                 // nothing for a null entry between its commas.
                 x.ExtAmpCorIDs = new string[ExtAmpCorIDs.Length];
                 
                 for (int j = 0; j < ExtAmpCorIDs.Length; j++)
                 {
-                    x.ExtAmpCorIDs[j] = ExtAmpCorIDs[j].Clone() as string;
+                    x.ExtAmpCorIDs[j] = ExtAmpCorIDs[j] == null ? null : ExtAmpCorIDs[j].Clone() as string;
                 }
             }
             if (FrequencyMaskTriggerSetup != null) x.FrequencyMaskTriggerSetup = FrequencyMaskTriggerSetup.Clone() as Agilent.SAPhysics.FrequencyMaskTrigger.FrequencyMaskTriggerSetup;
