@@ -391,6 +391,8 @@ namespace Agilent.SAPhysics.Apd
       }
       if (this.FrequencyMaskTriggerSetup != null)
         apdCopy.FrequencyMaskTriggerSetup = (FrequencyMaskTriggerSetup)this.FrequencyMaskTriggerSetup.Clone();
+      if (this.FrontEndSetup != null)
+        apdCopy.FrontEndSetup = (Agilent.SAPhysics.PowerRanging.IFrontEndSetup)this.FrontEndSetup.Clone();
       if (this.SyncRouteConnectedModules != null)
       {
         apdCopy.SyncRouteConnectedModules = new int[this.SyncRouteConnectedModules.Length];
