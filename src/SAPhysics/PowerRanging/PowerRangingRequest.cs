@@ -185,9 +185,10 @@ namespace Agilent.SAPhysics.PowerRanging
         {
             add
             {
-                // Monitor.Exit is not in a finally block, so an exception from
-                // AddCompleteEventHandler leaves m_eventLock held.
+                // Monitor.Exit runs in finally, so the lock is released even if the algorithm throws.
                 System.Threading.Monitor.Enter(m_eventLock);
+                try
+                {
                 IPowerRangingEventsAlgorithm algorithm = (m_algorithm as IPowerRangingEventsAlgorithm);
                 // If the algorithm does not support IPowerRangingEventsAlgorithm, the handler is
                 // dropped without any error.
@@ -195,11 +196,17 @@ namespace Agilent.SAPhysics.PowerRanging
                 {
                     algorithm.AddCompleteEventHandler(value, this.PhysicsParameters.Guid);
                 }
-                System.Threading.Monitor.Exit(m_eventLock);
+                }
+                finally
+                {
+                    System.Threading.Monitor.Exit(m_eventLock);
+                }
             }
             remove
             {
                 System.Threading.Monitor.Enter(m_eventLock);
+                try
+                {
                 // This uses the same cast as the add accessor, so removal is also a silent no-op
                 // when the algorithm lacks the interface.
                 IPowerRangingEventsAlgorithm algorithm = (m_algorithm as IPowerRangingEventsAlgorithm);
@@ -207,7 +214,11 @@ namespace Agilent.SAPhysics.PowerRanging
                 {
                     algorithm.RemoveCompleteEventHandler(value, this.PhysicsParameters.Guid);
                 }
-                System.Threading.Monitor.Exit(m_eventLock);
+                }
+                finally
+                {
+                    System.Threading.Monitor.Exit(m_eventLock);
+                }
             }
         }
 

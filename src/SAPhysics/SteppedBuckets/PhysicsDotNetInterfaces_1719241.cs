@@ -436,22 +436,34 @@ namespace Agilent.SAPhysics.DRATARASelfTest
 				// Handlers are registered with the algorithm under this request's parameter Guid,
 				// so each request gets only its own completions.
 				Monitor.Enter(m_eventLock);
+				try
+				{
 				ICRFSSelfTestEventsAlgorithm evInterface = m_algorithm as ICRFSSelfTestEventsAlgorithm;
 				// If the algorithm does not support these events, adding a handler does nothing
 				// and raises no error.
 				if (evInterface != null) 
 				evInterface.AddCompleteEventHandler(value, PhysicsParameters.Guid);
-				Monitor.Exit(m_eventLock);
+				}
+				finally
+				{
+					Monitor.Exit(m_eventLock);
+				}
             }
             remove
             {
                 // Removal has to use the same Guid that was used when adding, or the handler stays
                 // registered.
                 Monitor.Enter(m_eventLock);
+                try
+                {
 				ICRFSSelfTestEventsAlgorithm evInterface = m_algorithm as ICRFSSelfTestEventsAlgorithm;
 				if (evInterface != null) 
 				evInterface.RemoveCompleteEventHandler(value, PhysicsParameters.Guid);
-				Monitor.Exit(m_eventLock);
+                }
+                finally
+                {
+                    Monitor.Exit(m_eventLock);
+                }
             }
         }
 
@@ -1144,14 +1156,26 @@ namespace Agilent.SAPhysics.SourceCapability
 				// Unlike the self-test request, this cast throws InvalidCastException when the
 				// algorithm does not provide these events.
 				Monitor.Enter(m_eventLock);
+				try
+				{
 				((ISourceCapabilityEventsAlgorithm)m_algorithm).AddCompleteEventHandler(value, PhysicsParameters.Guid);
-				Monitor.Exit(m_eventLock);
+				}
+				finally
+				{
+					Monitor.Exit(m_eventLock);
+				}
             }
             remove
             {
                 Monitor.Enter(m_eventLock);
+                try
+                {
 				((ISourceCapabilityEventsAlgorithm)m_algorithm).RemoveCompleteEventHandler(value, PhysicsParameters.Guid);
-				Monitor.Exit(m_eventLock);
+                }
+                finally
+                {
+                    Monitor.Exit(m_eventLock);
+                }
             }
         }
 

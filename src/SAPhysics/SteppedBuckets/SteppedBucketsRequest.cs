@@ -1234,6 +1234,8 @@ namespace Agilent.SAPhysics.SteppedBuckets
 				// under this request's parameter Guid, so each request's subscriptions are kept
 				// apart.
 				System.Threading.Monitor.Enter(m_eventLock);
+				try
+				{
 
 				ISteppedBucketsEventsAlgorithm eventClientRef = m_algorithm as ISteppedBucketsEventsAlgorithm;
 				// When the algorithm does not implement ISteppedBucketsEventsAlgorithm, the
@@ -1242,19 +1244,29 @@ namespace Agilent.SAPhysics.SteppedBuckets
 				{
 					eventClientRef.AddCompleteEventHandler(value, this.PhysicsParameters.Guid);
 				}
-				System.Threading.Monitor.Exit(m_eventLock);
+				}
+				finally
+				{
+					System.Threading.Monitor.Exit(m_eventLock);
+				}
 			}
 			remove
 			{
 				// Removal must use the same handler and the same Guid that were used when it was
 				// added.
 				System.Threading.Monitor.Enter(m_eventLock);
+				try
+				{
 				ISteppedBucketsEventsAlgorithm eventClientRef = m_algorithm as ISteppedBucketsEventsAlgorithm;
 				if (eventClientRef != null)
 				{
 					eventClientRef.RemoveCompleteEventHandler(value, this.PhysicsParameters.Guid);
 				}
-				System.Threading.Monitor.Exit(m_eventLock);
+				}
+				finally
+				{
+					System.Threading.Monitor.Exit(m_eventLock);
+				}
 			}
 		}
 
@@ -1268,22 +1280,34 @@ namespace Agilent.SAPhysics.SteppedBuckets
 				// Registration follows the same pattern as Complete: it is done under m_eventLock
 				// and keyed by the parameter Guid.
 				System.Threading.Monitor.Enter(m_eventLock);
+				try
+				{
 				ISteppedBucketsEventsAlgorithm eventClientRef = m_algorithm as ISteppedBucketsEventsAlgorithm;
 				if (eventClientRef != null)
 				{
 					eventClientRef.AddNewDataEventHandler(value, this.PhysicsParameters.Guid);
 				}
-				System.Threading.Monitor.Exit(m_eventLock);
+				}
+				finally
+				{
+					System.Threading.Monitor.Exit(m_eventLock);
+				}
 			}
 			remove
 			{
 				System.Threading.Monitor.Enter(m_eventLock);
+				try
+				{
 				ISteppedBucketsEventsAlgorithm eventClientRef = m_algorithm as ISteppedBucketsEventsAlgorithm;
 				if (eventClientRef != null)
 				{
 					eventClientRef.RemoveNewDataEventHandler(value, this.PhysicsParameters.Guid);
 				}
-				System.Threading.Monitor.Exit(m_eventLock);
+				}
+				finally
+				{
+					System.Threading.Monitor.Exit(m_eventLock);
+				}
 			}
 		}
 
@@ -1297,22 +1321,34 @@ namespace Agilent.SAPhysics.SteppedBuckets
 				// Registration follows the same pattern as Complete: it is done under m_eventLock
 				// and keyed by the parameter Guid.
 				System.Threading.Monitor.Enter(m_eventLock);
+				try
+				{
 				ISteppedBucketsEventsAlgorithm eventClientRef = m_algorithm as ISteppedBucketsEventsAlgorithm;
 				if (eventClientRef != null)
 				{
 					eventClientRef.AddTriggerEventHandler(value, this.PhysicsParameters.Guid);
 				}
-				System.Threading.Monitor.Exit(m_eventLock);
+				}
+				finally
+				{
+					System.Threading.Monitor.Exit(m_eventLock);
+				}
 			}
 			remove
 			{
 				System.Threading.Monitor.Enter(m_eventLock);
+				try
+				{
 				ISteppedBucketsEventsAlgorithm eventClientRef = m_algorithm as ISteppedBucketsEventsAlgorithm;
 				if (eventClientRef != null)
 				{
 					eventClientRef.RemoveTriggerEventHandler(value, this.PhysicsParameters.Guid);
 				}
-				System.Threading.Monitor.Exit(m_eventLock);
+				}
+				finally
+				{
+					System.Threading.Monitor.Exit(m_eventLock);
+				}
 			}
 		}
 
@@ -1326,22 +1362,34 @@ namespace Agilent.SAPhysics.SteppedBuckets
 				// Registration follows the same pattern as Complete: it is done under m_eventLock
 				// and keyed by the parameter Guid.
 				System.Threading.Monitor.Enter(m_eventLock);
+				try
+				{
 				ISteppedBucketsEventsAlgorithm eventClientRef = m_algorithm as ISteppedBucketsEventsAlgorithm;
 				if (eventClientRef != null)
 				{
 					eventClientRef.AddWaitForTriggerEventHandler(value, this.PhysicsParameters.Guid);
 				}
-				System.Threading.Monitor.Exit(m_eventLock);
+				}
+				finally
+				{
+					System.Threading.Monitor.Exit(m_eventLock);
+				}
 			}
 			remove
 			{
 				System.Threading.Monitor.Enter(m_eventLock);
+				try
+				{
 				ISteppedBucketsEventsAlgorithm eventClientRef = m_algorithm as ISteppedBucketsEventsAlgorithm;
 				if (eventClientRef != null)
 				{
 					eventClientRef.RemoveWaitForTriggerEventHandler(value, this.PhysicsParameters.Guid);
 				}
-				System.Threading.Monitor.Exit(m_eventLock);
+				}
+				finally
+				{
+					System.Threading.Monitor.Exit(m_eventLock);
+				}
 			}
 		}
 

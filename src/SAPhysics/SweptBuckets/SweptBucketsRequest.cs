@@ -1172,6 +1172,8 @@ namespace Agilent.SAPhysics.SweptBuckets
 			add
 			{
 				System.Threading.Monitor.Enter(m_eventLock);
+				try
+				{
 				if (m_algorithm is ISweptBucketsEventsAlgorithm swBucketsEventsAlg)
 				{
 					// The newer algorithm interface registers the handler against the client event
@@ -1185,18 +1187,28 @@ namespace Agilent.SAPhysics.SweptBuckets
 						swBucketsEventsAlg.AddCompleteEventHandler(value, PhysicsParameters.Guid);
                     }
 				}
-				System.Threading.Monitor.Exit(m_eventLock);
+				}
+				finally
+				{
+					System.Threading.Monitor.Exit(m_eventLock);
+				}
 			}
 			// Removal always goes through the Guid overload, whichever interface was used to add
 			// the handler.
 			remove
 			{
 				System.Threading.Monitor.Enter(m_eventLock);
+				try
+				{
 				if (m_algorithm is ISweptBucketsEventsAlgorithm swBucketsEventsAlg)
 				{
 					swBucketsEventsAlg.RemoveCompleteEventHandler(value, PhysicsParameters.Guid);
 				}
-				System.Threading.Monitor.Exit(m_eventLock);
+				}
+				finally
+				{
+					System.Threading.Monitor.Exit(m_eventLock);
+				}
 			}
 		}
 
@@ -1208,20 +1220,32 @@ namespace Agilent.SAPhysics.SweptBuckets
 			add
 			{
 				System.Threading.Monitor.Enter(m_eventLock);
+				try
+				{
 				if (m_algorithm is ISweptBucketsEventsAlgorithm swBucketsEventsAlg)
 				{
 					swBucketsEventsAlg.AddNewDataEventHandler(value, PhysicsParameters.Guid);
 				}
-				System.Threading.Monitor.Exit(m_eventLock);
+				}
+				finally
+				{
+					System.Threading.Monitor.Exit(m_eventLock);
+				}
 			}
 			remove
 			{
 				System.Threading.Monitor.Enter(m_eventLock);
+				try
+				{
 				if (m_algorithm is ISweptBucketsEventsAlgorithm swBucketsEventsAlg)
 				{
 					swBucketsEventsAlg.RemoveNewDataEventHandler(value, PhysicsParameters.Guid);
 				}
-				System.Threading.Monitor.Exit(m_eventLock);
+				}
+				finally
+				{
+					System.Threading.Monitor.Exit(m_eventLock);
+				}
 			}
 		}
 
@@ -1234,20 +1258,32 @@ namespace Agilent.SAPhysics.SweptBuckets
 			add
 			{
 				System.Threading.Monitor.Enter(m_eventLock);
+				try
+				{
 				if (m_algorithm is ISweptBucketsEventsAlgorithm swBucketsEventsAlg)
 				{
 					swBucketsEventsAlg.AddTriggerEventHandler(value, PhysicsParameters.Guid);
 				}
-				System.Threading.Monitor.Exit(m_eventLock);
+				}
+				finally
+				{
+					System.Threading.Monitor.Exit(m_eventLock);
+				}
 			}
 			remove
 			{
 				System.Threading.Monitor.Enter(m_eventLock);
+				try
+				{
 				if (m_algorithm is ISweptBucketsEventsAlgorithm swBucketsEventsAlg)
 				{
 					swBucketsEventsAlg.RemoveTriggerEventHandler(value, PhysicsParameters.Guid);
 				}
-				System.Threading.Monitor.Exit(m_eventLock);
+				}
+				finally
+				{
+					System.Threading.Monitor.Exit(m_eventLock);
+				}
 			}
 		}
 		/// <summary>
@@ -1259,20 +1295,32 @@ namespace Agilent.SAPhysics.SweptBuckets
 			add
 			{
 				System.Threading.Monitor.Enter(m_eventLock);
+				try
+				{
 				if (m_algorithm is ISweptBucketsEventsAlgorithm swBucketsEventsAlg)
 				{
 					swBucketsEventsAlg.AddWaitForTriggerEventHandler(value, PhysicsParameters.Guid);
 				}
-				System.Threading.Monitor.Exit(m_eventLock);
+				}
+				finally
+				{
+					System.Threading.Monitor.Exit(m_eventLock);
+				}
 			}
 			remove
 			{
 				System.Threading.Monitor.Enter(m_eventLock);
+				try
+				{
 				if (m_algorithm is ISweptBucketsEventsAlgorithm swBucketsEventsAlg)
 				{
 					swBucketsEventsAlg.RemoveWaitForTriggerEventHandler(value, PhysicsParameters.Guid);
 				}
-				System.Threading.Monitor.Exit(m_eventLock);
+				}
+				finally
+				{
+					System.Threading.Monitor.Exit(m_eventLock);
+				}
 			}
 		}
 		#region String Conversion Members
