@@ -353,9 +353,7 @@ namespace Agilent.SAPhysics.PowerServo
 
 		/// <summary>
 		/// Null matches only null, and arrays of different lengths never match. Every element is
-		/// visited even after a mismatch. The comparer is called on each pair, so wherever it calls
-		/// a method on an element, as the TriggerOutputs comparer does, the elements must be
-		/// non-null.
+		/// visited even after a mismatch. The comparer is called on each pair.
 		/// </summary>
 		private static bool SameArray<T>(T[] mine, T[] theirs, Func<T, T, bool> same)
 		{
@@ -438,9 +436,9 @@ namespace Agilent.SAPhysics.PowerServo
 			same &= ModulationEnable == other.ModulationEnable;
 			same &= ArbStateEnable == other.ArbStateEnable;
 			same &= VsgWorkOptimization == other.VsgWorkOptimization;
-			// Compared element by element with TriggerOutputInfo.Equals; the elements of this
-			// instance's array must be non-null.
-			if (!SameArray(TriggerOutputs, other.TriggerOutputs, (a, b) => a.Equals((object)b)))
+			// Compared element by element with TriggerOutputInfo.Equals; a null element, stored by
+			// the parser for an empty item, matches only null.
+			if (!SameArray(TriggerOutputs, other.TriggerOutputs, (a, b) => object.Equals(a, b)))
 				return false;
 			same &= VsgTriggerSource == other.VsgTriggerSource;
 			same &= VsgTriggerDelay == other.VsgTriggerDelay;
@@ -552,8 +550,7 @@ namespace Agilent.SAPhysics.PowerServo
 		/// <summary>
 		/// XOR of the element hashes, so element order does not count and equal pairs cancel. With
 		/// bytes, whose hash is the value itself, {1,2} and {2,1} both give 3, and {5,5} gives 0,
-		/// the same as a null or empty array. Every element must be non-null, because GetHashCode
-		/// is called on each one.
+		/// the same as a null or empty array. A null element adds nothing.
 		/// </summary>
 		private static int HashArray<T>(T[] values)
 		{
@@ -561,7 +558,7 @@ namespace Agilent.SAPhysics.PowerServo
 			if (values != null)
 			{
 				for (int k = 0; k < values.Length; k++)
-					hash ^= values[k].GetHashCode();
+					hash ^= values[k] == null ? 0 : values[k].GetHashCode();
 			}
 			return hash;
 		}
@@ -1147,12 +1144,12 @@ namespace Agilent.SAPhysics.PowerServo
 			if (ArbShorts != null) copy.ArbShorts = CopyArray(ArbShorts);
 			if (ArbMarkers != null) copy.ArbMarkers = CopyArray(ArbMarkers);
 			// Each element is cloned on its own, so the copy holds separate TriggerOutputInfo
-			// objects; every element must be non-null here.
+			// objects; a null element stays null.
 			if (TriggerOutputs != null)
 			{
 				copy.TriggerOutputs = new TriggerOutputInfo[TriggerOutputs.Length];
 				for (int k = 0; k < TriggerOutputs.Length; k++)
-					copy.TriggerOutputs[k] = TriggerOutputs[k].Clone() as TriggerOutputInfo;
+					copy.TriggerOutputs[k] = TriggerOutputs[k] == null ? null : TriggerOutputs[k].Clone() as TriggerOutputInfo;
 			}
 			if (DrectoryName != null) copy.DrectoryName = CloneText(DrectoryName);
 			if (FileName != null) copy.FileName = CloneText(FileName);

@@ -1354,7 +1354,7 @@ namespace Agilent.SAPhysics.SweptBuckets
                     return false;
                 for (int i = 0; i < HWAccListSweepConfig.Length; i++)
                 {
-                    ret &= HWAccListSweepConfig[i].Equals(bObj.HWAccListSweepConfig[i]);
+                    ret &= object.Equals(HWAccListSweepConfig[i], bObj.HWAccListSweepConfig[i]);
                 }
             }
             else if (bObj.HWAccListSweepConfig != null)
@@ -1600,7 +1600,7 @@ namespace Agilent.SAPhysics.SweptBuckets
             {
                 for (int i = 0; i < HWAccListSweepConfig.Length; i++)
                 {
-                    code ^= HWAccListSweepConfig[i].GetHashCode();
+                    code ^= HWAccListSweepConfig[i] == null ? 0 : HWAccListSweepConfig[i].GetHashCode();
                 }
             }
             code ^= this.GateRecoveryMode.GetHashCode();
@@ -2825,7 +2825,7 @@ namespace Agilent.SAPhysics.SweptBuckets
                 retStr.Append("HWAccListSweepConfig=");
                 for (int i = 0; i < HWAccListSweepConfig.Length; i++)
                 {
-                    retStr.Append((i>0?",":"")+HWAccListSweepConfig[i].ToString());
+                    retStr.Append((i>0?",":"")+(HWAccListSweepConfig[i] == null ? "" : HWAccListSweepConfig[i].ToString()));
                 }
                 retStr.AppendLine("");
             }
@@ -3080,7 +3080,7 @@ namespace Agilent.SAPhysics.SweptBuckets
                 ret.HWAccListSweepConfig = new HWAccListSweepInfo[this.HWAccListSweepConfig.Length];
                 for (int i = 0; i < this.HWAccListSweepConfig.Length; i++)
                 {
-                    ret.HWAccListSweepConfig[i] = (this.HWAccListSweepConfig[i].Clone() as HWAccListSweepInfo);
+                    ret.HWAccListSweepConfig[i] = this.HWAccListSweepConfig[i] == null ? null : (this.HWAccListSweepConfig[i].Clone() as HWAccListSweepInfo);
                 }
             }
             if (this.DataMarshallingObject != null)

@@ -1444,8 +1444,8 @@ namespace Agilent.SAPhysics.SweptBuckets
 				sb.Append("HWAccListSweepConfig=");
 				for (int i = 0; i < this.HWAccListSweepConfig.Length; i++)
 				{
-					// A null element would throw on ToString.
-					sb.Append((i > 0 ? "," : "") + this.HWAccListSweepConfig[i].ToString());
+					// A null element, stored by the parser for an empty field, writes an empty field.
+					sb.Append((i > 0 ? "," : "") + (this.HWAccListSweepConfig[i] == null ? "" : this.HWAccListSweepConfig[i].ToString()));
 				}
 				sb.AppendLine("");
 			}
