@@ -254,8 +254,8 @@ namespace Agilent.SAPhysics.SteppedBuckets
         virtual public Agilent.SAPhysics.PowerRanging.IFrontEndSetup FrontEndSetup
         {
             get { return m_FrontEndSetup; }
-            // Stores the caller's object, not a copy. Clone also leaves it shared, so a change
-            // made through any holder shows in this instance and in all its copies.
+            // Stores the caller's object, not a copy. Clone replaces it with the result of its
+            // own Clone.
             set { m_FrontEndSetup = value; }
         }
         [System.ComponentModel.Category("Front-End")]
@@ -639,7 +639,7 @@ namespace Agilent.SAPhysics.SteppedBuckets
         virtual public Agilent.SAPhysics.ExternalMixing.MixerSetup MixerSetup
         {
             get { return m_MixerSetup; }
-            // Stores the caller's object. Unlike FrontEndSetup, Clone replaces it with the result
+            // Stores the caller's object. Like FrontEndSetup, Clone replaces it with the result
             // of its own Clone.
             set { m_MixerSetup = value; }
         }
@@ -1571,7 +1571,7 @@ namespace Agilent.SAPhysics.SteppedBuckets
         public override object Clone()
         {
             // MemberwiseClone copies every field first. Value fields and any reference not
-            // replaced below, such as FrontEndSetup, end up shared with the source.
+            // replaced below end up shared with the source.
             SteppedBucketsParameters member = this.MemberwiseClone() as SteppedBucketsParameters;
             member.m_SteppedBucketsParams = member;
             if (this.m_SteppedBucketsParams1 != null) member.m_SteppedBucketsParams1 = member;
@@ -1580,8 +1580,10 @@ namespace Agilent.SAPhysics.SteppedBuckets
             if (this.m_SteppedBucketsParams4 != null) member.m_SteppedBucketsParams4 = member;
             if (this.DataSourceLocation != null)
                 member.DataSourceLocation = this.DataSourceLocation.Clone() as string;
-            // DataMarshallingObject and MixerSetup are replaced by their own Clone results. How
-            // deep that copy goes depends on those types' Clone.
+            // FrontEndSetup, DataMarshallingObject and MixerSetup are replaced by their own Clone
+            // results. How deep that copy goes depends on those types' Clone.
+            if (this.FrontEndSetup != null)
+                member.FrontEndSetup = this.FrontEndSetup.Clone() as Agilent.SAPhysics.PowerRanging.IFrontEndSetup;
             if (this.DataMarshallingObject != null)
                 member.DataMarshallingObject = this.DataMarshallingObject.Clone() as Agilent.SAPhysics.DataMarshalling.DataMarshallingObject;
             if (this.MixerSetup != null)

@@ -1068,7 +1068,7 @@ namespace Agilent.SAPhysics.SweptBuckets
         public ISweptBucketsParams16 SweptBucketsParams16 => m_SweptBucketsParams16;
 
         /// <summary>
-        /// Clone leaves this shared between the original and the copy.
+        /// Clone gives the copy its own clone of this.
         /// </summary>
         protected SAPhysics.PowerRanging.IFrontEndSetup
         m_FrontEndSetup;
@@ -3034,8 +3034,7 @@ namespace Agilent.SAPhysics.SweptBuckets
         public override object Clone()
         {
             // MemberwiseClone copies every field. Value types and enums become independent, while
-            // references stay shared until they are replaced below. FrontEndSetup is not replaced,
-            // so the copy refers to the same FrontEndSetup instance.
+            // references stay shared until they are replaced below.
             SweptBucketsParameters ret = base.MemberwiseClone() as SweptBucketsParameters;
             ret.m_SweptBucketsParams = ret;
             if (this.m_SweptBucketsParams1 != null) ret.m_SweptBucketsParams1 = ret;
@@ -3090,6 +3089,10 @@ namespace Agilent.SAPhysics.SweptBuckets
             if (this.MixerSetup != null)
             {
                 ret.MixerSetup = this.MixerSetup.Clone() as MixerSetup;
+            }
+            if (this.FrontEndSetup != null)
+            {
+                ret.FrontEndSetup = this.FrontEndSetup.Clone() as SAPhysics.PowerRanging.IFrontEndSetup;
             }
             if(this.SoftwareImageSuppressionInfo!=null)
             {
