@@ -128,21 +128,32 @@ namespace Agilent.SAPhysics.AlignmentData
 		{
 			add
 			{
-				// If AddCompleteEventHandler throws, Exit is never reached and m_eventLock stays
-				// held.
+				// m_eventLock is released in finally, even if AddCompleteEventHandler throws.
 				System.Threading.Monitor.Enter(m_eventLock);
+				try
+				{
 				IAlignmentDataEventsAlgorithm properAlg = m_algorithm as IAlignmentDataEventsAlgorithm;
 				if (properAlg != null) properAlg.AddCompleteEventHandler(value, PhysicsParameters.Guid);
-				System.Threading.Monitor.Exit(m_eventLock);
+				}
+				finally
+				{
+					System.Threading.Monitor.Exit(m_eventLock);
+				}
 			}
 			remove
 			{
 				// Removal must pass the same Guid that was used when adding, or the handler stays
 				// registered.
 				System.Threading.Monitor.Enter(m_eventLock);
+				try
+				{
 				IAlignmentDataEventsAlgorithm properAlg = m_algorithm as IAlignmentDataEventsAlgorithm;
 				if (properAlg != null) properAlg.RemoveCompleteEventHandler(value, PhysicsParameters.Guid);
-				System.Threading.Monitor.Exit(m_eventLock);
+				}
+				finally
+				{
+					System.Threading.Monitor.Exit(m_eventLock);
+				}
 			}
 		}
 		#endregion

@@ -59,14 +59,26 @@ namespace Agilent.SAPhysics.AnalogDebug
 			add
 			{
 				Monitor.Enter(this.m_eventLock);
+				try
+				{
 				(this.m_algorithm as IAnalogDebugEventsAlgorithm).AddCompleteEventHandler(value, this.PhysicsParameters.Guid);
-				Monitor.Exit(this.m_eventLock);
+				}
+				finally
+				{
+					Monitor.Exit(this.m_eventLock);
+				}
 			}
 			remove
 			{
 				Monitor.Enter(this.m_eventLock);
+				try
+				{
 				(this.m_algorithm as IAnalogDebugEventsAlgorithm).RemoveCompleteEventHandler(value, this.PhysicsParameters.Guid);
-				Monitor.Exit(this.m_eventLock);
+				}
+				finally
+				{
+					Monitor.Exit(this.m_eventLock);
+				}
 			}
 		}
         public bool notifyFlag = false;

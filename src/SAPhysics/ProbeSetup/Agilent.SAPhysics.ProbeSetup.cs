@@ -167,17 +167,27 @@ namespace Agilent.SAPhysics.ProbeSetup
             add
             {
                 System.Threading.Monitor.Enter(m_eventLock);
+                try
+                {
                 ((IProbeSetupEventsAlgorithm)m_algorithm).AddCompleteEventHandler(value,this.PhysicsParameters.Guid);
-
-                System.Threading.Monitor.Exit(m_eventLock);
+                }
+                finally
+                {
+                    System.Threading.Monitor.Exit(m_eventLock);
+                }
             }
 
             remove
             {
                 System.Threading.Monitor.Enter(m_eventLock);
+                try
+                {
                 ((IProbeSetupEventsAlgorithm)m_algorithm).RemoveCompleteEventHandler(value,this.PhysicsParameters.Guid);
-
-                System.Threading.Monitor.Exit(m_eventLock);
+                }
+                finally
+                {
+                    System.Threading.Monitor.Exit(m_eventLock);
+                }
             }
         }
 
