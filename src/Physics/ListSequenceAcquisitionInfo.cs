@@ -700,15 +700,15 @@ namespace Agilent.Physics
 
         /// <summary>
         /// MemberwiseClone copies every field as it stands, so the clone shares the
-        /// ChannelFilterTaps array and the FrontEndSetup object with the original. Changing a tap
-        /// in one therefore shows in the other. Only the power accumulation array is rebuilt, with
-        /// each entry cloned.
+        /// ChannelFilterTaps array with the original. Changing a tap in one therefore shows in the
+        /// other. The FrontEndSetup object is cloned, and the power accumulation array is rebuilt,
+        /// with each entry cloned.
         /// </summary>
         public object Clone()
         {
             ListSequenceAcquisitionInfo ret = MemberwiseClone() as ListSequenceAcquisitionInfo;
 
-            //Exact copy of all members except power accumulation info.
+            //Exact copy of all members except power accumulation info and FrontEndSetup.
             //Go through each power accumulation info and clone separately.
             if (m_PowerAccumulationInfo != null)
             {
@@ -719,6 +719,8 @@ namespace Agilent.Physics
                     ret.m_PowerAccumulationInfo[i] = m_PowerAccumulationInfo[i].Clone() as PowerAccumulationInfo;
                 }
             }
+            if (m_FrontEndSetup != null)
+                ret.m_FrontEndSetup = m_FrontEndSetup.Clone() as IFrontEndSetup;
             return ret;
         }//Clone
 

@@ -1311,9 +1311,9 @@ namespace Agilent.SAPhysics.Power
         public override object Clone()
         {
             // MemberwiseClone copies every field as it is, and then the compatibility accessors
-            // that held this instance are pointed at the clone, and Channels is replaced. It
-            // gets a new array of per-element clones, so changing a channel of the clone leaves
-            // the original alone. Null elements stay null.
+            // that held this instance are pointed at the clone, FrontEndSetup is cloned, and
+            // Channels is replaced. It gets a new array of per-element clones, so changing a
+            // channel of the clone leaves the original alone. Null elements stay null.
             PowerParameters clone = base.MemberwiseClone() as PowerParameters;
             clone.m_PowerParams = this.m_PowerParams == null ? null : clone;
             clone.m_PowerParams2 = this.m_PowerParams2 == null ? null : clone;
@@ -1322,6 +1322,8 @@ namespace Agilent.SAPhysics.Power
             clone.m_PowerParams5 = this.m_PowerParams5 == null ? null : clone;
             clone.m_PowerParams6 = this.m_PowerParams6 == null ? null : clone;
             clone.m_PowerParams7 = this.m_PowerParams7 == null ? null : clone;
+            if (this.FrontEndSetup != null)
+                clone.FrontEndSetup = this.FrontEndSetup.Clone() as IFrontEndSetup;
             if (this.Channels != null)
             {
                 clone.Channels = new ChannelInfo[this.Channels.Length];

@@ -297,8 +297,8 @@ namespace Keysight.SAPhysics.FastBurstCount
             // Create shallow copy
             FastBurstCountParameters newParams = this.MemberwiseClone() as FastBurstCountParameters;
             newParams.m_FastBurstCountParams = newParams;
-            // Memberwise copy only: the clone shares the same FrontEndSetup object as the
-            // original.
+            if (this.FrontEndSetup != null)
+                newParams.FrontEndSetup = this.FrontEndSetup.Clone() as IFrontEndSetup;
             return newParams;
         }
 

@@ -1085,10 +1085,9 @@ namespace Keysight.SAPhysics.TDSBuckets
         public override object Clone()
         {
             // MemberwiseClone copies every field, base-class fields included, by value or by
-            // reference. The steps below replace the detector and chunk arrays, the bin array and
-            // DataMarshallingObject with copies, so the clone can change them without touching the
-            // original. FrontEndSetup is not copied: the clone and the original share one
-            // instance.
+            // reference. The steps below replace the detector and chunk arrays, the bin array,
+            // DataMarshallingObject and FrontEndSetup with copies, so the clone can change them
+            // without touching the original.
             TDSBucketsParameters clone = base.MemberwiseClone() as TDSBucketsParameters;
             clone.m_TDSBucketsParams = clone;
             if (TDSDetectorInfoConfig != null)
@@ -1106,6 +1105,10 @@ namespace Keysight.SAPhysics.TDSBuckets
             if (DataMarshallingObject != null)
             {
                 clone.DataMarshallingObject = DataMarshallingObject.Clone() as DataMarshallingObject;
+            }
+            if (FrontEndSetup != null)
+            {
+                clone.FrontEndSetup = FrontEndSetup.Clone() as IFrontEndSetup;
             }
             if (TDSChunkInfoConfig != null)
             {
