@@ -236,16 +236,16 @@ namespace Agilent.SAPhysics.DirectSourceControl
             }
 
             bool retVal = true;
-            // A null member on this side skips that comparison, so the result can depend on which
-            // object is on the left. Base-class state is not compared.
-            if (this.SelectedSource != null)
+            // A null member matches only a null member on the other side. Base-class state is not
+            // compared.
+            if (this.SelectedSource != null || dscParameters2.SelectedSource != null)
                 retVal &= this.SelectedSource == dscParameters2.SelectedSource;
             retVal &= this.RequestType == dscParameters2.RequestType;
-            if (this.SetupCwData != null)
+            if (this.SetupCwData != null || dscParameters2.SetupCwData != null)
                 retVal &= this.SetupCwData == dscParameters2.SetupCwData;
-            if (this.SetupStepSweepData != null)
+            if (this.SetupStepSweepData != null || dscParameters2.SetupStepSweepData != null)
                 retVal &= this.SetupStepSweepData == dscParameters2.SetupStepSweepData;
-            if (this.SetupListSweepData != null)
+            if (this.SetupListSweepData != null || dscParameters2.SetupListSweepData != null)
                 retVal &= this.SetupListSweepData == dscParameters2.SetupListSweepData;
 
             return retVal;
