@@ -28,7 +28,7 @@ namespace PhysicsServer
 			served.Sort();
 			result.SetHWIdentification(served.ToArray());
 			result.SetHWPath(AppDomain.CurrentDomain.BaseDirectory);
-			Raise("Complete", ((PhysicsParameters)parameters).Guid, result);
+			Raise("Complete", parameters.Guid, result);
 		}
 	}
 }

@@ -19,7 +19,7 @@ namespace PhysicsServer
 
 		protected override void Run(IPhysicsParameters parameters)
 		{
-			Raise("Complete", ((FrequencyCountParameters)parameters).Guid, Count((FrequencyCountParameters)parameters));
+			Raise("Complete", parameters.Guid, Count((FrequencyCountParameters)parameters));
 		}
 
 		public override object PreviewSettings(IPhysicsParameters parameters)

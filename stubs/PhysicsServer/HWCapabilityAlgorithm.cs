@@ -22,7 +22,7 @@ namespace PhysicsServer
 
 		protected override void Run(IPhysicsParameters parameters)
 		{
-			Raise("Complete", ((PhysicsParameters)parameters).Guid, Result());
+			Raise("Complete", parameters.Guid, Result());
 		}
 
 		private CompleteEventArgs Result()

@@ -307,13 +307,13 @@ namespace Agilent.SAPhysics.FrequencyMaskTrigger
 		{
 			info.AddValue("FrequencyMaskTriggerSetup+m_Size", this.m_Size);
 			info.AddValue("FrequencyMaskTriggerSetup+m_Offset", this.m_Offset);
-			info.AddValue("FrequencyMaskTriggerSetup+m_TriggerCriteria", (object)this.m_TriggerCriteria);
-			info.AddValue("FrequencyMaskTriggerSetup+m_TriggerMask", (object)this.m_TriggerMask);
+			info.AddValue("FrequencyMaskTriggerSetup+m_TriggerCriteria", this.m_TriggerCriteria);
+			info.AddValue("FrequencyMaskTriggerSetup+m_TriggerMask", this.m_TriggerMask);
 			info.AddValue("FrequencyMaskTriggerSetup+m_UpperFrequencyPoints", this.m_UpperFrequencyPoints);
 			info.AddValue("FrequencyMaskTriggerSetup+m_UpperAmplitudePoints", this.m_UpperAmplitudePoints);
 			info.AddValue("FrequencyMaskTriggerSetup+m_LowerFrequencyPoints", this.m_LowerFrequencyPoints);
 			info.AddValue("FrequencyMaskTriggerSetup+m_LowerAmplitudePoints", this.m_LowerAmplitudePoints);
-			info.AddValue("FrequencyMaskTriggerSetup+m_FFTWindow", (object)this.m_FFTWindow);
+			info.AddValue("FrequencyMaskTriggerSetup+m_FFTWindow", this.m_FFTWindow);
 			info.AddValue("FrequencyMaskTriggerSetup+m_FFTWindowLength", this.m_FFTWindowLength);
 		}
 	}

@@ -140,7 +140,7 @@ namespace Keysight.SAPhysics.SweptBuckets
 
 		public void GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			info.AddValue("SoftwareImageSuppressionInfo+m_ImageProtectedTraceType", (object)this.m_ImageProtectedTraceType);
+			info.AddValue("SoftwareImageSuppressionInfo+m_ImageProtectedTraceType", this.m_ImageProtectedTraceType);
 			info.AddValue("SoftwareImageSuppressionInfo+m_ImageProtectedTraceCount", this.m_ImageProtectedTraceCount);
 			info.AddValue("SoftwareImageSuppressionInfo+m_ResetTraceCount", this.m_ResetTraceCount);
 		}
