@@ -23,8 +23,7 @@ namespace PhysicsServer
 
 		public override object PreviewSettings(IPhysicsParameters parameters)
 		{
-			AudioGeneratorParameters request = (AudioGeneratorParameters)parameters;
-			return Play(request, 0, false);
+			return Play((AudioGeneratorParameters)parameters, 0, false);
 		}
 
 		protected override void Run(IPhysicsParameters parameters)

@@ -52,8 +52,7 @@ namespace PhysicsServer
 
 		public override object PreviewSettings(IPhysicsParameters parameters)
 		{
-			RealTimeSAParameters request = (RealTimeSAParameters)parameters;
-			CompleteEventArgs result = Settings(request);
+			CompleteEventArgs result = Settings((RealTimeSAParameters)parameters);
 			result.setPredictSettings(true);
 			return result;
 		}

@@ -25,14 +25,12 @@ namespace Agilent.SAPhysics.SweptSpectrogram
 				ISweptSpectrogramEventsAlgorithm algo = (ISweptSpectrogramEventsAlgorithm)sender;
 
 				double[] data = new double[eventargs.FrequencyBins * eventargs.NumberOfScanLines];
-				PhysicsChunkStream chunkStream = new PhysicsChunkStream(delegate { return algo.GetSpectrogramDataChunk(); }, null);
-				chunkStream.CopyTo(new PhysicsBufferStream<double>(data, 0, data.Length));
+				new PhysicsChunkStream(delegate { return algo.GetSpectrogramDataChunk(); }, null).CopyTo(new PhysicsBufferStream<double>(data, 0, data.Length));
 				eventargs.setSpectrogramData(data);
 				eventargs.setSpectrogramDataOffset(0);
 
 				long[] timeData = new long[eventargs.NumberOfScanLines];
-				PhysicsChunkStream chunkStream1 = new PhysicsChunkStream(delegate { return algo.GetSpectrogramSliceTimeChunk(); }, null);
-				chunkStream1.CopyTo(new PhysicsBufferStream<long>(timeData, 0, timeData.Length));
+				new PhysicsChunkStream(delegate { return algo.GetSpectrogramSliceTimeChunk(); }, null).CopyTo(new PhysicsBufferStream<long>(timeData, 0, timeData.Length));
 				eventargs.setSliceTimes(timeData);
 				eventargs.setSliceTimeOffset(0);
 			}
