@@ -99,7 +99,7 @@ namespace Agilent.SAPhysics.DRATARAArbMemoryConfigure
 		public virtual double SampleRate
 		{
 			get 				{ return (double)this.m_SampleRate;} 
-			set				{ this.m_SampleRate = (double)value; }
+			set				{ this.m_SampleRate = value; }
 		}
 		/// <summary>Storage for double SampleRate property.</summary> 
 		protected double m_SampleRate;

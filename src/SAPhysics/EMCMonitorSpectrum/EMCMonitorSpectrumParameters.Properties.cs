@@ -85,7 +85,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
       set  
       { 
         // Stored unchecked. Nothing here ties this count to the length of ChannelFilterTaps.
-        m_ChannelFilterTapCount = (int) value; 
+        m_ChannelFilterTapCount = value; 
       }
     }
 
@@ -101,7 +101,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
       }
       set  
       { 
-        m_ChannelFilterShape = (ChannelFilterShapeEnum) value; 
+        m_ChannelFilterShape = value; 
       }
     }
 
@@ -138,7 +138,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
       }
       set  
       { 
-        m_ForceFrameTrigSync = (bool) value; 
+        m_ForceFrameTrigSync = value; 
       }
     }
 
@@ -162,7 +162,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
       set  
       { 
         // No validation is done: any Guid, including Guid.Empty, is stored.
-        m_ResourceHandle = (Guid) value; 
+        m_ResourceHandle = value; 
       }
     }
   
@@ -179,7 +179,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
       }
       set  
       { 
-        m_AuxIFOutType = (AuxIFOutType) value; 
+        m_AuxIFOutType = value; 
       }
     }
 
@@ -196,7 +196,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
       }
       set  
       { 
-        m_ArbIFOutFreq = (double) value; 
+        m_ArbIFOutFreq = value; 
       }
     }
 
@@ -212,7 +212,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
       }
       set  
       { 
-        m_SetupOnly = (bool) value; 
+        m_SetupOnly = value; 
       }
     }
 
@@ -228,7 +228,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
       }
       set  
       { 
-        m_EnableAuxTriggerDelay = (bool) value; 
+        m_EnableAuxTriggerDelay = value; 
       }
     }
     public IQPairs.IIQPairsParams5 IQPairsParams5
@@ -248,7 +248,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
       }
       set  
       { 
-        m_ExternalReferenceLockBWType = (ExternalReferenceLockBWType) value; 
+        m_ExternalReferenceLockBWType = value; 
       }
     }
 
@@ -264,7 +264,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
       }
       set  
       { 
-        m_LowBandSwitchBypass = (bool) value; 
+        m_LowBandSwitchBypass = value; 
       }
     }
 
@@ -280,7 +280,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
       }
       set  
       { 
-        m_MechanicalAttenuatorBypass = (bool) value; 
+        m_MechanicalAttenuatorBypass = value; 
       }
     }
 
@@ -299,7 +299,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
       set  
       { 
         // Any Guid, including Guid.Empty, is accepted without checks.
-        m_CaptureID = (Guid) value; 
+        m_CaptureID = value; 
       }
     }
 
@@ -317,7 +317,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
       set  
       { 
         // Stores the reference as given. A null or empty name is accepted here without any check.
-        m_CaptureName = (String) value; 
+        m_CaptureName = value; 
       }
     }
 
@@ -334,7 +334,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
       }
       set  
       { 
-        m_DeepCapture = (bool) value; 
+        m_DeepCapture = value; 
       }
     }
    
@@ -350,7 +350,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
       }
       set  
       { 
-        m_ArbitrarySampleRate = (bool) value; 
+        m_ArbitrarySampleRate = value; 
       }
     }
 
@@ -366,7 +366,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
       }
       set  
       { 
-        m_RelativeWBBurstTrigger = (bool) value; 
+        m_RelativeWBBurstTrigger = value; 
       }
     }
 
@@ -382,7 +382,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
       }
       set  
       { 
-        m_RelativeWBBurstTriggerPeakHoldTime = (double) value; 
+        m_RelativeWBBurstTriggerPeakHoldTime = value; 
       }
     }
 
@@ -390,7 +390,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
     {
       get { return m_YtfLowNoise; }
       // The explicit bool cast has no effect, because value is already bool.
-      set { m_YtfLowNoise = (bool)value; }
+      set { m_YtfLowNoise = value; }
     }
 
     /// <summary>
@@ -405,7 +405,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
       }
       set  
       { 
-        m_AccumulationMode = (AccumulationModeEnum) value; 
+        m_AccumulationMode = value; 
       }
     }
 
@@ -422,7 +422,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
       set  
       { 
         // Stored without a range check, so zero or negative counts are accepted.
-        m_AccumulationCount = (int) value; 
+        m_AccumulationCount = value; 
       }
     }
 
@@ -438,7 +438,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
       }
       set  
       { 
-        m_AccumulationPeriod = (int) value; 
+        m_AccumulationPeriod = value; 
       }
     }
 
@@ -454,7 +454,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
       }
       set  
       { 
-        m_CaptureBitPacking = (CaptureBitPackingEnum) value; 
+        m_CaptureBitPacking = value; 
       }
     }
     public IQPairs.IIQPairsParams6 IQPairsParams6
@@ -475,7 +475,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
       set  
       { 
         // Stores the object reference as given, with null accepted and no copy made.
-        m_DataMarshallingObject = (DataMarshalling.DataMarshallingObject) value; 
+        m_DataMarshallingObject = value; 
       }
     }
     public IQPairs.IIQPairsParams7 IQPairsParams7
@@ -498,7 +498,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
       set  
       { 
         // Stores the reference as given, without copying or validation.
-        m_HardbopControl = (IQPairs.FeldsparHardbopControl) value; 
+        m_HardbopControl = value; 
       }
     }
 
@@ -514,7 +514,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
       }
       set  
       { 
-        m_GateGlitchMaskHigh = (double) value; 
+        m_GateGlitchMaskHigh = value; 
       }
     }
 
@@ -530,7 +530,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
       }
       set  
       { 
-        m_GateGlitchMaskLow = (double) value; 
+        m_GateGlitchMaskLow = value; 
       }
     }
     public IQPairs.IIQPairsParams8 IQPairsParams8
@@ -551,7 +551,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
       }
       set  
       { 
-        m_UseRFPreselector = (bool) value; 
+        m_UseRFPreselector = value; 
       }
     }
 
@@ -568,7 +568,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
       }
       set  
       { 
-        m_RFPresel_BandLock = (RFPresel_BandLockEnum) value; 
+        m_RFPresel_BandLock = value; 
       }
     }
 
@@ -585,7 +585,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
       }
       set  
       { 
-        m_RFPresel_CalPath = (RFPresel_CalPathEnum) value; 
+        m_RFPresel_CalPath = value; 
       }
     }
 
@@ -602,7 +602,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
       }
       set  
       { 
-        m_RFPresel_FilterTuningFrequency = (double) value; 
+        m_RFPresel_FilterTuningFrequency = value; 
       }
     }
 
@@ -619,7 +619,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
       }
       set  
       { 
-        m_RFPresel_DDSFrequency = (double) value; 
+        m_RFPresel_DDSFrequency = value; 
       }
     }
     public IQPairs.IIQPairsParams9 IQPairsParams9
@@ -643,7 +643,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
       { 
         // Stores the reference; null is accepted, and any later change to that MixerSetup object
         // shows through this property.
-        m_MixerSetup = (ExternalMixing.MixerSetup) value; 
+        m_MixerSetup = value; 
       }
     }
     public IQPairs.IIQPairsParams10 IQPairsParams10
@@ -664,7 +664,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
       }
       set  
       { 
-        m_UseExternalSwitchBox = (bool) value; 
+        m_UseExternalSwitchBox = value; 
       }
     }
 
@@ -681,7 +681,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
       }
       set  
       { 
-        m_ExternalRxInSwitch = (ExternalSignalInput) value; 
+        m_ExternalRxInSwitch = value; 
       }
     }
 
@@ -698,7 +698,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
       }
       set  
       { 
-        m_ExternalRxPreampOn = (bool) value; 
+        m_ExternalRxPreampOn = value; 
       }
     }
     public IQPairs.IIQPairsParams11 IQPairsParams11
@@ -721,9 +721,8 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
       }
       set  
       { 
-        // Stores the caller's array reference without copying it. The cast to String[] does
-        // nothing more than the declared type already guarantees.
-        m_ExtAmpCorIDs = (String[]) value; 
+        // Stores the caller's array reference without copying it.
+        m_ExtAmpCorIDs = value; 
       }
     }
 
@@ -739,7 +738,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
       }
       set  
       { 
-        m_ExtendIfFlatness = (bool) value; 
+        m_ExtendIfFlatness = value; 
       }
     }
     public IQPairs.IIQPairsParams12 IQPairsParams12
@@ -759,7 +758,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
       }
       set  
       { 
-        m_SyncRoute = (Agilent.Physics.SyncConfig) value; 
+        m_SyncRoute = value; 
       }
     }
     public IQPairs.IIQPairsParams13 IQPairsParams13
@@ -781,7 +780,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
       { 
         // Stores the reference as given, so later changes to the setup object change this
         // parameter set.
-        m_FrequencyMaskTriggerSetup = (Agilent.SAPhysics.FrequencyMaskTrigger.FrequencyMaskTriggerSetup) value; 
+        m_FrequencyMaskTriggerSetup = value; 
       }
     }
     public IQPairs.IIQPairsParams14 IQPairsParams14
@@ -801,7 +800,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
       }
       set  
       { 
-        m_VarPreampGain = (double) value; 
+        m_VarPreampGain = value; 
       }
     }
 
@@ -817,7 +816,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
       }
       set  
       { 
-        m_FeElectAttenuation = (double) value; 
+        m_FeElectAttenuation = value; 
       }
     }
 
@@ -833,7 +832,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
       }
       set  
       { 
-        m_AutoFeGainMode = (bool) value; 
+        m_AutoFeGainMode = value; 
       }
     }
 
@@ -849,7 +848,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
       }
       set  
       { 
-        m_AutoFeGain = (double) value; 
+        m_AutoFeGain = value; 
       }
     }
     public IQPairs.IIQPairsParams15 IQPairsParams15
@@ -870,7 +869,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
       }
       set  
       { 
-        m_ExternalRxPreampLevel = (ExternalSwitchBoxPreampLevel) value; 
+        m_ExternalRxPreampLevel = value; 
       }
     }
 
@@ -887,7 +886,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
       }
       set  
       { 
-        m_CustomUserPortEnabled = (bool) value; 
+        m_CustomUserPortEnabled = value; 
       }
     }
 
@@ -905,7 +904,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
       set  
       { 
         // Stored as a raw int with no range or bit-width check.
-        m_IOBCustomOutput = (int) value; 
+        m_IOBCustomOutput = value; 
       }
     }
 
@@ -922,7 +921,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
       }
       set  
       { 
-        m_DiagnosticMode = (bool) value; 
+        m_DiagnosticMode = value; 
       }
     }
 
@@ -939,7 +938,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
       }
       set  
       { 
-        m_Transceiver1Mode = (LISNTransceiverMode) value; 
+        m_Transceiver1Mode = value; 
       }
     }
 
@@ -956,7 +955,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
       }
       set  
       { 
-        m_Transceiver2Mode = (LISNTransceiverMode) value; 
+        m_Transceiver2Mode = value; 
       }
     }
 
@@ -973,7 +972,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
       }
       set  
       { 
-        m_UserPort1Direction = (LISNUserPortDirection) value; 
+        m_UserPort1Direction = value; 
       }
     }
 
@@ -990,7 +989,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
       }
       set  
       { 
-        m_UserPort2Direction = (LISNUserPortDirection) value; 
+        m_UserPort2Direction = value; 
       }
     }
 
@@ -1007,7 +1006,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
       }
       set  
       { 
-        m_LISNType = (LISNType) value; 
+        m_LISNType = value; 
       }
     }
 
@@ -1024,7 +1023,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
       }
       set  
       { 
-        m_UserPortLine = (UserPortLine) value; 
+        m_UserPortLine = value; 
       }
     }
 
@@ -1041,7 +1040,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
       }
       set  
       { 
-        m_ProtectiveEarthMode = (LISNPEarth) value; 
+        m_ProtectiveEarthMode = value; 
       }
     }
 
@@ -1058,7 +1057,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
       }
       set  
       { 
-        m_HighPassFilterMode = (bool) value; 
+        m_HighPassFilterMode = value; 
       }
     }
 
@@ -1077,7 +1076,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
       { 
         // Stores the interface reference as given. Null is allowed, and changes to the shared
         // object show through this parameter set.
-        m_FrontEndSetup = (PowerRanging.IFrontEndSetup) value; 
+        m_FrontEndSetup = value; 
       }
     }
 
@@ -1093,7 +1092,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
       }
       set  
       { 
-        m_SignalPathOptimization = (SignalPathOptimizationMode) value; 
+        m_SignalPathOptimization = value; 
       }
     }
     public IQPairs.IIQPairsParams16 IQPairsParams16
@@ -1113,7 +1112,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
       }
       set  
       { 
-        m_Trigger3Output = (TriggerOutType) value; 
+        m_Trigger3Output = value; 
       }
     }
 
@@ -1129,7 +1128,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
       }
       set  
       { 
-        m_Trigger3OutputPolarity = (TriggerOutPolarity) value; 
+        m_Trigger3OutputPolarity = value; 
       }
     }
 
@@ -1145,7 +1144,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
       }
       set  
       { 
-        m_Trigger4Output = (TriggerOutType) value; 
+        m_Trigger4Output = value; 
       }
     }
 
@@ -1161,7 +1160,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
       }
       set  
       { 
-        m_Trigger4OutputPolarity = (TriggerOutPolarity) value; 
+        m_Trigger4OutputPolarity = value; 
       }
     }
 
@@ -1181,7 +1180,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
       { 
         // Keeps the given reference. Later changes by the caller to the array's contents change
         // this parameter set.
-        m_SyncRouteConnectedModules = (int[]) value; 
+        m_SyncRouteConnectedModules = value; 
       }
     }
 
@@ -1197,7 +1196,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
       }
       set  
       { 
-        m_TriggerTimeQualificationCriterion = (TriggerTimeQualificationCriteria) value; 
+        m_TriggerTimeQualificationCriterion = value; 
       }
     }
 
@@ -1213,7 +1212,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
       }
       set  
       { 
-        m_TriggerTimeQualifyDuration1 = (double) value; 
+        m_TriggerTimeQualifyDuration1 = value; 
       }
     }
 
@@ -1229,7 +1228,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
       }
       set  
       { 
-        m_TriggerTimeQualifyDuration2 = (double) value; 
+        m_TriggerTimeQualifyDuration2 = value; 
       }
     }
 
@@ -1245,7 +1244,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
       }
       set  
       { 
-        m_ChannelFilterMode = (ChannelFilterTapMode) value; 
+        m_ChannelFilterMode = value; 
       }
     }
     public IQPairs.IIQPairsParams17 IQPairsParams17
@@ -1266,7 +1265,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
       set  
       { 
         // Stored as a raw offset with no range check.
-        m_IFGainOffset = (int) value; 
+        m_IFGainOffset = value; 
       }
     }
 
@@ -1283,7 +1282,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
       set  
       { 
         // The index is stored without a range check.
-        m_PxiTriggerOutputIndex = (int) value; 
+        m_PxiTriggerOutputIndex = value; 
       }
     }
 
@@ -1299,7 +1298,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
       }
       set  
       { 
-        m_PxiTriggerOutput = (TriggerOutType) value; 
+        m_PxiTriggerOutput = value; 
       }
     }
 
@@ -1315,7 +1314,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
       }
       set  
       { 
-        m_PxiTriggerOutputPolarity = (TriggerOutPolarity) value; 
+        m_PxiTriggerOutputPolarity = value; 
       }
     }
     public IQPairs.IIQPairsParams18 IQPairsParams18
@@ -1336,7 +1335,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
       }
       set  
       { 
-        m_SegmentedCapture = (bool) value; 
+        m_SegmentedCapture = value; 
       }
     }
 
@@ -1355,7 +1354,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
       { 
         // The count is stored unchecked, so zero or negative values pass through to whatever
         // consumes this parameter.
-        m_SegmentCount = (int) value; 
+        m_SegmentCount = value; 
       }
     }
 
@@ -1372,7 +1371,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
       }
       set  
       { 
-        m_SegmentPreTrigger = (double) value; 
+        m_SegmentPreTrigger = value; 
       }
     }
 
@@ -1391,7 +1390,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
       { 
         // Point counts are stored unchecked. No consistency with SegmentPreTrigger is enforced
         // here.
-        m_SegmentPreTriggerPoints = (int) value; 
+        m_SegmentPreTriggerPoints = value; 
       }
     }
 
@@ -1408,7 +1407,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
       }
       set  
       { 
-        m_SegmentPostTrigger = (double) value; 
+        m_SegmentPostTrigger = value; 
       }
     }
 
@@ -1427,7 +1426,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
       { 
         // Point counts are stored unchecked. No consistency with SegmentPostTrigger is enforced
         // here.
-        m_SegmentPostTriggerPoints = (int) value; 
+        m_SegmentPostTriggerPoints = value; 
       }
     }
 
@@ -1444,7 +1443,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
       }
       set  
       { 
-        m_FixedSegmentLength = (bool) value; 
+        m_FixedSegmentLength = value; 
       }
     }
 
@@ -1461,7 +1460,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
       }
       set  
       { 
-        m_FastSegmentRearm = (bool) value; 
+        m_FastSegmentRearm = value; 
       }
     }
 
@@ -1478,7 +1477,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
       }
       set  
       { 
-        m_SegmentTrigger = (TriggerSource) value; 
+        m_SegmentTrigger = value; 
       }
     }
 
@@ -1495,7 +1494,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
       }
       set  
       { 
-        m_SegmentTriggerLevel = (double) value; 
+        m_SegmentTriggerLevel = value; 
       }
     }
 
@@ -1512,7 +1511,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
       }
       set  
       { 
-        m_SegmentTriggerSlope = (TriggerSlope) value; 
+        m_SegmentTriggerSlope = value; 
       }
     }
 
@@ -1529,7 +1528,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
       }
       set  
       { 
-        m_SegmentLength = (double) value; 
+        m_SegmentLength = value; 
       }
     }
 
@@ -1548,7 +1547,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
       { 
         // Stored unchecked. Nothing here keeps SegmentLength and SegmentLengthPoints in step; each
         // setter writes only its own field.
-        m_SegmentLengthPoints = (int) value; 
+        m_SegmentLengthPoints = value; 
       }
     }
 
@@ -1564,7 +1563,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
       }
       set  
       { 
-        m_ImageProtect = (ImageProtectMode) value; 
+        m_ImageProtect = value; 
       }
     }
 
@@ -1580,7 +1579,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
       }
       set  
       { 
-        m_SecondInputAttenuation = (double) value; 
+        m_SecondInputAttenuation = value; 
       }
     }
     public IQPairs.IIQPairsParams19 IQPairsParams19
@@ -1600,7 +1599,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
       }
       set  
       { 
-        m_SyncRouteGroup = (SyncRouteGroup) value; 
+        m_SyncRouteGroup = value; 
       }
     }
     /// <summary>
@@ -1629,7 +1628,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
     {
       get { return m_LoDithering; }
       // Plain flag with no side effects; setting it changes nothing else.
-      set { m_LoDithering = (bool)value; }
+      set { m_LoDithering = value; }
     }
     public IQPairs.IIQPairsParams21 IQPairsParams21
     {
@@ -1649,7 +1648,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
       }
       set  
       { 
-        m_ImageShiftType = (ImageShiftFrequency) value; 
+        m_ImageShiftType = value; 
       }
     }
     public IQPairs.IIQPairsParams22 IQPairsParams22
@@ -1672,7 +1671,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
       { 
         // Stored unchecked. Whether it takes effect depends on ImageShiftType, which this setter
         // does not look at.
-        m_ImageShiftCustom = (double) value; 
+        m_ImageShiftCustom = value; 
       }
     }
 
@@ -1689,7 +1688,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
       }
       set  
       { 
-        m_SegmentTimeout = (double) value; 
+        m_SegmentTimeout = value; 
       }
     }
     public IQPairs.IIQPairsParams23 IQPairsParams23
@@ -1709,7 +1708,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
       }
       set  
       { 
-        m_SoftwareFilterSelect = (SoftwareFirFilterType) value; 
+        m_SoftwareFilterSelect = value; 
       }
     }
 
@@ -1725,7 +1724,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
       }
       set  
       { 
-        m_TRPortPathSelect = (TRPortPathSelection) value; 
+        m_TRPortPathSelect = value; 
       }
     }
 
@@ -1741,7 +1740,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
       }
       set  
       { 
-        m_DodgeSpurs = (bool) value; 
+        m_DodgeSpurs = value; 
       }
     }
     public IQPairs.IIQPairsParams24 IQPairsParams24
@@ -1762,7 +1761,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
       }
       set  
       { 
-        m_RFPresel_Filter_Selection = (RFPresel_Filter_Selection) value; 
+        m_RFPresel_Filter_Selection = value; 
       }
     }
 
@@ -1779,7 +1778,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
       }
       set  
       { 
-        m_SegmentTriggerHysteresis = (double) value; 
+        m_SegmentTriggerHysteresis = value; 
       }
     }
     public IQPairs.IIQPairsParams25 IQPairsParams25
@@ -1792,7 +1791,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
       get { return m_AcquisitionPoints64; }
       // 64-bit count, so point totals above int.MaxValue (2,147,483,647) can be held without
       // wrapping.
-      set { m_AcquisitionPoints64 = (long) value; }
+      set { m_AcquisitionPoints64 = value; }
     }
     public EMCTimeDomain.IEMCTimeDomainParams3 EMCTimeDomainParams3
     {
@@ -1811,7 +1810,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
     public virtual bool UseMeterBinIndex
     {
       get { return m_UseMeterBinIndex; }
-      set { m_UseMeterBinIndex = (bool)value; }
+      set { m_UseMeterBinIndex = value; }
     }
 
     /// <summary>
@@ -1824,7 +1823,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
       get { return m_MeterBinIndex; }
       // Stored unchecked. Whether it is used at all depends on UseMeterBinIndex, which this setter
       // does not consult.
-      set { m_MeterBinIndex = (int)value; }
+      set { m_MeterBinIndex = value; }
     }
     public EMCTimeDomain.IEMCTimeDomainParams4 EMCTimeDomainParams4
     {
@@ -1840,7 +1839,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
     {
       get { return m_NumIterations; }
       // Stored without a range check, so zero or negative iteration counts pass through.
-      set { m_NumIterations = (int)value; }
+      set { m_NumIterations = value; }
     }
 
     public IEMCMonitorSpectrumParams4 EMCMonitorSpectrumParams4
@@ -1856,7 +1855,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
     public virtual bool DemodEnabled
     {
       get { return m_DemodEnabled; }
-      set { m_DemodEnabled = (bool)value; }
+      set { m_DemodEnabled = value; }
     }
 
     /// <summary>
@@ -1868,7 +1867,7 @@ namespace Agilent.SAPhysics.EMCMonitorSpectrum
     {
       get { return m_MeterMeasCount; }
       // Stored without a range check, so zero or negative values are accepted.
-      set { m_MeterMeasCount = (int)value; }
+      set { m_MeterMeasCount = value; }
     }
     public EMCTimeDomain.IEMCTimeDomainParams7 EMCTimeDomainParams7
     {

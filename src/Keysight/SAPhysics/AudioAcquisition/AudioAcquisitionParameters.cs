@@ -51,7 +51,7 @@ namespace Keysight.SAPhysics.AudioAcquisition
             }
             set
             {
-                m_InputChannel = (InputChannel)value;
+                m_InputChannel = value;
             }
         }
         /// <summary>
@@ -65,7 +65,7 @@ namespace Keysight.SAPhysics.AudioAcquisition
             }
             set
             {
-                m_InputChannelConfig = (InputChannelConfig)value;
+                m_InputChannelConfig = value;
             }
         }
         /// <summary>
@@ -79,7 +79,7 @@ namespace Keysight.SAPhysics.AudioAcquisition
             }
             set
             {
-                m_DataFormat = (DataFormat)value;
+                m_DataFormat = value;
             }
         }
         /// <summary>
@@ -94,7 +94,7 @@ namespace Keysight.SAPhysics.AudioAcquisition
             }
             set
             {
-                m_DataSourceLocation = (string)value;
+                m_DataSourceLocation = value;
             }
         }
         /// <summary>
@@ -109,7 +109,7 @@ namespace Keysight.SAPhysics.AudioAcquisition
             }
             set
             {
-                m_DataSourceLocationType = (Agilent.Physics.DataSource.LocationType)value;
+                m_DataSourceLocationType = value;
             }
         }
         /// <summary>
@@ -124,7 +124,7 @@ namespace Keysight.SAPhysics.AudioAcquisition
             }
             set
             {
-                m_DCCoupled = (bool)value;
+                m_DCCoupled = value;
             }
         }
         /// <summary>
@@ -139,7 +139,7 @@ namespace Keysight.SAPhysics.AudioAcquisition
             }
             set
             {
-                m_PeakRange = (double)value;
+                m_PeakRange = value;
             }
         }
         /// <summary>
@@ -154,7 +154,7 @@ namespace Keysight.SAPhysics.AudioAcquisition
             }
             set
             {
-                m_AcquisitionTime = (double)value;
+                m_AcquisitionTime = value;
             }
         }
         /// <summary>
@@ -169,7 +169,7 @@ namespace Keysight.SAPhysics.AudioAcquisition
             }
             set
             {
-                m_AcquisitionPoints = (int)value;
+                m_AcquisitionPoints = value;
             }
         }
         /// <summary>
@@ -184,7 +184,7 @@ namespace Keysight.SAPhysics.AudioAcquisition
             }
             set
             {
-                m_AmplitudeScaling = (double)value;
+                m_AmplitudeScaling = value;
             }
         }
         /// <summary>
@@ -199,7 +199,7 @@ namespace Keysight.SAPhysics.AudioAcquisition
             }
             set
             {
-                m_ExternalImpedance = (double)value;
+                m_ExternalImpedance = value;
             }
         }
 

@@ -70,7 +70,7 @@ namespace Keysight.SAPhysics.RealTimeSA
 			}
 			set
 			{
-				this.m_ActiveResults = (Agilent.SAPhysics.RealTimeSA.ActiveResults)value;
+				this.m_ActiveResults = value;
 			}
 		}
 		protected double m_IFBW;
@@ -94,7 +94,7 @@ namespace Keysight.SAPhysics.RealTimeSA
 			}
 			set
 			{
-				this.m_DetectorMode = (Agilent.Physics.DetectorMode)value;
+				this.m_DetectorMode = value;
 			}
 		}
 		protected uint m_SpectrogramOffset;
@@ -106,7 +106,7 @@ namespace Keysight.SAPhysics.RealTimeSA
 			}
 			set
 			{
-				this.m_SpectrogramOffset = (uint)value;
+				this.m_SpectrogramOffset = value;
 			}
 		}
 		protected Agilent.Physics.DetectorMode m_PowerTraceDetectorMode;
@@ -118,7 +118,7 @@ namespace Keysight.SAPhysics.RealTimeSA
 			}
 			set
 			{
-				this.m_PowerTraceDetectorMode = (Agilent.Physics.DetectorMode)value;
+				this.m_PowerTraceDetectorMode = value;
 			}
 		}
 		protected uint m_PowerVsTimeOffset;
@@ -130,7 +130,7 @@ namespace Keysight.SAPhysics.RealTimeSA
 			}
 			set
 			{
-				this.m_PowerVsTimeOffset = (uint)value;
+				this.m_PowerVsTimeOffset = value;
 			}
 		}
 		/// <summary>
@@ -146,7 +146,7 @@ namespace Keysight.SAPhysics.RealTimeSA
 			}
 			set
 			{
-				this.m_CaptureID = (System.Guid)value;
+				this.m_CaptureID = value;
 			}
 		}
 		protected string m_CaptureName;
@@ -159,7 +159,7 @@ namespace Keysight.SAPhysics.RealTimeSA
 			}
 			set
 			{
-				this.m_CaptureName = (string)value;
+				this.m_CaptureName = value;
 			}
 		}
 
