@@ -21,10 +21,8 @@ namespace Agilent.SAPhysics.LatchAccess
 
 		public CompleteEventArgs PreviewSettings()
 		{
-            IPhysicsParameters foo1 = (m_Parameters.Clone() as Physics.PhysicsParameters);
-            Object foo2= m_algorithm.PreviewSettings(foo1);
-            CompleteEventArgs retObj = foo2 as CompleteEventArgs;
-            return retObj;
+            IPhysicsParameters paramClone = m_Parameters.Clone() as Physics.PhysicsParameters;
+            return m_algorithm.PreviewSettings(paramClone) as CompleteEventArgs;
         }
 
 		// instance an event lock object here
