@@ -22,13 +22,11 @@ namespace Agilent.SAPhysics.DebugInformation
 		}
 		public static bool operator ==(DebugInformationParameters obj1, DebugInformationParameters obj2)
 		{
-			bool flag = DebugInformationParameters.Equals(obj1, obj2);
-			return flag;
+			return DebugInformationParameters.Equals(obj1, obj2);
 		}
 		public static bool operator !=(DebugInformationParameters obj1, DebugInformationParameters obj2)
 		{
-			bool flag = !(obj1 == obj2);
-			return flag;
+			return !(obj1 == obj2);
 		}
 		public static bool Equals(object o, object o2)
 		{
@@ -90,8 +88,7 @@ namespace Agilent.SAPhysics.DebugInformation
 			StringBuilder stringBuilder = new StringBuilder();
 			// Empty text because there is nothing to write; it round-trips through
 			// ParsePropertyFromString without any effect.
-			string result = stringBuilder.ToString();
-			return result;
+			return stringBuilder.ToString();
 		}
 		public override object Clone()
 		{

@@ -62,8 +62,7 @@ namespace Agilent.SAPhysics.DebugInformation
 		public override string ToString()
 		{
 			StringBuilder stringBuilder = new StringBuilder();
-			string result = stringBuilder.ToString();
-			return result;
+			return stringBuilder.ToString();
 		}
 		public override void ParsePropertyFromString(string name, string val)
 		{

@@ -52,8 +52,7 @@ namespace Agilent.SAPhysics.ExternalCombCalibration
 
 		public virtual double CenterFrequency {
 			get {
-				double doubleToReturn = (double)(m_CenterFrequency);
-				return doubleToReturn;
+				return m_CenterFrequency;
 			}
 			set {m_CenterFrequency = value;}
 		}
@@ -71,8 +70,7 @@ namespace Agilent.SAPhysics.ExternalCombCalibration
 		/// </summary>
 		public static bool operator ==(ExternalCombCalibrationSetup obj1, ExternalCombCalibrationSetup obj2)
 		{
-			bool tempBool = Equals(obj1, obj2);
-			return tempBool;
+			return Equals(obj1, obj2);
 		}
 
 		/// <summary>
@@ -80,8 +78,7 @@ namespace Agilent.SAPhysics.ExternalCombCalibration
 		/// </summary>
 		public static bool operator !=(ExternalCombCalibrationSetup obj1, ExternalCombCalibrationSetup obj2)
 		{
-			bool tempBool = !(obj1 == obj2);
-			return tempBool;
+			return !(obj1 == obj2);
 		}
 
 
@@ -174,8 +171,7 @@ namespace Agilent.SAPhysics.ExternalCombCalibration
 			// writer and reader share a culture, since the default double formatting is
 			// culture-dependent.
 			sb.AppendLine(("CenterFrequency=" + CenterFrequency.ToString()));
-			string strToReturn = sb.ToString();
-			return strToReturn;
+			return sb.ToString();
 		}
 
 		/// <summary>

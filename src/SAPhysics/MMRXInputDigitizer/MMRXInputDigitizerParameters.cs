@@ -188,13 +188,11 @@ namespace Agilent.SAPhysics.MMRXInputDigitizer
 		}
 		public static bool operator ==(MMRXInputDigitizerParameters obj1, MMRXInputDigitizerParameters obj2)
 		{
-			bool flag = MMRXInputDigitizerParameters.Equals(obj1, obj2);
-			return flag;
+			return MMRXInputDigitizerParameters.Equals(obj1, obj2);
 		}
 		public static bool operator !=(MMRXInputDigitizerParameters obj1, MMRXInputDigitizerParameters obj2)
 		{
-			bool flag = !(obj1 == obj2);
-			return flag;
+			return !(obj1 == obj2);
 		}
 		public static bool Equals(object o, object o2)
 		{
@@ -375,8 +373,7 @@ namespace Agilent.SAPhysics.MMRXInputDigitizer
 			stringBuilder.AppendLine(("NumPoints=" + NumPoints.ToString()));
 			stringBuilder.AppendLine(("RequestedDecimation=" + RequestedDecimation.ToString()));
 			stringBuilder.AppendLine(("MeasurementMode=" + MeasurementMode.ToString()));
-			string result = stringBuilder.ToString();
-			return result;
+			return stringBuilder.ToString();
 		}
 		public override object Clone()
 		{

@@ -258,8 +258,7 @@ namespace Agilent.SAPhysics.VersionInformation
 		{
 			// Passes a clone so preview work on the algorithm side cannot change this request's
 			// parameters.
-			CompleteEventArgs result = m_algorithm.PreviewSettings(m_Parameters.Clone() as IPhysicsParameters) as CompleteEventArgs;
-			return result;
+			return m_algorithm.PreviewSettings(m_Parameters.Clone() as IPhysicsParameters) as CompleteEventArgs;
 		}
 
 		private object m_eventLock = new Object();
