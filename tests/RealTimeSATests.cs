@@ -51,6 +51,7 @@ namespace SAPhysics.Tests
 			Assert.True(done.WaitOne(20000));
 
 			Assert.Equal(-10 + 3, spectrum.PeakDetectorTrace[32], 6);
+			Assert.Equal(3000, spectrum.AcquisitionPoints);
 			Assert.Equal(Math.Max(1, (int)(1e-3 * 1e6 / 1024)), persistence.Histogram[32 * 32 + 3]);
 			Assert.Equal(-10, spectrogram.SpectrogramData[2 * 64 + 32], 6);
 			Assert.Equal(pvt.PvTData[0], realTimePvt.PvTData[4999], 9);

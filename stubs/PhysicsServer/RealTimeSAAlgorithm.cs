@@ -132,6 +132,7 @@ namespace PhysicsServer
 		{
 			NewSpectrumDataEventArgs args = new NewSpectrumDataEventArgs();
 			args.setFrequencyBins(trace.Length);
+			args.setAcquisitionPoints(request.AcquisitionPoints);
 			args.setSpan(request.IFBW);
 			args.SetSampleRate(1 / request.SampleTime);
 			args.setAccumulatedCounts(FFTCount(request));
