@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.Serialization;
 using System.Threading;
 using Agilent.SAPhysics.SteppedBuckets;
 using Xunit;
@@ -58,6 +59,29 @@ namespace SAPhysics.Tests
 			Assert.Equal(request.PhysicsParameters, clone);
 			clone.Span = 5;
 			Assert.NotEqual(request.PhysicsParameters, clone);
+		}
+
+		[Fact]
+		public void SweepsFromAnOlderServerWithoutSweepIdentifierKeepTheirData()
+		{
+			StreamingContext context = new StreamingContext(StreamingContextStates.Remoting);
+			SerializationInfo info = new SerializationInfo(typeof(NewDataEventArgs), new FormatterConverter());
+			new Agilent.Physics.PhysicsResultEventArgs().GetObjectData(info, context);
+			info.AddValue("NewDataEventArgs+m_EquivalentSweepTime", 0.5);
+			info.AddValue("NewDataEventArgs+m_Data1", (double[])null);
+			info.AddValue("NewDataEventArgs+m_Data2", (double[])null);
+			info.AddValue("NewDataEventArgs+m_Data3", (double[])null);
+			info.AddValue("NewDataEventArgs+m_Data1Float", new float[] { -20f, -19f });
+			info.AddValue("NewDataEventArgs+m_Data2Float", (float[])null);
+			info.AddValue("NewDataEventArgs+m_Data3Float", (float[])null);
+			info.AddValue("NewDataEventArgs+m_NumberOfBuckets", 2);
+			info.AddValue("NewDataEventArgs+m_ADCOverRange", true);
+			NewDataEventArgs old = new NewDataEventArgs(info, context);
+			Assert.Same(old, old.NewDataEventArgs01);
+			Assert.Equal(new float[] { -20f, -19f }, old.Data1Float);
+			Assert.Equal(2, old.NumberOfBuckets);
+			Assert.True(old.ADCOverRange);
+			Assert.Null(old.NewDataEventArgs1);
 		}
 	}
 }

@@ -394,18 +394,23 @@ namespace Agilent.SAPhysics.SteppedBuckets
                 m_Data3Float = (float[])info.GetValue("NewDataEventArgs+m_Data3Float",typeof(float[]));
                 m_NumberOfBuckets = (int)info.GetValue("NewDataEventArgs+m_NumberOfBuckets",typeof(int));
                 m_ADCOverRange = (bool)info.GetValue("NewDataEventArgs+m_ADCOverRange",typeof(bool));
-                // These four INewDataEventArgs1 fields are read in this first block, although
-                // GetObjectData writes them in its INewDataEventArgs1 section. If any of them is
-                // missing, this whole first block falls into the catch.
-                m_SweepIdentifier = (Guid)info.GetValue("NewDataEventArgs+m_SweepIdentifier",typeof(Guid));
-                m_MaximumSweepRateInHzPerSec = (double)info.GetValue("NewDataEventArgs+m_MaximumSweepRateInHzPerSec",typeof(double));
-                m_NoiseFactorBucketsReturned = (bool)info.GetValue("NewDataEventArgs+m_NoiseFactorBucketsReturned",typeof(bool));
-                m_NoiseFactorBuckets = (float[])info.GetValue("NewDataEventArgs+m_NoiseFactorBuckets",typeof(float[]));
+                // GetObjectData writes these four in its later INewDataEventArgs1 section. They
+                // are read in their own try, so an older stream without them keeps the fields
+                // above and leaves these at their defaults.
+                try
+                {
+                    m_SweepIdentifier = (Guid)info.GetValue("NewDataEventArgs+m_SweepIdentifier",typeof(Guid));
+                    m_MaximumSweepRateInHzPerSec = (double)info.GetValue("NewDataEventArgs+m_MaximumSweepRateInHzPerSec",typeof(double));
+                    m_NoiseFactorBucketsReturned = (bool)info.GetValue("NewDataEventArgs+m_NoiseFactorBucketsReturned",typeof(bool));
+                    m_NoiseFactorBuckets = (float[])info.GetValue("NewDataEventArgs+m_NoiseFactorBuckets",typeof(float[]));
+                }
+                catch
+                {
+                }
             }
             catch
             {
-                // The catch resets only the fields it lists. A SweepIdentifier or noise value read
-                // before the failing key keeps the value it was given.
+                // The catch resets only the fields it lists.
                 m_NewDataEventArgs01 = null;
                 m_EquivalentSweepTime = 0.0;
                 m_Data1 = null;
