@@ -1,5 +1,7 @@
+using System.Collections.Generic;
 using System.Threading;
 using Agilent.Physics;
+using Agilent.SAPhysics;
 using Agilent.SAPhysics.CompatibleSources;
 using Xunit;
 
@@ -28,6 +30,9 @@ namespace SAPhysics.Tests
 			Assert.Equal(VisaInterfaceType.TCPIP, Assert.Single(result.CompatibleSources).VisaInterfaceTypes[0]);
 			Assert.True(result.CompatibleSources[0].SaveState);
 			Assert.NotNull(result.CompatibleSources[0].CompatibleSource3);
+			// The same source built here, with its own interface array, is found in a set of the scan.
+			CompatibleSource lan = new CompatibleSource("StandIn", "SG-2", "Vector", new VisaInterfaceType[] { VisaInterfaceType.TCPIP }, "TCPIP0::192.168.0.2::inst0::INSTR", "SN0002", null, true);
+			Assert.Contains(lan, new HashSet<CompatibleSource>(result.CompatibleSources));
 
 			request.RequestType = CompatibleSourcesRequestType.ValidateVisaAddress;
 			request.VisaAddress = result.CompatibleSources[0].VisaAddress;

@@ -177,8 +177,7 @@ namespace Agilent.SAPhysics
         }
 
         /// <summary>
-        /// VisaInterfaceTypes is hashed by array reference, although Equals ignores it. Equal
-        /// sources holding different arrays can therefore hash differently.
+        /// VisaInterfaceTypes is left out, as Equals ignores it, so equal sources hash alike.
         /// </summary>
         public override int GetHashCode()
         {
@@ -189,10 +188,6 @@ namespace Agilent.SAPhysics
                 hashcode = hashcode ^ Model.GetHashCode();
             if (SourceType != null)
                 hashcode = hashcode ^ SourceType.GetHashCode();
-            if (this.VisaInterfaceTypes != null)
-            {
-                hashcode = hashcode ^ VisaInterfaceTypes.GetHashCode();
-            }
             if (VisaAddress != null)
                 hashcode = hashcode ^ VisaAddress.GetHashCode();
             if (SerialNumber != null)
