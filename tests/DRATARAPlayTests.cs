@@ -36,6 +36,20 @@ namespace SAPhysics.Tests
 			Assert.Equal(2, result.SourceSettleTime.Length);
 		}
 
+		// The request leaves TimeStepData null, as does a new parameter set for both lists.
+		[Fact]
+		public void UnsetListsCompareAndHash()
+		{
+			DRATARAPlayRequest request = (DRATARAPlayRequest)m_Server.Factory.ConstructRequest("DRATARAPlay");
+			DRATARAPlayParameters clone = (DRATARAPlayParameters)request.PhysicsParameters.Clone();
+			Assert.True(request.PhysicsParameters.Equals(clone));
+			Assert.Equal(request.PhysicsParameters.GetHashCode(), clone.GetHashCode());
+			clone.TimeStepData = new List<TimeStepData>();
+			Assert.False(request.PhysicsParameters.Equals(clone));
+			Assert.True(new DRATARAPlayParameters().Equals(new DRATARAPlayParameters()));
+			Assert.Equal(new DRATARAPlayParameters().GetHashCode(), new DRATARAPlayParameters().GetHashCode());
+		}
+
 		[Fact]
 		public void EmptyListsReadBackFromTextAndClonesSeeThemselves()
 		{

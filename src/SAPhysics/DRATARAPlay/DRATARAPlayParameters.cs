@@ -243,18 +243,20 @@ namespace Agilent.SAPhysics.DRATARAPlay
          b &= ResourceHandle == obj2.ResourceHandle;
          b &= RFPath == obj2.RFPath;
          b &= SequencedRFPath == obj2.SequencedRFPath;
-         // Both TimeStepData lists are assumed non-null. A null list throws NullReferenceException
-         // rather than comparing unequal. Elements are compared in order, so the same items in a
-         // different order are not equal.
-         if (this.TimeStepData.Count == obj2.TimeStepData.Count)
+         // A null TimeStepData list matches only a null list. Elements are compared in order, so
+         // the same items in a different order are not equal.
+         if (this.TimeStepData == null || obj2.TimeStepData == null)
+         {
+            b &= this.TimeStepData == obj2.TimeStepData;
+         }
+         else if (this.TimeStepData.Count == obj2.TimeStepData.Count)
          {
             IEnumerator enObj1=(IEnumerator) this.TimeStepData.GetEnumerator();
             IEnumerator enObj2=(IEnumerator) obj2.TimeStepData.GetEnumerator();
             while (enObj1.MoveNext()&&enObj2.MoveNext())
             {
-               // Elements are compared with Equals on the element from this list. A null element
-               // here throws.
-               b &= enObj1.Current.Equals(enObj2.Current);
+               // A null element matches only a null element.
+               b &= object.Equals(enObj1.Current, enObj2.Current);
             }
          }
          else
@@ -293,13 +295,17 @@ namespace Agilent.SAPhysics.DRATARAPlay
          // ICRFSPlayParams6
          b &= TriggerDelay == obj2.TriggerDelay;
          // ICRFSPlayParams7
-         if (AfGenerators.Count == obj2.AfGenerators.Count)
+         if (AfGenerators == null || obj2.AfGenerators == null)
+         {
+            b &= AfGenerators == obj2.AfGenerators;
+         }
+         else if (AfGenerators.Count == obj2.AfGenerators.Count)
          {
             IEnumerator enObj1=(IEnumerator) AfGenerators.GetEnumerator();
             IEnumerator enObj2=(IEnumerator) obj2.AfGenerators.GetEnumerator();
             while (enObj1.MoveNext()&&enObj2.MoveNext())
             {
-               b &= enObj1.Current.Equals(enObj2.Current);
+               b &= object.Equals(enObj1.Current, enObj2.Current);
             }
          }
          else
@@ -332,11 +338,13 @@ namespace Agilent.SAPhysics.DRATARAPlay
          hash ^= ResourceHandle.GetHashCode();
          hash ^= RFPath.GetHashCode();
          hash ^= SequencedRFPath.GetHashCode();
-         // A null TimeStepData or a null element throws here, while ToString and Clone tolerate a
-         // null list.
-         foreach (TimeStepData value in TimeStepData)
+         // A null TimeStepData or a null element adds nothing.
+         if (TimeStepData != null)
          {
-            hash ^= value.GetHashCode();
+            foreach (TimeStepData value in TimeStepData)
+            {
+               hash ^= (object)value == null ? 0 : value.GetHashCode();
+            }
          }
          hash ^= TriggerInSlope.GetHashCode();
          hash ^= TriggerOutPolarity.GetHashCode();
@@ -359,9 +367,12 @@ namespace Agilent.SAPhysics.DRATARAPlay
          // ICRFSPlayParams6
          hash ^= TriggerDelay.GetHashCode();
          // ICRFSPlayParams7
-         foreach (AFGenParams value in AfGenerators)
+         if (AfGenerators != null)
          {
-            hash ^= value.GetHashCode();
+            foreach (AFGenParams value in AfGenerators)
+            {
+               hash ^= (object)value == null ? 0 : value.GetHashCode();
+            }
          }
          // ICRFSPlayParams8
          hash ^= SyncRouteGroup.GetHashCode();
