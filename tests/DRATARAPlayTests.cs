@@ -36,6 +36,22 @@ namespace SAPhysics.Tests
 			Assert.Equal(2, result.SourceSettleTime.Length);
 		}
 
+		// An empty item of the list text is a null step, which the stand-in skips.
+		[Fact]
+		public void NullStepPreviewsAndPlays()
+		{
+			DRATARAPlayRequest request = (DRATARAPlayRequest)m_Server.Factory.ConstructRequest("DRATARAPlay");
+			CompleteEventArgs result = null;
+			AutoResetEvent done = new AutoResetEvent(false);
+			request.Complete += EventShim.Create((s, o) => { result = (CompleteEventArgs)o; done.Set(); });
+			request.ParsePropertyFromString("TimeStepData", "Frequency&1000000000|,");
+			request.ParsePropertyFromString("AfGenerators", ",");
+			Assert.Equal(new float[] { 110e-6f }, request.PreviewSettings().SourceSettleTime);
+			request.Process();
+			Assert.True(done.WaitOne(10000));
+			Assert.Equal(new float[] { 110e-6f }, result.SourceSettleTime);
+		}
+
 		// The request leaves TimeStepData null, as does a new parameter set for both lists.
 		[Fact]
 		public void UnsetListsCompareAndHash()

@@ -679,8 +679,8 @@ namespace Agilent.SAPhysics.DRATARAPlay
 
       /// <summary>
       /// Lists and the module array are copied deeply so that edits on the clone do not reach this
-      /// object. Every other field except the interface accessors is shared through MemberwiseClone. Null elements make v.Clone()
-      /// throw.
+      /// object. Every other field except the interface accessors is shared through MemberwiseClone. A null element stays
+      /// null.
       /// </summary>
       public override object Clone()
       {
@@ -704,7 +704,7 @@ namespace Agilent.SAPhysics.DRATARAPlay
             result.TimeStepData=new List<TimeStepData>();
             foreach (TimeStepData v in this.TimeStepData)
             {
-               result.TimeStepData.Add((TimeStepData)v.Clone());
+               result.TimeStepData.Add(v == null ? null : (TimeStepData)v.Clone());
             }
          }
          if (SyncRouteConnectedModules != null) {
@@ -717,7 +717,7 @@ namespace Agilent.SAPhysics.DRATARAPlay
             result.AfGenerators=new List<AFGenParams>();
             foreach (AFGenParams v in AfGenerators)
             {
-               result.AfGenerators.Add((AFGenParams)v.Clone());
+               result.AfGenerators.Add(v == null ? null : (AFGenParams)v.Clone());
             }
          }
          return result;
@@ -881,12 +881,12 @@ namespace Agilent.SAPhysics.DRATARAPlay
          info.AddValue("DRATARAPlayParameters+m_RFPath", m_RFPath);
          info.AddValue("DRATARAPlayParameters+m_SequencedRFPath", m_SequencedRFPath);
          // Before serializing, the list is stamped with this object's Algorithm, so that each
-         // element carries it. This mutates the live elements and throws if any entry is null.
+         // element carries it. This mutates the live elements; a null entry is skipped.
          if (this.TimeStepData != null)
          {
             foreach (TimeStepData v in this.TimeStepData)
             {
-               v.Algorithm = Algorithm;
+               if (v != null) v.Algorithm = Algorithm;
             }
          }
          info.AddValue("DRATARAPlayParameters+m_TimeStepData", m_TimeStepData);
@@ -928,12 +928,12 @@ namespace Agilent.SAPhysics.DRATARAPlay
          if (m_InterfaceChecker.TypeInterfaceSupported("ICRFSPlayParams7")) 
          {
             // Here the same Algorithm stamping is applied to the audio generator list. It is only
-            // done when group 7 is written, and it also throws on null entries.
+            // done when group 7 is written, and it also skips null entries.
             if (AfGenerators != null)
             {
                foreach (AFGenParams v in AfGenerators)
                {
-                  v.Algorithm = Algorithm;
+                  if (v != null) v.Algorithm = Algorithm;
                }
             }
             info.AddValue("DRATARAPlayParameters+m_AfGenerators", m_AfGenerators);
