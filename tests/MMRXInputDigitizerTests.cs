@@ -41,5 +41,14 @@ namespace SAPhysics.Tests
 			Assert.Equal(0.5 / Math.Sqrt(2), result.MeasuredVrms, 6);
 			Assert.Equal(1e6 / 4 / 16, result.EstimatedFreq);
 		}
+
+		// The host reads the default from the init string: it names the request's own default.
+		[Fact]
+		public void GainSettingInitStringNamesTheRequestDefault()
+		{
+			MMRXInputDigitizerRequest request = (MMRXInputDigitizerRequest)m_Server.Factory.ConstructRequest("MMRXInputDigitizer");
+			RequestInitStringAttribute init = (RequestInitStringAttribute)Attribute.GetCustomAttribute(typeof(IMMRXInputDigitizerParams).GetProperty("GainSetting"), typeof(RequestInitStringAttribute));
+			Assert.Equal(request.GainSetting, (GainRangeSetting)Enum.Parse(typeof(GainRangeSetting), init.InitString.Substring(init.InitString.LastIndexOf('.') + 1)));
+		}
 	}
 }

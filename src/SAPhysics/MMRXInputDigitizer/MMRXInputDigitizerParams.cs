@@ -23,11 +23,7 @@ namespace Agilent.SAPhysics.MMRXInputDigitizer
 		DataFormat DataFormat{get;set;}
 		[RequestInitString("MMRXInputMode.MMRXInput")]
 		MMRXInputMode InputMode{get;set;}
-		/// <summary>
-		/// GainRange01875 is not a member of this file's GainRangeSetting, so the default resolves
-		/// to a type of the same name elsewhere.
-		/// </summary>
-		[RequestInitString("GainRangeSetting.GainRange01875")]
+		[RequestInitString("GainRangeSetting.GainRange4")]
 		GainRangeSetting GainSetting{get;set;}
 		[RequestInitString("1024")]
 		int NumPoints{get;set;}
