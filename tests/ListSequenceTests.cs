@@ -65,6 +65,9 @@ namespace SAPhysics.Tests
 			ListSequenceParameters parsed = new ListSequenceParameters();
 			ParameterTrips.ReadText(parameters.ToString(), parsed.ParsePropertyFromString);
 			Assert.Equal(parameters, parsed);
+			ListSequenceParameters german = new ListSequenceParameters();
+			ParameterTrips.ReadTextUnder("de-DE", parameters.ToString, german.ParsePropertyFromString);
+			Assert.Equal(parameters, german);
 			ListSequenceParameters clone = (ListSequenceParameters)parameters.Clone();
 			Assert.Equal(parameters, clone);
 			Assert.Same(clone, clone.ListSequenceParams5);

@@ -919,10 +919,10 @@ namespace Agilent.Physics
             sb.Append(AcquisitionId.ToString());
             sb.Append(":");
 
-            sb.Append(AcquisitionTime.ToString());
+            sb.Append(AcquisitionTime.ToString(System.Globalization.CultureInfo.InvariantCulture));
             sb.Append(":");
 
-            sb.Append(SampleTime.ToString());
+            sb.Append(SampleTime.ToString(System.Globalization.CultureInfo.InvariantCulture));
             sb.Append(":");
 
             sb.Append(NumPowerAccumulations.ToString());
@@ -943,10 +943,10 @@ namespace Agilent.Physics
             // Written even when the array is null, so every later field keeps its position.
             sb.Append(":");
 
-            sb.Append(CenterFrequency.ToString());
+            sb.Append(CenterFrequency.ToString(System.Globalization.CultureInfo.InvariantCulture));
             sb.Append(":");
 
-            sb.Append(ElecAttenuation.ToString());
+            sb.Append(ElecAttenuation.ToString(System.Globalization.CultureInfo.InvariantCulture));
             sb.Append(":");
 
             sb.Append(ElecAttBypass.ToString());
@@ -964,19 +964,19 @@ namespace Agilent.Physics
             sb.Append(CaptureType.ToString());
             sb.Append(":");
 
-            sb.Append(IFBW.ToString());
+            sb.Append(IFBW.ToString(System.Globalization.CultureInfo.InvariantCulture));
             sb.Append(":");
 
-            sb.Append(AcquisitionRecovery.ToString());
+            sb.Append(AcquisitionRecovery.ToString(System.Globalization.CultureInfo.InvariantCulture));
             sb.Append(":");
 
-            sb.Append(ChannelFilterAlpha.ToString());
+            sb.Append(ChannelFilterAlpha.ToString(System.Globalization.CultureInfo.InvariantCulture));
             sb.Append(":");
 
-            sb.Append(ChannelFilterBandwidth.ToString());
+            sb.Append(ChannelFilterBandwidth.ToString(System.Globalization.CultureInfo.InvariantCulture));
             sb.Append(":");
 
-            sb.Append(ChannelFilterDelay.ToString());
+            sb.Append(ChannelFilterDelay.ToString(System.Globalization.CultureInfo.InvariantCulture));
             sb.Append(":");
 
             sb.Append(ChannelFilterShape.ToString());
@@ -1004,25 +1004,25 @@ namespace Agilent.Physics
             sb.Append(TriggerSource.ToString());
             sb.Append(":");
 
-            sb.Append(TriggerLevel.ToString());
+            sb.Append(TriggerLevel.ToString(System.Globalization.CultureInfo.InvariantCulture));
             sb.Append(":");
 
-            sb.Append(TriggerDelay.ToString());
+            sb.Append(TriggerDelay.ToString(System.Globalization.CultureInfo.InvariantCulture));
             sb.Append(":");
 
             sb.Append(TriggerSlope.ToString());
             sb.Append(":");
 
-            sb.Append(TriggerGlitchMaskHigh.ToString());
+            sb.Append(TriggerGlitchMaskHigh.ToString(System.Globalization.CultureInfo.InvariantCulture));
             sb.Append(":");
 
-            sb.Append(TriggerGlitchMaskLow.ToString());
+            sb.Append(TriggerGlitchMaskLow.ToString(System.Globalization.CultureInfo.InvariantCulture));
             sb.Append(":");
 
-            sb.Append(TriggerTimeout.ToString());
+            sb.Append(TriggerTimeout.ToString(System.Globalization.CultureInfo.InvariantCulture));
             sb.Append(":");
 
-            sb.Append(TriggerHoldoff.ToString());
+            sb.Append(TriggerHoldoff.ToString(System.Globalization.CultureInfo.InvariantCulture));
             sb.Append(":");
 
             sb.Append(Trigger1Output.ToString());
@@ -1042,7 +1042,7 @@ namespace Agilent.Physics
             sb.Append(ExternalRxPreampOn.ToString());
             sb.Append(":");
 
-            sb.Append(AutoFeGain.ToString());
+            sb.Append(AutoFeGain.ToString(System.Globalization.CultureInfo.InvariantCulture));
             sb.Append(":");
             
             // N8801A trigger outputs 2-4
@@ -1090,10 +1090,10 @@ namespace Agilent.Physics
 
             // new Guid(string) throws FormatException when the text is not in a Guid format.
             AcquisitionId = new Guid(resultString[i++]);
-            // ToString and Parse both use the current culture's number format, so the text
-            // round-trips when both run under the same culture.
-            AcquisitionTime = Double.Parse(resultString[i++]);
-            SampleTime = Double.Parse(resultString[i++]);
+            // ToString and Parse both use the invariant culture's number format, so no decimal
+            // comma clashes with the ',' that ListSequenceParameters joins acquisitions with.
+            AcquisitionTime = Double.Parse(resultString[i++], System.Globalization.CultureInfo.InvariantCulture);
+            SampleTime = Double.Parse(resultString[i++], System.Globalization.CultureInfo.InvariantCulture);
             NumPowerAccumulations = int.Parse(resultString[i++]);
 
             //PowerAccumulationInfo
@@ -1116,8 +1116,8 @@ namespace Agilent.Physics
             else
                 PowerAccumulationInfo = null;
 
-            CenterFrequency = Double.Parse(resultString[i++]);
-            ElecAttenuation = Double.Parse(resultString[i++]);
+            CenterFrequency = Double.Parse(resultString[i++], System.Globalization.CultureInfo.InvariantCulture);
+            ElecAttenuation = Double.Parse(resultString[i++], System.Globalization.CultureInfo.InvariantCulture);
             ElecAttBypass = Boolean.Parse(resultString[i++]);
             // Passing false makes the name match case-sensitive. Enum.Parse also accepts a numeric
             // string here.
@@ -1125,11 +1125,11 @@ namespace Agilent.Physics
             SignalInput = (SignalInput)Enum.Parse(typeof(SignalInput), resultString[i++], false);
             SourceOutput = (CRFSourceRFIO)Enum.Parse(typeof(CRFSourceRFIO), resultString[i++], false);
             CaptureType = (CaptureType)Enum.Parse(typeof(CaptureType), resultString[i++], false);
-            IFBW = Double.Parse(resultString[i++]);
-            AcquisitionRecovery = Double.Parse(resultString[i++]);
-            ChannelFilterAlpha = Double.Parse(resultString[i++]);
-            ChannelFilterBandwidth = Double.Parse(resultString[i++]);
-            ChannelFilterDelay = Double.Parse(resultString[i++]);
+            IFBW = Double.Parse(resultString[i++], System.Globalization.CultureInfo.InvariantCulture);
+            AcquisitionRecovery = Double.Parse(resultString[i++], System.Globalization.CultureInfo.InvariantCulture);
+            ChannelFilterAlpha = Double.Parse(resultString[i++], System.Globalization.CultureInfo.InvariantCulture);
+            ChannelFilterBandwidth = Double.Parse(resultString[i++], System.Globalization.CultureInfo.InvariantCulture);
+            ChannelFilterDelay = Double.Parse(resultString[i++], System.Globalization.CultureInfo.InvariantCulture);
             ChannelFilterShape = (ChannelFilterShapeEnum)Enum.Parse(typeof(ChannelFilterShapeEnum), resultString[i++], false);
             ChannelFilterTapCount = int.Parse(resultString[i++]);
 
@@ -1150,13 +1150,13 @@ namespace Agilent.Physics
                 ChannelFilterTaps = null;
 
             TriggerSource = (TriggerSource)Enum.Parse(typeof(TriggerSource), resultString[i++], false);
-            TriggerLevel = Double.Parse(resultString[i++]);
-            TriggerDelay = Double.Parse(resultString[i++]);
+            TriggerLevel = Double.Parse(resultString[i++], System.Globalization.CultureInfo.InvariantCulture);
+            TriggerDelay = Double.Parse(resultString[i++], System.Globalization.CultureInfo.InvariantCulture);
             TriggerSlope = (TriggerSlope)Enum.Parse(typeof(TriggerSlope), resultString[i++], false);
-            TriggerGlitchMaskHigh = Double.Parse(resultString[i++]);
-            TriggerGlitchMaskLow = Double.Parse(resultString[i++]);
-            TriggerTimeout = Double.Parse(resultString[i++]);
-            TriggerHoldoff = Double.Parse(resultString[i++]);
+            TriggerGlitchMaskHigh = Double.Parse(resultString[i++], System.Globalization.CultureInfo.InvariantCulture);
+            TriggerGlitchMaskLow = Double.Parse(resultString[i++], System.Globalization.CultureInfo.InvariantCulture);
+            TriggerTimeout = Double.Parse(resultString[i++], System.Globalization.CultureInfo.InvariantCulture);
+            TriggerHoldoff = Double.Parse(resultString[i++], System.Globalization.CultureInfo.InvariantCulture);
             Trigger1Output = (TriggerOutType)Enum.Parse(typeof(TriggerOutType), resultString[i++], false);
             Trigger1OutputPolarity = (TriggerOutPolarity)Enum.Parse(typeof(TriggerOutPolarity), resultString[i++], false);
 
@@ -1170,7 +1170,7 @@ namespace Agilent.Physics
 
             // the following will not throw an exception if trying to reference an index that doesn't exist!
             if (i < resultString.Length)
-                AutoFeGain = Double.Parse(resultString[i++]);
+                AutoFeGain = Double.Parse(resultString[i++], System.Globalization.CultureInfo.InvariantCulture);
 
             // N8801A trigger outputs 2-4
             if (i < resultString.Length)

@@ -81,26 +81,25 @@ namespace Agilent.Physics
 		/// <summary>
 		/// Writes nine fields and then the taps, all separated by ';', with taps joined by ','.
 		/// Null or empty taps leave a trailing ';' with nothing after it, for example
-		/// "0;1E-05;1000000;8E-07;0.2;0.8;0;None;256;". Taps use the invariant culture; the other
-		/// numbers use the current culture.
+		/// "0;1E-05;1000000;8E-07;0.2;0.8;0;None;256;". All numbers use the invariant culture.
 		/// </summary>
 		public override string ToString()
 		{
 			StringBuilder sb            = new StringBuilder();
 
-			sb.Append(PowerAccDelay.ToString());
+			sb.Append(PowerAccDelay.ToString(CultureInfo.InvariantCulture));
 			sb.Append(";");
-			sb.Append(PowerAccTime.ToString());
+			sb.Append(PowerAccTime.ToString(CultureInfo.InvariantCulture));
 			sb.Append(";");
-			sb.Append(IFBW.ToString());
+			sb.Append(IFBW.ToString(CultureInfo.InvariantCulture));
 			sb.Append(";");
-			sb.Append(SampleTime.ToString());
+			sb.Append(SampleTime.ToString(CultureInfo.InvariantCulture));
 			sb.Append(";");
-			sb.Append(ChannelFilterAlpha.ToString());
+			sb.Append(ChannelFilterAlpha.ToString(CultureInfo.InvariantCulture));
 			sb.Append(";");
-			sb.Append(ChannelFilterBandwidth.ToString());
+			sb.Append(ChannelFilterBandwidth.ToString(CultureInfo.InvariantCulture));
 			sb.Append(";");
-			sb.Append(ChannelFilterDelay.ToString());
+			sb.Append(ChannelFilterDelay.ToString(CultureInfo.InvariantCulture));
 			sb.Append(";");
 			sb.Append(ChannelFilterShape.ToString());
 			sb.Append(";");
@@ -133,14 +132,14 @@ namespace Agilent.Physics
 
 			int j                       = 0;
 
-			PowerAccDelay				= Double.Parse   (sArray[j++]);
-			PowerAccTime				= Double.Parse   (sArray[j++]);
-			IFBW						= Double.Parse   (sArray[j++]);
-			SampleTime					= Double.Parse   (sArray[j++]);
+			PowerAccDelay				= Double.Parse   (sArray[j++], CultureInfo.InvariantCulture);
+			PowerAccTime				= Double.Parse   (sArray[j++], CultureInfo.InvariantCulture);
+			IFBW						= Double.Parse   (sArray[j++], CultureInfo.InvariantCulture);
+			SampleTime					= Double.Parse   (sArray[j++], CultureInfo.InvariantCulture);
 
-			ChannelFilterAlpha						= Double.Parse(sArray[j++]);
-			ChannelFilterBandwidth					= Double.Parse(sArray[j++]);
-			ChannelFilterDelay						= Double.Parse(sArray[j++]);
+			ChannelFilterAlpha						= Double.Parse(sArray[j++], CultureInfo.InvariantCulture);
+			ChannelFilterBandwidth					= Double.Parse(sArray[j++], CultureInfo.InvariantCulture);
+			ChannelFilterDelay						= Double.Parse(sArray[j++], CultureInfo.InvariantCulture);
 			// Enum.Parse is case-sensitive here and also accepts numeric strings.
 			ChannelFilterShape						= (ChannelFilterShapeEnum)Enum.Parse(typeof(ChannelFilterShapeEnum), sArray[j++]);
 			// The tap count is read as given and is never checked against the number of parsed
