@@ -97,6 +97,20 @@ namespace SAPhysics.Tests
 		}
 
 		[Fact]
+		public void ListSweepEntriesForListSequenceCompareTheirOwnSettings()
+		{
+			HWAccListSweepInfoForLS a = new HWAccListSweepInfoForLS();
+			HWAccListSweepInfoForLS b = new HWAccListSweepInfoForLS();
+			Assert.True(a == b);
+			Assert.Equal(a.GetHashCode(), b.GetHashCode());
+			b.PreAmpMode = PreAmpMode.Full;
+			Assert.False(a == b);
+			b.PreAmpMode = PreAmpMode.Off;
+			b.MixingBand = 2;
+			Assert.False(a.Equals(b));
+		}
+
+		[Fact]
 		public void CorrectionsAndTapsReadBackUnderACommaDecimalCulture()
 		{
 			CultureInfo culture = Thread.CurrentThread.CurrentCulture;
