@@ -38,5 +38,17 @@ namespace SAPhysics.Tests
 			Assert.True(result.ServoPass);
 			Assert.Equal(-16.5, result.Pout_ChannelPower, 9);
 		}
+
+		[Fact]
+		public void AcquisitionInfoReadsBackEveryChannel()
+		{
+			AcquisitionInfo info = new AcquisitionInfo();
+			info.Channels = new[] { new ChannelInfo(), new ChannelInfo() };
+			info.Channels[1].OffsetFrequency = 5e6;
+			info.NumChannels = 2;
+			AcquisitionInfo back = AcquisitionInfo.Parse(info.ToString());
+			Assert.Equal(2, back.NumChannels);
+			Assert.True(info == back);
+		}
 	}
 }

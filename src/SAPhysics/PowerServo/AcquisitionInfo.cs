@@ -9,7 +9,7 @@ namespace Agilent.SAPhysics.PowerServo
 		/// <summary>
 		/// Settings for one acquisition: measurement mode, channel list and spectrum parameters.
 		/// Text form is colon-separated, with channels '#'-separated in the second field.
-		/// NumChannels is stored apart from Channels and is never derived from it.
+		/// NumChannels is stored apart from Channels; Parse sets it to the number of channels read.
 		/// </summary>
 		[Serializable()]
 		public class AcquisitionInfo
@@ -266,12 +266,12 @@ namespace Agilent.SAPhysics.PowerServo
 				{
 					string[] subfields = subs.Split(new char[] { '#' });
 					ai.Channels = new ChannelInfo[subfields.Length];
+					// NumChannels is not part of the text, so it follows the channels read.
+					ai.NumChannels = subfields.Length;
 					for (int j = 0; j < subfields.Length; j++)
 					{
 						// Parse creates the record through the default constructor, and that
-						// single default channel is replaced here. NumChannels is not part of the
-						// text, so it keeps the constructor's 1. Equals then compares only the
-						// first parsed channel.
+						// single default channel is replaced here.
 						ai.Channels[j] = new ChannelInfo();
 						ai.Channels[j].Parse(subfields[j]);
 					}
