@@ -49,6 +49,11 @@ namespace SAPhysics.Tests
 			AcquisitionInfo back = AcquisitionInfo.Parse(info.ToString());
 			Assert.Equal(2, back.NumChannels);
 			Assert.True(info == back);
+			PowerServoRequest request = (PowerServoRequest)m_Server.Factory.ConstructRequest("PowerServo");
+			PowerServoRequest german = (PowerServoRequest)m_Server.Factory.ConstructRequest("PowerServo");
+			request.PowerServoAcquisitionInfo = info;
+			ParameterTrips.ReadTextUnder("de-DE", request.ToString, german.ParsePropertyFromString);
+			Assert.True(info == german.PowerServoAcquisitionInfo);
 		}
 	}
 }

@@ -200,8 +200,8 @@ namespace Agilent.SAPhysics.PowerServo
 			/// <summary>
 			/// Format:
 			/// Mode:ch#ch#...:FftLength:IqUnits:Window:Span:Rbw:AvgTime:AvgNum:Overlap:AvgType:.
-			/// Each channel is ChannelInfo's ';' form. The default channel under a '.' decimal
-			/// culture gives 0.1;10000000;0;1000000;None;0.22.
+			/// Each channel is ChannelInfo's ';' form, in the invariant culture. The default channel
+			/// gives 0.1;10000000;0;1000000;None;0.22.
 			/// </summary>
 			public override string ToString()
 			{
@@ -228,15 +228,15 @@ namespace Agilent.SAPhysics.PowerServo
 				sb.Append(":");
 				sb.Append(FFTWindowShape.ToString());
 				sb.Append(":");
-				sb.Append(SpectrumSpan.ToString());
+				sb.Append(SpectrumSpan.ToString(System.Globalization.CultureInfo.InvariantCulture));
 				sb.Append(":");
-				sb.Append(SpectrumRbw.ToString());
+				sb.Append(SpectrumRbw.ToString(System.Globalization.CultureInfo.InvariantCulture));
 				sb.Append(":");
-				sb.Append(SpectrumAvgTime.ToString());
+				sb.Append(SpectrumAvgTime.ToString(System.Globalization.CultureInfo.InvariantCulture));
 				sb.Append(":");
 				sb.Append(SpectrumAvgNum.ToString());
 				sb.Append(":");
-				sb.Append(SpectrumFftOverlap.ToString());
+				sb.Append(SpectrumFftOverlap.ToString(System.Globalization.CultureInfo.InvariantCulture));
 				sb.Append(":");
 				sb.Append(SpectrumAvgType.ToString());
 				// The trailing colon adds one empty field after Split. Parse reads only the first
@@ -283,13 +283,13 @@ namespace Agilent.SAPhysics.PowerServo
 				ai.FftLength = (FFTAcquisitionLength)Enum.Parse(typeof(FFTAcquisitionLength), fields[i++]);
 				ai.IqUnits = (IQUnitsEnum)Enum.Parse(typeof(IQUnitsEnum), fields[i++]);
 				ai.FFTWindowShape = (FFTWindowShapeEnum)Enum.Parse(typeof(FFTWindowShapeEnum), fields[i++]);
-				// double.Parse and ToString both use the current culture. Text must therefore be
-				// read under the same culture it was written in.
-				ai.SpectrumSpan = double.Parse(fields[i++]);
-				ai.SpectrumRbw = double.Parse(fields[i++]);
-				ai.SpectrumAvgTime = double.Parse(fields[i++]);
+				// double.Parse and ToString both use the invariant culture, so no decimal comma
+				// reaches the text that the parameters escape.
+				ai.SpectrumSpan = double.Parse(fields[i++], System.Globalization.CultureInfo.InvariantCulture);
+				ai.SpectrumRbw = double.Parse(fields[i++], System.Globalization.CultureInfo.InvariantCulture);
+				ai.SpectrumAvgTime = double.Parse(fields[i++], System.Globalization.CultureInfo.InvariantCulture);
 				ai.SpectrumAvgNum = int.Parse(fields[i++]);
-				ai.SpectrumFftOverlap = double.Parse(fields[i++]);
+				ai.SpectrumFftOverlap = double.Parse(fields[i++], System.Globalization.CultureInfo.InvariantCulture);
 				ai.SpectrumAvgType = (SpectrumAveragesType)Enum.Parse(typeof(SpectrumAveragesType), fields[i++]);
 
 				return ai;
@@ -613,17 +613,17 @@ namespace Agilent.SAPhysics.PowerServo
 			{
 				StringBuilder sb = new StringBuilder();
 
-				sb.Append(AcquistionTime.ToString());
+				sb.Append(AcquistionTime.ToString(System.Globalization.CultureInfo.InvariantCulture));
 				sb.Append(";");
-				sb.Append(IFBW.ToString());
+				sb.Append(IFBW.ToString(System.Globalization.CultureInfo.InvariantCulture));
 				sb.Append(";");
-				sb.Append(OffsetFrequency.ToString());
+				sb.Append(OffsetFrequency.ToString(System.Globalization.CultureInfo.InvariantCulture));
 				sb.Append(";");
-				sb.Append(FilterBw.ToString());
+				sb.Append(FilterBw.ToString(System.Globalization.CultureInfo.InvariantCulture));
 				sb.Append(";");
 				sb.Append(FilterType.ToString());
 				sb.Append(";");
-				sb.Append(FilterAlpha.ToString());
+				sb.Append(FilterAlpha.ToString(System.Globalization.CultureInfo.InvariantCulture));
 
 				return sb.ToString();
 			}
@@ -636,12 +636,12 @@ namespace Agilent.SAPhysics.PowerServo
 			{
 				string[] fields = s.Split(new char[] { ';' });
 				int i = 0;
-				AcquistionTime = double.Parse(fields[i++]);
-				IFBW = double.Parse(fields[i++]);
-				OffsetFrequency = double.Parse(fields[i++]);
-				FilterBw = double.Parse(fields[i++]);
+				AcquistionTime = double.Parse(fields[i++], System.Globalization.CultureInfo.InvariantCulture);
+				IFBW = double.Parse(fields[i++], System.Globalization.CultureInfo.InvariantCulture);
+				OffsetFrequency = double.Parse(fields[i++], System.Globalization.CultureInfo.InvariantCulture);
+				FilterBw = double.Parse(fields[i++], System.Globalization.CultureInfo.InvariantCulture);
 				FilterType = (ChannelFilterShapeEnum)Enum.Parse(typeof(ChannelFilterShapeEnum), fields[i++]);
-				FilterAlpha = double.Parse(fields[i++]);
+				FilterAlpha = double.Parse(fields[i++], System.Globalization.CultureInfo.InvariantCulture);
 			}
 			#region == != Equals GetHashCode
 			static public bool operator ==(ChannelInfo obj1, ChannelInfo obj2)
